@@ -1,0 +1,88 @@
+using System.Collections.Generic;
+
+namespace jalvetra
+{
+	/// <summary>
+	/// 2.0 4WD AT variant with ABS: seven files, with Hyundai_Creta_ABS after KIASportage4WD and
+	/// before the SmartJB and Panel files.
+	/// </summary>
+	public class Hyundai_Creta20_4WD_ECM_AT_TPMS_ABSSensorProvider : BaseECUXMLSensorProvider
+	{
+		public const string NAME = "Hyundai_Creta20_4WD_ECM_AT_TPMS_ABS.ecuxml";
+
+		private bool isInitialized;
+
+		public Hyundai_Creta20_4WD_ECM_AT_TPMS_ABSSensorProvider()
+		{
+			Namespace = "Hyundai_Creta20_4WD_ECM_AT_TPMS_ABS";
+			OBD2Header = "7E0";
+			Description = new Dictionary<string, string>
+			{
+				{ "en", "Hyundai Creta2.0 4WD+AT+TPMS+ABS+ECM+OBD" },
+				{ "ru", "" }
+			};
+		}
+
+		/// <summary>
+		/// Call once per instance. A repeat throws and registers nothing.
+		/// </summary>
+		public override void Activate(SensorRegistry registry)
+		{
+			if (isInitialized)
+			{
+				throw new System.Exception("Can't do double init");
+			}
+			ECUXMLSensorProvider eCUXMLSensorProvider = new ECUXMLSensorProvider("Hyundai_Nu20MPI_CAN.ecuxml");
+			eCUXMLSensorProvider.Activate(registry);
+			// Each sub-provider is fresh, so its ErrorCount counts only its own file and adds to
+			// this total.
+			ErrorCount += eCUXMLSensorProvider.ErrorCount;
+			ECUXMLSensorProvider eCUXMLSensorProvider2 = new ECUXMLSensorProvider("Hyundai_Nu20MPI_AT_CAN.ecuxml");
+			eCUXMLSensorProvider2.Activate(registry);
+			ErrorCount += eCUXMLSensorProvider2.ErrorCount;
+			ECUXMLSensorProvider eCUXMLSensorProvider3 = new ECUXMLSensorProvider("Hyundai_TPMS_7A0.ecuxml");
+			eCUXMLSensorProvider3.Activate(registry);
+			ErrorCount += eCUXMLSensorProvider3.ErrorCount;
+			ECUXMLSensorProvider eCUXMLSensorProvider4 = new ECUXMLSensorProvider("KIASportage4WD.ecuxml");
+			eCUXMLSensorProvider4.Activate(registry);
+			ErrorCount += eCUXMLSensorProvider4.ErrorCount;
+			ECUXMLSensorProvider eCUXMLSensorProvider5 = new ECUXMLSensorProvider("Hyundai_Creta_ABS.ecuxml");
+			eCUXMLSensorProvider5.Activate(registry);
+			ErrorCount += eCUXMLSensorProvider5.ErrorCount;
+			ECUXMLSensorProvider eCUXMLSensorProvider6 = new ECUXMLSensorProvider("Hyundai_Creta_SmartJB_771.ecuxml");
+			eCUXMLSensorProvider6.Activate(registry);
+			ErrorCount += eCUXMLSensorProvider6.ErrorCount;
+			ECUXMLSensorProvider eCUXMLSensorProvider7 = new ECUXMLSensorProvider("Hyundai_Creta_Panel_7C6.ecuxml");
+			eCUXMLSensorProvider7.Activate(registry);
+			ErrorCount += eCUXMLSensorProvider7.ErrorCount;
+			List<ECUXMLParameterElement> allParameterElements = GetAllParameterElements();
+			foreach (ECUXMLParameterElement item in allParameterElements)
+			{
+				CoreSensor coreSensor = CreateSensor(item, registry);
+				// Sensors that come back null are logged by id, skipped and not counted.
+				if (coreSensor != null)
+				{
+					registry.Add(coreSensor);
+					foreach (KeyValuePair<string, string[]> lang in item.langs)
+					{
+						// Language arrays need at least three strings, and element 2 is passed
+						// first.
+						registry.AddLocale(coreSensor, lang.Key, lang.Value[2], lang.Value[0], lang.Value[1]);
+					}
+				}
+				else
+				{
+					Logger.error("ECUXMLSensorProvider", "Sensor is null: " + item.id);
+				}
+			}
+			// Set only after every step completes, so an exception above leaves it false.
+			isInitialized = true;
+		}
+
+		private List<ECUXMLParameterElement> GetAllParameterElements()
+		{
+			List<ECUXMLParameterElement> list = new List<ECUXMLParameterElement>();
+			return list;
+		}
+	}
+}

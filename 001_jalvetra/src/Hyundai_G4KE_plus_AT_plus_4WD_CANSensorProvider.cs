@@ -1,0 +1,57 @@
+using System;
+using System.Collections.Generic;
+
+namespace jalvetra {
+
+/// <summary>
+/// Builds on the G4KE+AT set by adding the 4WD file, which is read by a path one folder up.
+/// </summary>
+public class Hyundai_G4KE_plus_AT_plus_4WD_CANSensorProvider : BaseECUXMLSensorProvider {
+    public const String NAME = "Hyundai_G4KE+AT+4WD_CAN.ecuxml";
+    private bool isInitialized;
+
+    public Hyundai_G4KE_plus_AT_plus_4WD_CANSensorProvider(): base() {
+        this.Namespace = "Hyundai_G4KE+AT+4WD_CAN";
+        this.OBD2Header = "7E0";
+        this.Description = new Dictionary<string, string>() {
+                                                                    { "en", "Hyundai G4KE+AT+4WD CAN (SantaFe CM)" },
+                                                                    { "ru", "Hyundai G4KE+AT+4WD CAN (SantaFe CM)" }
+                                                            };
+    }
+
+    public override void Activate(SensorRegistry registry) {
+        if (isInitialized) throw new Exception("Can't do double init");
+        var subProvider = new ECUXMLSensorProvider("Hyundai_G4KE_CAN.ecuxml");
+        subProvider.Activate(registry);
+        this.ErrorCount += subProvider.ErrorCount;
+        var subProvider2 = new ECUXMLSensorProvider("Hyundai_D4HB_AT_CAN.ecuxml");
+        subProvider2.Activate(registry);
+        this.ErrorCount += subProvider2.ErrorCount;
+        // The third file loads last, and its error count is added in the same way as the other
+        // two.
+        var subProvider3 = new ECUXMLSensorProvider("../KIASportage4WD.ecuxml");
+        subProvider3.Activate(registry);
+        this.ErrorCount += subProvider3.ErrorCount;
+
+        var parametersElements = GetAllParameterElements();
+        foreach (ECUXMLParameterElement ele in parametersElements) {
+            CoreSensor sensor = CreateSensor(ele, registry);
+            if (sensor != null) {
+                registry.Add(sensor);
+                foreach (KeyValuePair<string, string[]> desc in ele.langs) {
+                    registry.AddLocale(sensor, desc.Key, 
+                        desc.Value[2], desc.Value[0], desc.Value[1]);
+                }
+            }
+        else Logger.error("ECUXMLSensorProvider", "Sensor is null: " + ele.id);
+        }
+        isInitialized = true;
+    }
+
+    private List<ECUXMLParameterElement> GetAllParameterElements() {
+        List<ECUXMLParameterElement> list = new List<ECUXMLParameterElement>();
+        return list;
+    }
+}
+
+}

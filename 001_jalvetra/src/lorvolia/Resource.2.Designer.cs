@@ -1,0 +1,16 @@
+#pragma warning disable 1591
+
+namespace lorvolia {
+	public partial class Resource {
+		public partial class Color {
+			
+			static Color() {
+				Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private Color() {
+			}
+		}
+	}
+}
+#pragma warning restore 1591
