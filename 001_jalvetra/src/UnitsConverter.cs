@@ -43,5 +43,4 @@ namespace jalvetra
             return JALVETRAFactory.config["units-" + unit] ?? unit;
         }
     }
-
 }
