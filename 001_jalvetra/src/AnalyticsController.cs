@@ -42,7 +42,8 @@ namespace jalvetra {
                 return File.Exists(destinationZipFullPath);
             }
             catch (Exception ex) {
-                Logger.error("BackupController", "PrepareBackup failed", ex);
+                // Mended: both Prepare* methods logged as BackupController/PrepareBackup; the archive name tells which.
+                Logger.error("AnalyticsController", "CompressFiles failed: " + destinationZipFullPath, ex);
                 return false;
             }            
               

@@ -259,7 +259,8 @@ namespace jalvetra
 				if(svalue.Trim().Length > 0)
 					ok = TryGetValuesMethods.TryParseSingle(svalue, out val);
 				
-				if(!ok && svalue != area.First())
+				// Mended: svalue is area.First(), so this never fired; a non-blank number that fails to parse is bad.
+				if(!ok && svalue.Length > 0)
 					throw new ArgumentOutOfRangeException("TextNumericAttribute: bad value: " + svalue);
 				
 				var text = area.Last();

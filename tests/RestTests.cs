@@ -1,0 +1,55 @@
+using System;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using jalvetra;
+using Xunit;
+
+public class RestTests
+{
+    static string NewDir()
+    {
+        var d = Path.Combine(Path.GetTempPath(), "rest" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(d);
+        return d;
+    }
+
+    static long Ms(int y, int m, int d, int h) => new DateTimeOffset(new DateTime(y, m, d, h, 0, 0)).ToUnixTimeMilliseconds();
+
+    [Fact]
+    public void SameWeekTellsTwoYearsApart()
+    {
+        var sameWeek = TimeHelpers.GetPeriodFunc(TimeHelpers.WEEK);
+        Assert.True(sameWeek(Ms(2021, 6, 14, 20), Ms(2021, 6, 14, 10)));
+        Assert.False(sameWeek(Ms(2022, 6, 14, 12), Ms(2021, 6, 14, 12)));
+    }
+
+    [Fact]
+    public void OverrideStreamProviderPrefersUserFolder()
+    {
+        string root = NewDir(), user = NewDir();
+        Directory.CreateDirectory(Path.Combine(root, "a"));
+        Directory.CreateDirectory(Path.Combine(user, "a"));
+        File.WriteAllText(Path.Combine(root, "a", "b.txt"), "app");
+        File.WriteAllText(Path.Combine(user, "a", "b.txt"), "user");
+        File.WriteAllText(Path.Combine(root, "a", "c.txt"), "app");
+        var files = new MultipathOverrideStreamProvider(root, new[] { user });
+        Assert.Equal(new[] { "b.txt", "c.txt" }, files.List("a", ".txt").OrderBy(s => s));
+        using (var r = new StreamReader(files.OpenRead("a/b.txt")))
+            Assert.Equal("user", r.ReadToEnd());
+        Assert.True(files.Exists("a/c.txt"));
+    }
+
+    [Fact]
+    public void BackupZipHoldsTheFilesGiven()
+    {
+        string dir = NewDir(), f1 = Path.Combine(dir, "user.vehicles"), f2 = Path.Combine(dir, "config.xml");
+        File.WriteAllText(f1, "v");
+        File.WriteAllText(f2, "c");
+        string zip = Path.Combine(dir, "backup.zip");
+        Assert.True(AnalyticsController.CompressFiles(new[] { f1, f2 }, zip));
+        using (var z = ZipFile.OpenRead(zip))
+            Assert.Equal(new[] { "config.xml", "user.vehicles" }, z.Entries.Select(e => e.FullName).OrderBy(s => s));
+        Assert.False(AnalyticsController.CompressFiles(new[] { Path.Combine(dir, "missing") }, zip));
+    }
+}
