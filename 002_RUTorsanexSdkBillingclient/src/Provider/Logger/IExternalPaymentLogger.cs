@@ -5,30 +5,6 @@ using Java.Lang;
 using Java.Interop;
 
 namespace RU.Torsanex.Sdk.Billingclient.Provider.Logger {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='ru.torsanex.sdk.billingclient.provider.logger']/interface[@name='ExternalPaymentLogger']"
-	[global::Android.Runtime.Register ("ru/torsanex/sdk/billingclient/provider/logger/ExternalPaymentLogger", "", "RU.Torsanex.Sdk.Billingclient.Provider.Logger.IExternalPaymentLoggerInvoker")]
-	internal partial interface IExternalPaymentLogger : IJavaObject {
-		// Metadata.xml XPath method reference: path="/api/package[@name='ru.torsanex.sdk.billingclient.provider.logger']/interface[@name='ExternalPaymentLogger']/method[@name='d' and count(parameter)=2 and parameter[1][@type='java.lang.Throwable'] and parameter[2][@type='kotlin.jvm.functions.Function0']]"
-		[global::Android.Runtime.Register ("d", "(Ljava/lang/Throwable;Lkotlin/jvm/functions/Function0;)V", "GetD_Ljava_lang_Throwable_Lkotlin_jvm_functions_Function0_Handler:RU.Torsanex.Sdk.Billingclient.Provider.Logger.IExternalPaymentLoggerInvoker, TorsaNexBillingSDK.Xamarin")]
-		void D (global::Java.Lang.Throwable? e, global::Kotlin.Jvm.Functions.IFunction0? message);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='ru.torsanex.sdk.billingclient.provider.logger']/interface[@name='ExternalPaymentLogger']/method[@name='e' and count(parameter)=2 and parameter[1][@type='java.lang.Throwable'] and parameter[2][@type='kotlin.jvm.functions.Function0']]"
-		[global::Android.Runtime.Register ("e", "(Ljava/lang/Throwable;Lkotlin/jvm/functions/Function0;)V", "GetE_Ljava_lang_Throwable_Lkotlin_jvm_functions_Function0_Handler:RU.Torsanex.Sdk.Billingclient.Provider.Logger.IExternalPaymentLoggerInvoker, TorsaNexBillingSDK.Xamarin")]
-		void E (global::Java.Lang.Throwable? e, global::Kotlin.Jvm.Functions.IFunction0? message);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='ru.torsanex.sdk.billingclient.provider.logger']/interface[@name='ExternalPaymentLogger']/method[@name='i' and count(parameter)=2 and parameter[1][@type='java.lang.Throwable'] and parameter[2][@type='kotlin.jvm.functions.Function0']]"
-		[global::Android.Runtime.Register ("i", "(Ljava/lang/Throwable;Lkotlin/jvm/functions/Function0;)V", "GetI_Ljava_lang_Throwable_Lkotlin_jvm_functions_Function0_Handler:RU.Torsanex.Sdk.Billingclient.Provider.Logger.IExternalPaymentLoggerInvoker, TorsaNexBillingSDK.Xamarin")]
-		void I (global::Java.Lang.Throwable? e, global::Kotlin.Jvm.Functions.IFunction0? message);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='ru.torsanex.sdk.billingclient.provider.logger']/interface[@name='ExternalPaymentLogger']/method[@name='v' and count(parameter)=2 and parameter[1][@type='java.lang.Throwable'] and parameter[2][@type='kotlin.jvm.functions.Function0']]"
-		[global::Android.Runtime.Register ("v", "(Ljava/lang/Throwable;Lkotlin/jvm/functions/Function0;)V", "GetV_Ljava_lang_Throwable_Lkotlin_jvm_functions_Function0_Handler:RU.Torsanex.Sdk.Billingclient.Provider.Logger.IExternalPaymentLoggerInvoker, TorsaNexBillingSDK.Xamarin")]
-		void V (global::Java.Lang.Throwable? e, global::Kotlin.Jvm.Functions.IFunction0? message);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='ru.torsanex.sdk.billingclient.provider.logger']/interface[@name='ExternalPaymentLogger']/method[@name='w' and count(parameter)=2 and parameter[1][@type='java.lang.Throwable'] and parameter[2][@type='kotlin.jvm.functions.Function0']]"
-		[global::Android.Runtime.Register ("w", "(Ljava/lang/Throwable;Lkotlin/jvm/functions/Function0;)V", "GetW_Ljava_lang_Throwable_Lkotlin_jvm_functions_Function0_Handler:RU.Torsanex.Sdk.Billingclient.Provider.Logger.IExternalPaymentLoggerInvoker, TorsaNexBillingSDK.Xamarin")]
-		void W (global::Java.Lang.Throwable? e, global::Kotlin.Jvm.Functions.IFunction0? message);
-
-	}
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='ru.torsanex.sdk.billingclient.provider.logger']/interface[@name='ExternalPaymentLogger']"
 	[global::Android.Runtime.Register ("ru/torsanex/sdk/billingclient/provider/logger/ExternalPaymentLogger", DoNotGenerateAcw=true)]
