@@ -97,10 +97,10 @@ namespace jalvetra {
             dict.Add(e);
             // Reads byte 0 of the Core_01_21A0 reply. Example: raw 200 gives 0.03215*200+8 = 14.43
             // volts.
-            e = new ECUXMLParameterElement { id = "ControlModuleVoltage", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A0", eval = "0.03215*get(0)+8", langs = new Dictionary<string, string[]>{{"" , new [] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, units = "volts", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
+            e = new ECUXMLParameterElement { id = "ControlModuleVoltage", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A0", eval = "0.03215*get(0)+8", langs = new Dictionary<string, string[]>{{"" , new string[] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, units = "volts", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             // The value falls as the raw byte rises. Example: raw 10 gives 1047-37 = 1010 mbar.
-            e = new ECUXMLParameterElement { id = "BaroPressure", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A0", eval = "1047-(3.7*get(5))", langs = new Dictionary<string, string[]>{{"" , new [] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, units = "mbar", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
+            e = new ECUXMLParameterElement { id = "BaroPressure", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A0", eval = "1047-(3.7*get(5))", langs = new Dictionary<string, string[]>{{"" , new string[] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, units = "mbar", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             // Uses the 16-bit word at index 3. Example: word 16000 gives 0.0578*16000+103 = 1027.8
             // mbar.
@@ -108,16 +108,16 @@ namespace jalvetra {
             dict.Add(e);
             // Example: raw 160 gives 0.625*160-40 = 60 celsius, and raw 0 gives the lowest
             // reading, -40.
-            e = new ECUXMLParameterElement { id = "CoolantTemp", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A0", eval = "0.625*get(1)-40", langs = new Dictionary<string, string[]>{{"" , new [] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, units = "celsius", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
+            e = new ECUXMLParameterElement { id = "CoolantTemp", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A0", eval = "0.625*get(1)-40", langs = new Dictionary<string, string[]>{{"" , new string[] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, units = "celsius", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             // Same scaling as CoolantTemp, applied to byte 2.
-            e = new ECUXMLParameterElement { id = "AirTemp", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A0", eval = "0.625*get(2)-40", langs = new Dictionary<string, string[]>{{"" , new [] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, units = "celsius", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
+            e = new ECUXMLParameterElement { id = "AirTemp", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A0", eval = "0.625*get(2)-40", langs = new Dictionary<string, string[]>{{"" , new string[] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, units = "celsius", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             // Byte 11 is the speed itself, so the range is 0 to 255 kph.
-            e = new ECUXMLParameterElement { id = "Speed", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A0", eval = "get(11)", langs = new Dictionary<string, string[]>{{"" , new [] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, units = "kph", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
+            e = new ECUXMLParameterElement { id = "Speed", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A0", eval = "get(11)", langs = new Dictionary<string, string[]>{{"" , new string[] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, units = "kph", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             // The word at index 6 is taken unscaled as rpm.
-            e = new ECUXMLParameterElement { id = "RPM", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A0", eval = "get_word(6)", langs = new Dictionary<string, string[]>{{"" , new [] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, units = "rpm", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
+            e = new ECUXMLParameterElement { id = "RPM", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A0", eval = "get_word(6)", langs = new Dictionary<string, string[]>{{"" , new string[] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, units = "rpm", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             // Example: raw 5 gives 80 rpm.
             e = new ECUXMLParameterElement { id = "Idle_speed_correction", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A0", eval = "16*get(10)", langs = new Dictionary<string, string[]>{{"" , new [] {"Idle speed correction", null, null}}, {"ru" , new [] {"Коррекция режима холостого хода", "Le régulateur de ralenti effectue l'ensemble des calculs qui permettent ensuite de commander physiquement l'actuateur de ralenti : le papillon motorisé. Il s'agit d'un régulateur dont la composante intégrale est adaptative (apprentissage des dispersions et du vieillissement).", null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, units = "rpm", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
@@ -136,7 +136,7 @@ namespace jalvetra {
             e = new ECUXMLParameterElement { id = "Idle_regulation_integral_correction", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A9", eval = "256*(1.0*get(8))/100", langs = new Dictionary<string, string[]>{{"" , new [] {"Idle regulation integral correction", null, null}}, {"ru" , new [] {"Интегральн. коррекция регулировки хол. х.", "La correction intégrale est calculée en permanence pour tenir compte du besoin en air des consommateurs.", null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, units = "percent", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             // Example: word 10000 gives 15.26 percent.
-            e = new ECUXMLParameterElement { id = "LTFT1", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A3", eval = "0.001526*get_word(13)", langs = new Dictionary<string, string[]>{{"" , new [] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, units = "percent", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
+            e = new ECUXMLParameterElement { id = "LTFT1", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A3", eval = "0.001526*get_word(13)", langs = new Dictionary<string, string[]>{{"" , new string[] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, units = "percent", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             // Raw byte taken with no unit.
             e = new ECUXMLParameterElement { id = "Richness_autoadaptive_offset", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A3", eval = "get(9)", langs = new Dictionary<string, string[]>{{"" , new [] {"Richness autoadaptive offset", null, null}}, {"ru" , new [] {"Смещ. парам. самоад. корр. сост. смеси", "Ce paramètre sert à une fonction qui permet de recentrer la régulation de richesse.\nL'apprentissage effectué et la correction adoptée par le contrôle adaptatif permettent au calculateur de cerner la tendance à l'enrichissement ou à l'appauvrissement du dispositif d'injection. Ceci afin d'adapter au mieux la richesse sur toutes les phases d'utilisation du moteur.", null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
@@ -160,7 +160,7 @@ namespace jalvetra {
             dict.Add(e);
             // Full byte scale maps to percent. Example: raw 128 gives 50 percent, and raw 255
             // gives about 99.6.
-            e = new ECUXMLParameterElement { id = "PedalPosition", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A2", eval = "(1.0*(100*get(9)))/256", langs = new Dictionary<string, string[]>{{"" , new [] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, units = "percent", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
+            e = new ECUXMLParameterElement { id = "PedalPosition", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A2", eval = "(1.0*(100*get(9)))/256", langs = new Dictionary<string, string[]>{{"" , new string[] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, units = "percent", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             // Same scaling as PedalPosition, applied to byte 12.
             e = new ECUXMLParameterElement { id = "No_load_value_programmed", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A2", eval = "(1.0*(100*get(12)))/256", langs = new Dictionary<string, string[]>{{"" , new [] {"No load value programmed", null, null}}, {"ru" , new [] {"Считанное знач. отпущ. педали", null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, units = "percent", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
@@ -177,30 +177,30 @@ namespace jalvetra {
             e = new ECUXMLParameterElement { id = "Pedal_position_(track_2)", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A2", eval = "100*(1.0*get(11))/256", langs = new Dictionary<string, string[]>{{"" , new [] {"Pedal position (track 2)", null, null}}, {"ru" , new [] {"Положение педали (полоса 2)", "Cette information est valide uniquement pour les calculateurs avec une version logiciel (ID005) supérieure ou égale à 74 xx.\nDans le cas contraire, ne pas tenir compte de ce paramètre.", null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, units = "percent", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             // Example: raw 50 gives 488 mV.
-            e = new ECUXMLParameterElement { id = "Oxygen_b1s1", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A4", eval = "9.76*get(0)", langs = new Dictionary<string, string[]>{{"" , new [] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, units = "mV", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
+            e = new ECUXMLParameterElement { id = "Oxygen_b1s1", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A4", eval = "9.76*get(0)", langs = new Dictionary<string, string[]>{{"" , new string[] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, units = "mV", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             // Same scaling as Oxygen_b1s1, applied to byte 7.
-            e = new ECUXMLParameterElement { id = "Oxygen_b1s2", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A4", eval = "9.76*get(7)", langs = new Dictionary<string, string[]>{{"" , new [] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, units = "mV", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
+            e = new ECUXMLParameterElement { id = "Oxygen_b1s2", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A4", eval = "9.76*get(7)", langs = new Dictionary<string, string[]>{{"" , new string[] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, units = "mV", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             // The word at index 6 is passed through to_signed_word and then multiplied by 0.1.
             // Example: a result of -150 gives -15 Nm.
             e = new ECUXMLParameterElement { id = "Torque_lapse", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A9", eval = "0.1*to_signed_word(get_word(6))", langs = new Dictionary<string, string[]>{{"" , new [] {"Torque lapse", null, null}}, {"ru" , new [] {"Потеря крутящего момента", null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, units = "Nm", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             // Offset by 100. Example: raw 50 gives 0 Nm, and raw 0 gives -100 Nm.
-            e = new ECUXMLParameterElement { id = "EngineTorqueECU", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A5", eval = "2*get(0)-100", langs = new Dictionary<string, string[]>{{"" , new [] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, units = "Nm", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
+            e = new ECUXMLParameterElement { id = "EngineTorqueECU", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A5", eval = "2*get(0)-100", langs = new Dictionary<string, string[]>{{"" , new string[] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, units = "Nm", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             // Example: word 1000 gives 3.2 ms.
-            e = new ECUXMLParameterElement { id = "InjectorPulseWidth", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A3", eval = "0.0032*get_word(0)", langs = new Dictionary<string, string[]>{{"" , new [] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, units = "ms", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
+            e = new ECUXMLParameterElement { id = "InjectorPulseWidth", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A3", eval = "0.0032*get_word(0)", langs = new Dictionary<string, string[]>{{"" , new string[] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, units = "ms", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             // Hundredths of a litre per hour. Example: word 250 gives 2.5.
-            e = new ECUXMLParameterElement { id = "LitersPerHour", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A9", eval = "(1.0*(get_word(0)))/100", langs = new Dictionary<string, string[]>{{"" , new [] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, units = "lphour", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
+            e = new ECUXMLParameterElement { id = "LitersPerHour", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A9", eval = "(1.0*(get_word(0)))/100", langs = new Dictionary<string, string[]>{{"" , new string[] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, units = "lphour", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             // Example: raw 128 gives about 0.5.
             e = new ECUXMLParameterElement { id = "Canister_bleed_solenoid_valve_rco", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A3", eval = "0.0039*get(4)", langs = new Dictionary<string, string[]>{{"" , new [] {"Canister bleed solenoid valve rco", null, null}}, {"ru" , new [] {"Отн. ц. откр. эм. кл. пр. ф. паров топл.", null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, units = "percent", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             // Same kind of scaling as Inlet_pressure, but with a more precise factor and the word
             // at index 13. Example: word 16000 gives 925+103 = 1028 mbar.
-            e = new ECUXMLParameterElement { id = "BoostPressure", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A0", eval = "0.0578125*get_word(13)+103", langs = new Dictionary<string, string[]>{{"" , new [] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, units = "mbar", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
+            e = new ECUXMLParameterElement { id = "BoostPressure", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A0", eval = "0.0578125*get_word(13)+103", langs = new Dictionary<string, string[]>{{"" , new string[] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, units = "mbar", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             // Example: raw 64 gives 25 percent.
             e = new ECUXMLParameterElement { id = "Turbocharging_solenoid_valve_ocr", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A0", eval = "(1.0*(100*get(17)))/256", langs = new Dictionary<string, string[]>{{"" , new [] {"Turbocharging solenoid valve ocr", null, null}}, {"ru" , new [] {"Сцо электромаг. клапана рег. дав. наддув", "Pour moteur F4R turbo", null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, units = "percent", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
@@ -287,20 +287,20 @@ namespace jalvetra {
             dict.Add(e);
             // Status byte entry: the whole byte 0 of the Core_01_21A1 reply. Flag entries point to
             // it through basename.
-            e = new ECUXMLParameterElement { id = "StatusCore_01_21A1_0", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A1", eval = "get(0)", langs = new Dictionary<string, string[]>{{"" , new [] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
+            e = new ECUXMLParameterElement { id = "StatusCore_01_21A1_0", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A1", eval = "get(0)", langs = new Dictionary<string, string[]>{{"" , new string[] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             // Flag entry with value 1, reading bit 7 of StatusCore_01_21A1_0.
             e = new ECUXMLParameterElement { id = "COMPUTER_+_AFTER_IGNITION", command = (Int16)0x0, mode = (SByte)0x0, basename = "StatusCore_01_21A1_0", langs = new Dictionary<string, string[]>{{"" , new [] {"COMPUTER + AFTER IGNITION", null, null}}, {"ru" , new [] {"+ ПОСЛЕ ВКЛ. ЗАЖИГ. НА КОМПЬЮТЕРЕ", null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, value="1", scale = 1, offset = 0, bit = 7, bitwidth = -1 ,};
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "Core_01_21C7", command = (Int16)0x0, mode = (SByte)0x0, rawcommand = "21C7", replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = 2, value="2", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
-            e = new ECUXMLParameterElement { id = "StatusCore_01_21C7_9", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21C7", eval = "get(9)", langs = new Dictionary<string, string[]>{{"" , new [] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
+            e = new ECUXMLParameterElement { id = "StatusCore_01_21C7_9", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21C7", eval = "get(9)", langs = new Dictionary<string, string[]>{{"" , new string[] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "STARTING", command = (Int16)0x0, mode = (SByte)0x0, basename = "StatusCore_01_21C7_9", langs = new Dictionary<string, string[]>{{"" , new [] {"STARTING", null, null}}, {"ru" , new [] {"ЗАПУСК", null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, value="1", scale = 1, offset = 0, bit = 2, bitwidth = -1 ,};
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "Core_01_21AF", command = (Int16)0x0, mode = (SByte)0x0, rawcommand = "21AF", replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = 2, value="2", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
-            e = new ECUXMLParameterElement { id = "StatusCore_01_21AF_0", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21AF", eval = "get(0)", langs = new Dictionary<string, string[]>{{"" , new [] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
+            e = new ECUXMLParameterElement { id = "StatusCore_01_21AF_0", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21AF", eval = "get(0)", langs = new Dictionary<string, string[]>{{"" , new string[] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "CODE_PROGRAMMED", command = (Int16)0x0, mode = (SByte)0x0, basename = "StatusCore_01_21AF_0", langs = new Dictionary<string, string[]>{{"" , new [] {"CODE PROGRAMMED", null, null}}, {"ru" , new [] {"ВВОД КОДА ВЫПОЛНЕН", null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, value="1", scale = 1, offset = 0, bit = 5, bitwidth = -1 ,};
             dict.Add(e);
@@ -308,20 +308,20 @@ namespace jalvetra {
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "Core_01_21AF", command = (Int16)0x0, mode = (SByte)0x0, rawcommand = "21AF", replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = 2, value="2", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
-            e = new ECUXMLParameterElement { id = "StatusCore_01_21AF_4", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21AF", eval = "get(4)", langs = new Dictionary<string, string[]>{{"" , new [] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
+            e = new ECUXMLParameterElement { id = "StatusCore_01_21AF_4", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21AF", eval = "get(4)", langs = new Dictionary<string, string[]>{{"" , new string[] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             // This flag has bit -1, so it carries no bit index, unlike the flags above.
             e = new ECUXMLParameterElement { id = "IMPACT_DETECTED", command = (Int16)0x0, mode = (SByte)0x0, basename = "StatusCore_01_21AF_4", langs = new Dictionary<string, string[]>{{"" , new [] {"IMPACT DETECTED", null, null}}, {"ru" , new [] {"УДАР ОБНАРУЖЕН", null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, value="1", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "Core_01_21A6", command = (Int16)0x0, mode = (SByte)0x0, rawcommand = "21A6", replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = 2, value="2", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
-            e = new ECUXMLParameterElement { id = "StatusCore_01_21A6_6", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A6", eval = "get(6)", langs = new Dictionary<string, string[]>{{"" , new [] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
+            e = new ECUXMLParameterElement { id = "StatusCore_01_21A6_6", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A6", eval = "get(6)", langs = new Dictionary<string, string[]>{{"" , new string[] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "FLYWHEEL_TARGET_PROGRAMMING", command = (Int16)0x0, mode = (SByte)0x0, basename = "StatusCore_01_21A6_6", langs = new Dictionary<string, string[]>{{"" , new [] {"FLYWHEEL TARGET PROGRAMMING", null, null}}, {"ru" , new [] {"ВВОД ПАРАМЕТРОВ МИШЕНИ МАХОВИКА ДВИГАТЕЛЯ", null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, value="1", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "Core_01_21A1", command = (Int16)0x0, mode = (SByte)0x0, rawcommand = "21A1", replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = 2, value="2", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
-            e = new ECUXMLParameterElement { id = "StatusCore_01_21A1_5", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A1", eval = "get(5)", langs = new Dictionary<string, string[]>{{"" , new [] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
+            e = new ECUXMLParameterElement { id = "StatusCore_01_21A1_5", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A1", eval = "get(5)", langs = new Dictionary<string, string[]>{{"" , new string[] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "FUEL_PUMP_CONTROL_CIRCUIT", command = (Int16)0x0, mode = (SByte)0x0, basename = "StatusCore_01_21A1_5", langs = new Dictionary<string, string[]>{{"" , new [] {"FUEL PUMP CONTROL CIRCUIT", null, null}}, {"ru" , new [] {"ЦЕПЬ УПРАВЛЕНИЯ БЕНЗОНАСОСА", null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, value="1", scale = 1, offset = 0, bit = 6, bitwidth = -1 ,};
             dict.Add(e);
@@ -329,7 +329,7 @@ namespace jalvetra {
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "Core_01_21A1", command = (Int16)0x0, mode = (SByte)0x0, rawcommand = "21A1", replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = 2, value="2", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
-            e = new ECUXMLParameterElement { id = "StatusCore_01_21A1_6", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A1", eval = "get(6)", langs = new Dictionary<string, string[]>{{"" , new [] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
+            e = new ECUXMLParameterElement { id = "StatusCore_01_21A1_6", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A1", eval = "get(6)", langs = new Dictionary<string, string[]>{{"" , new string[] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "WATER_PUMP_COMMAND", command = (Int16)0x0, mode = (SByte)0x0, basename = "StatusCore_01_21A1_6", langs = new Dictionary<string, string[]>{{"" , new [] {"WATER PUMP COMMAND", null, null}}, {"ru" , new [] {"КОМАНДА ВОДЯНОГО НАСОСА", null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, value="1", scale = 1, offset = 0, bit = 2, bitwidth = -1 ,};
             dict.Add(e);
@@ -339,7 +339,7 @@ namespace jalvetra {
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "Core_01_21A7", command = (Int16)0x0, mode = (SByte)0x0, rawcommand = "21A7", replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = 2, value="2", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
-            e = new ECUXMLParameterElement { id = "StatusCore_01_21A7_9", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A7", eval = "get(9)", langs = new Dictionary<string, string[]>{{"" , new [] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
+            e = new ECUXMLParameterElement { id = "StatusCore_01_21A7_9", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A7", eval = "get(9)", langs = new Dictionary<string, string[]>{{"" , new string[] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "PROGRAMMING_THROTTLE_LIMITS", command = (Int16)0x0, mode = (SByte)0x0, basename = "StatusCore_01_21A7_9", langs = new Dictionary<string, string[]>{{"" , new [] {"PROGRAMMING THROTTLE LIMITS", null, null}}, {"ru" , new [] {"ВВОД ПАРАМЕТРОВ КРАЙНИХ ПОЛОЖ. ДРОСС. КЛ.", null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, value="1", scale = 1, offset = 0, bit = 2, bitwidth = -1 ,};
             dict.Add(e);
@@ -359,13 +359,13 @@ namespace jalvetra {
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "Core_01_21A4", command = (Int16)0x0, mode = (SByte)0x0, rawcommand = "21A4", replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = 2, value="2", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
-            e = new ECUXMLParameterElement { id = "StatusCore_01_21A4_16", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A4", eval = "get(16)", langs = new Dictionary<string, string[]>{{"" , new [] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
+            e = new ECUXMLParameterElement { id = "StatusCore_01_21A4_16", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A4", eval = "get(16)", langs = new Dictionary<string, string[]>{{"" , new string[] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "INLET_CAMSHAFT_SHIFTER", command = (Int16)0x0, mode = (SByte)0x0, basename = "StatusCore_01_21A4_16", langs = new Dictionary<string, string[]>{{"" , new [] {"INLET CAMSHAFT SHIFTER", null, null}}, {"ru" , new [] {"ФАЗОРЕГУЛЯТОР РАСПР. ВАЛА ВПУСК. КЛАПАНОВ", null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, value="1", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "Core_01_21A1", command = (Int16)0x0, mode = (SByte)0x0, rawcommand = "21A1", replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = 2, value="2", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
-            e = new ECUXMLParameterElement { id = "StatusCore_01_21A1_7", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A1", eval = "get(7)", langs = new Dictionary<string, string[]>{{"" , new [] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
+            e = new ECUXMLParameterElement { id = "StatusCore_01_21A1_7", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A1", eval = "get(7)", langs = new Dictionary<string, string[]>{{"" , new string[] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "CAMSHAFT_SHIFTER_CONTROL", command = (Int16)0x0, mode = (SByte)0x0, basename = "StatusCore_01_21A1_7", langs = new Dictionary<string, string[]>{{"" , new [] {"CAMSHAFT SHIFTER CONTROL", null, null}}, {"ru" , new [] {"КОМАНДА РЕГУЛЯТОРА РАСПРЕДЕЛИТ. ВАЛА", null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, value="1", scale = 1, offset = 0, bit = 7, bitwidth = -1 ,};
             dict.Add(e);
@@ -373,25 +373,25 @@ namespace jalvetra {
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "Core_01_21A7", command = (Int16)0x0, mode = (SByte)0x0, rawcommand = "21A7", replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = 2, value="2", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
-            e = new ECUXMLParameterElement { id = "StatusCore_01_21A7_10", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A7", eval = "get(10)", langs = new Dictionary<string, string[]>{{"" , new [] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
+            e = new ECUXMLParameterElement { id = "StatusCore_01_21A7_10", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A7", eval = "get(10)", langs = new Dictionary<string, string[]>{{"" , new string[] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "FLYWHEEL_SIGNAL", command = (Int16)0x0, mode = (SByte)0x0, basename = "StatusCore_01_21A7_10", langs = new Dictionary<string, string[]>{{"" , new [] {"FLYWHEEL SIGNAL", null, null}}, {"ru" , new [] {"СИГНАЛ МАХОВИКА ДВИГАТЕЛЯ", null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, value="1", scale = 1, offset = 0, bit = 7, bitwidth = -1 ,};
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "Core_01_21A7", command = (Int16)0x0, mode = (SByte)0x0, rawcommand = "21A7", replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = 2, value="2", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
-            e = new ECUXMLParameterElement { id = "StatusCore_01_21A7_0", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A7", eval = "get(0)", langs = new Dictionary<string, string[]>{{"" , new [] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
+            e = new ECUXMLParameterElement { id = "StatusCore_01_21A7_0", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A7", eval = "get(0)", langs = new Dictionary<string, string[]>{{"" , new string[] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "AIR_CONDITIONING_PRESENCE", command = (Int16)0x0, mode = (SByte)0x0, basename = "StatusCore_01_21A7_0", langs = new Dictionary<string, string[]>{{"" , new [] {"AIR CONDITIONING PRESENCE", null, null}}, {"ru" , new [] {"НАЛИЧИЕ КОНДИЦИОНЕРА", null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, value="1", scale = 1, offset = 0, bit = 4, bitwidth = -1 ,};
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "Core_01_21C1", command = (Int16)0x0, mode = (SByte)0x0, rawcommand = "21C1", replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = 2, value="2", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
-            e = new ECUXMLParameterElement { id = "StatusCore_01_21C1_13", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21C1", eval = "get(13)", langs = new Dictionary<string, string[]>{{"" , new [] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
+            e = new ECUXMLParameterElement { id = "StatusCore_01_21C1_13", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21C1", eval = "get(13)", langs = new Dictionary<string, string[]>{{"" , new string[] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "COMPRESSOR_OPERATION_REQUEST", command = (Int16)0x0, mode = (SByte)0x0, basename = "StatusCore_01_21C1_13", langs = new Dictionary<string, string[]>{{"" , new [] {"COMPRESSOR OPERATION REQUEST", null, null}}, {"ru" , new [] {"ЗАПРОС НА ВКЛЮЧЕНИЕ КОМПРЕССОРА", null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, value="1", scale = 1, offset = 0, bit = 0, bitwidth = -1 ,};
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "Core_01_21A1", command = (Int16)0x0, mode = (SByte)0x0, rawcommand = "21A1", replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = 2, value="2", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
-            e = new ECUXMLParameterElement { id = "StatusCore_01_21A1_1", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A1", eval = "get(1)", langs = new Dictionary<string, string[]>{{"" , new [] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
+            e = new ECUXMLParameterElement { id = "StatusCore_01_21A1_1", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A1", eval = "get(1)", langs = new Dictionary<string, string[]>{{"" , new string[] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "ACCELERATED_IDLE_REQUEST", command = (Int16)0x0, mode = (SByte)0x0, basename = "StatusCore_01_21A1_1", langs = new Dictionary<string, string[]>{{"" , new [] {"ACCELERATED IDLE REQUEST", null, null}}, {"ru" , new [] {"ЗАПРОС УСКОРЕННОГО ХОЛОСТОГО ХОДА", null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, value="1", scale = 1, offset = 0, bit = 5, bitwidth = -1 ,};
             dict.Add(e);
@@ -403,7 +403,7 @@ namespace jalvetra {
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "Core_01_21D1", command = (Int16)0x0, mode = (SByte)0x0, rawcommand = "21D1", replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = 2, value="2", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
-            e = new ECUXMLParameterElement { id = "StatusCore_01_21D1_8", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21D1", eval = "get(8)", langs = new Dictionary<string, string[]>{{"" , new [] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
+            e = new ECUXMLParameterElement { id = "StatusCore_01_21D1_8", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21D1", eval = "get(8)", langs = new Dictionary<string, string[]>{{"" , new string[] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "BRAKE_PEDAL", command = (Int16)0x0, mode = (SByte)0x0, basename = "StatusCore_01_21D1_8", langs = new Dictionary<string, string[]>{{"" , new [] {"BRAKE PEDAL.", null, null}}, {"ru" , new [] {"ПЕДАЛЬ ТОРМОЗА", null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, value="1", scale = 1, offset = 0, bit = 0, bitwidth = -1 ,};
             dict.Add(e);
@@ -415,7 +415,7 @@ namespace jalvetra {
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "Core_01_21A1", command = (Int16)0x0, mode = (SByte)0x0, rawcommand = "21A1", replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = 2, value="2", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
-            e = new ECUXMLParameterElement { id = "StatusCore_01_21A1_11", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A1", eval = "get(11)", langs = new Dictionary<string, string[]>{{"" , new [] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
+            e = new ECUXMLParameterElement { id = "StatusCore_01_21A1_11", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A1", eval = "get(11)", langs = new Dictionary<string, string[]>{{"" , new string[] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "LPG_FAULTY", command = (Int16)0x0, mode = (SByte)0x0, basename = "StatusCore_01_21A1_11", langs = new Dictionary<string, string[]>{{"" , new [] {"LPG FAULTY", null, null}}, {"ru" , new [] {"СЖ. ГАЗ В СОСТ. НЕИСПРАВНОСТИ", null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, value="1", scale = 1, offset = 0, bit = 2, bitwidth = -1 ,};
             dict.Add(e);
@@ -437,7 +437,7 @@ namespace jalvetra {
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "Core_01_21A6", command = (Int16)0x0, mode = (SByte)0x0, rawcommand = "21A6", replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = 2, value="2", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
-            e = new ECUXMLParameterElement { id = "StatusCore_01_21A6_3", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A6", eval = "get(3)", langs = new Dictionary<string, string[]>{{"" , new [] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
+            e = new ECUXMLParameterElement { id = "StatusCore_01_21A6_3", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A6", eval = "get(3)", langs = new Dictionary<string, string[]>{{"" , new string[] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             // Two TEST_PROGRESS entries share one id and one status byte but read bits 5 and 7.
             e = new ECUXMLParameterElement { id = "TEST_PROGRESS", command = (Int16)0x0, mode = (SByte)0x0, basename = "StatusCore_01_21A6_3", langs = new Dictionary<string, string[]>{{"" , new [] {"TEST PROGRESS", null, null}}, {"ru" , new [] {"ХОД ТЕСТА", null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, value="1", scale = 1, offset = 0, bit = 5, bitwidth = -1 ,};
@@ -446,7 +446,7 @@ namespace jalvetra {
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "Core_01_21A6", command = (Int16)0x0, mode = (SByte)0x0, rawcommand = "21A6", replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = 2, value="2", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
-            e = new ECUXMLParameterElement { id = "StatusCore_01_21A6_23", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A6", eval = "get(23)", langs = new Dictionary<string, string[]>{{"" , new [] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
+            e = new ECUXMLParameterElement { id = "StatusCore_01_21A6_23", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A6", eval = "get(23)", langs = new Dictionary<string, string[]>{{"" , new string[] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             // TEST_RESULT also appears twice, reading different status bytes (23 and 25) with no
             // bit index.
@@ -454,13 +454,13 @@ namespace jalvetra {
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "Core_01_21A6", command = (Int16)0x0, mode = (SByte)0x0, rawcommand = "21A6", replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = 2, value="2", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
-            e = new ECUXMLParameterElement { id = "StatusCore_01_21A6_25", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A6", eval = "get(25)", langs = new Dictionary<string, string[]>{{"" , new [] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
+            e = new ECUXMLParameterElement { id = "StatusCore_01_21A6_25", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A6", eval = "get(25)", langs = new Dictionary<string, string[]>{{"" , new string[] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "TEST_RESULT", command = (Int16)0x0, mode = (SByte)0x0, basename = "StatusCore_01_21A6_25", langs = new Dictionary<string, string[]>{{"" , new [] {"TEST RESULT", null, null}}, {"ru" , new [] {"РЕЗУЛЬТАТ ИСПЫТАНИЯ", null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, value="1", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "Core_01_21A6", command = (Int16)0x0, mode = (SByte)0x0, rawcommand = "21A6", replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = 2, value="2", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
-            e = new ECUXMLParameterElement { id = "StatusCore_01_21A6_0", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A6", eval = "get(0)", langs = new Dictionary<string, string[]>{{"" , new [] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
+            e = new ECUXMLParameterElement { id = "StatusCore_01_21A6_0", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A6", eval = "get(0)", langs = new Dictionary<string, string[]>{{"" , new string[] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "ETAT_PRIVE_2", command = (Int16)0x0, mode = (SByte)0x0, basename = "StatusCore_01_21A6_0", langs = new Dictionary<string, string[]>{{"" , new [] {"ETAT PRIVE 2", null, null}}, {"ru" , new [] {"ETAT PRIVE 2", null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, value="1", scale = 1, offset = 0, bit = 7, bitwidth = -1 ,};
             dict.Add(e);
@@ -470,13 +470,13 @@ namespace jalvetra {
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "Core_01_21A6", command = (Int16)0x0, mode = (SByte)0x0, rawcommand = "21A6", replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = 2, value="2", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
-            e = new ECUXMLParameterElement { id = "StatusCore_01_21A6_4", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A6", eval = "get(4)", langs = new Dictionary<string, string[]>{{"" , new [] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
+            e = new ECUXMLParameterElement { id = "StatusCore_01_21A6_4", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A6", eval = "get(4)", langs = new Dictionary<string, string[]>{{"" , new string[] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "ETAT_PRIVE_5", command = (Int16)0x0, mode = (SByte)0x0, basename = "StatusCore_01_21A6_4", langs = new Dictionary<string, string[]>{{"" , new [] {"ETAT PRIVE 5", null, null}}, {"ru" , new [] {"ETAT PRIVE 5", null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, value="1", scale = 1, offset = 0, bit = 7, bitwidth = -1 ,};
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "Core_01_21A6", command = (Int16)0x0, mode = (SByte)0x0, rawcommand = "21A6", replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = 2, value="2", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
-            e = new ECUXMLParameterElement { id = "StatusCore_01_21A6_2", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A6", eval = "get(2)", langs = new Dictionary<string, string[]>{{"" , new [] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
+            e = new ECUXMLParameterElement { id = "StatusCore_01_21A6_2", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A6", eval = "get(2)", langs = new Dictionary<string, string[]>{{"" , new string[] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "ETAT_PRIVE_6", command = (Int16)0x0, mode = (SByte)0x0, basename = "StatusCore_01_21A6_2", langs = new Dictionary<string, string[]>{{"" , new [] {"ETAT PRIVE 6", null, null}}, {"ru" , new [] {"ETAT PRIVE 6", null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, value="1", scale = 1, offset = 0, bit = 1, bitwidth = -1 ,};
             dict.Add(e);
@@ -488,19 +488,19 @@ namespace jalvetra {
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "Core_01_21A6", command = (Int16)0x0, mode = (SByte)0x0, rawcommand = "21A6", replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = 2, value="2", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
-            e = new ECUXMLParameterElement { id = "StatusCore_01_21A6_1", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A6", eval = "get(1)", langs = new Dictionary<string, string[]>{{"" , new [] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
+            e = new ECUXMLParameterElement { id = "StatusCore_01_21A6_1", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A6", eval = "get(1)", langs = new Dictionary<string, string[]>{{"" , new string[] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "MISFIRE_ON_CYLINDER_1", command = (Int16)0x0, mode = (SByte)0x0, basename = "StatusCore_01_21A6_1", langs = new Dictionary<string, string[]>{{"" , new [] {"MISFIRE ON CYLINDER 1", null, null}}, {"ru" , new [] {"ПРОПУСК ЗАЖИГАНИЯ В ЦИЛИНДРЕ 1", null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, value="1", scale = 1, offset = 0, bit = 7, bitwidth = -1 ,};
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "Core_01_21A7", command = (Int16)0x0, mode = (SByte)0x0, rawcommand = "21A7", replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = 2, value="2", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
-            e = new ECUXMLParameterElement { id = "StatusCore_01_21A7_1", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A7", eval = "get(1)", langs = new Dictionary<string, string[]>{{"" , new [] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
+            e = new ECUXMLParameterElement { id = "StatusCore_01_21A7_1", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A7", eval = "get(1)", langs = new Dictionary<string, string[]>{{"" , new string[] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "OIL_VAPOUR_ANTI-ICING_RESISTANCE", command = (Int16)0x0, mode = (SByte)0x0, basename = "StatusCore_01_21A7_1", langs = new Dictionary<string, string[]>{{"" , new [] {"OIL VAPOUR ANTI-ICING RESISTANCE", null, null}}, {"ru" , new [] {"РЕЗИСТОР ЗАЩИТЫ ОТ ВЫПАДЕНИЯ ПАРОВ МАСЛА", null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, value="1", scale = 1, offset = 0, bit = 3, bitwidth = -1 ,};
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "Core_01_21D1", command = (Int16)0x0, mode = (SByte)0x0, rawcommand = "21D1", replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = 2, value="2", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
-            e = new ECUXMLParameterElement { id = "StatusCore_01_21D1_1", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21D1", eval = "get(1)", langs = new Dictionary<string, string[]>{{"" , new [] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
+            e = new ECUXMLParameterElement { id = "StatusCore_01_21D1_1", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21D1", eval = "get(1)", langs = new Dictionary<string, string[]>{{"" , new string[] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "BRAKE_SWITCH_NO1", command = (Int16)0x0, mode = (SByte)0x0, basename = "StatusCore_01_21D1_1", langs = new Dictionary<string, string[]>{{"" , new [] {"BRAKE SWITCH NO.1", null, null}}, {"ru" , new [] {"КОНТАКТ № 1 ВЫКЛЮЧАТЕЛЯ СТОП-СИГНАЛА", null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, value="1", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
@@ -508,7 +508,7 @@ namespace jalvetra {
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "Core_01_21A1", command = (Int16)0x0, mode = (SByte)0x0, rawcommand = "21A1", replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = 2, value="2", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
-            e = new ECUXMLParameterElement { id = "StatusCore_01_21A1_19", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A1", eval = "get(19)", langs = new Dictionary<string, string[]>{{"" , new [] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
+            e = new ECUXMLParameterElement { id = "StatusCore_01_21A1_19", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A1", eval = "get(19)", langs = new Dictionary<string, string[]>{{"" , new string[] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "DEFECT_MODE_TYPE_1", command = (Int16)0x0, mode = (SByte)0x0, basename = "StatusCore_01_21A1_19", langs = new Dictionary<string, string[]>{{"" , new [] {"DEFECT MODE TYPE 1", null, null}}, {"ru" , new [] {"РЕЗЕРВНЫЙ РЕЖИМ ТИПА 1", null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, value="1", scale = 1, offset = 0, bit = 7, bitwidth = -1 ,};
             dict.Add(e);
@@ -532,7 +532,7 @@ namespace jalvetra {
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "Core_01_21A7", command = (Int16)0x0, mode = (SByte)0x0, rawcommand = "21A7", replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = 2, value="2", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
-            e = new ECUXMLParameterElement { id = "StatusCore_01_21A7_6", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A7", eval = "get(6)", langs = new Dictionary<string, string[]>{{"" , new [] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
+            e = new ECUXMLParameterElement { id = "StatusCore_01_21A7_6", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A7", eval = "get(6)", langs = new Dictionary<string, string[]>{{"" , new string[] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "VEHICLE_SPEED_CONNECTION_TYPE", command = (Int16)0x0, mode = (SByte)0x0, basename = "StatusCore_01_21A7_6", langs = new Dictionary<string, string[]>{{"" , new [] {"VEHICLE SPEED CONNECTION TYPE", null, null}}, {"ru" , new [] {"ТИП СОЕДИНЕНИЯ СКОРОСТИ АВТОМОБИЛЯ", null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, value="1", scale = 1, offset = 0, bit = 4, bitwidth = -1 ,};
             dict.Add(e);
@@ -542,7 +542,7 @@ namespace jalvetra {
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "Core_01_21A7", command = (Int16)0x0, mode = (SByte)0x0, rawcommand = "21A7", replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = 2, value="2", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
-            e = new ECUXMLParameterElement { id = "StatusCore_01_21A7_3", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A7", eval = "get(3)", langs = new Dictionary<string, string[]>{{"" , new [] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
+            e = new ECUXMLParameterElement { id = "StatusCore_01_21A7_3", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A7", eval = "get(3)", langs = new Dictionary<string, string[]>{{"" , new string[] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "UPSTREAM_OXYGEN_SENSOR", command = (Int16)0x0, mode = (SByte)0x0, basename = "StatusCore_01_21A7_3", langs = new Dictionary<string, string[]>{{"" , new [] {"UPSTREAM OXYGEN SENSOR", null, null}}, {"ru" , new [] {"ВЕРХНИЙ ДАТЧИК КИСЛОРОДА", null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, value="1", scale = 1, offset = 0, bit = 2, bitwidth = -1 ,};
             dict.Add(e);
@@ -550,7 +550,7 @@ namespace jalvetra {
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "Core_01_21A7", command = (Int16)0x0, mode = (SByte)0x0, rawcommand = "21A7", replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = 2, value="2", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
-            e = new ECUXMLParameterElement { id = "StatusCore_01_21A7_7", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A7", eval = "get(7)", langs = new Dictionary<string, string[]>{{"" , new [] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
+            e = new ECUXMLParameterElement { id = "StatusCore_01_21A7_7", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A7", eval = "get(7)", langs = new Dictionary<string, string[]>{{"" , new string[] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "AIR_CON_PRESSURE_SIGNAL_MANAGEMENT", command = (Int16)0x0, mode = (SByte)0x0, basename = "StatusCore_01_21A7_7", langs = new Dictionary<string, string[]>{{"" , new [] {"AIR CON PRESSURE SIGNAL MANAGEMENT", null, null}}, {"ru" , new [] {"УПРАВЛЕНИЕ СИГНАЛОМ ДАВЛЕНИЯ КОНДИЦИОНЕРА", null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, value="1", scale = 1, offset = 0, bit = 0, bitwidth = -1 ,};
             dict.Add(e);
@@ -576,7 +576,7 @@ namespace jalvetra {
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "Core_01_21A7", command = (Int16)0x0, mode = (SByte)0x0, rawcommand = "21A7", replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = 2, value="2", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
-            e = new ECUXMLParameterElement { id = "StatusCore_01_21A7_4", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A7", eval = "get(4)", langs = new Dictionary<string, string[]>{{"" , new [] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
+            e = new ECUXMLParameterElement { id = "StatusCore_01_21A7_4", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21A7", eval = "get(4)", langs = new Dictionary<string, string[]>{{"" , new string[] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "AIR_PUMP", command = (Int16)0x0, mode = (SByte)0x0, basename = "StatusCore_01_21A7_4", langs = new Dictionary<string, string[]>{{"" , new [] {"AIR PUMP", null, null}}, {"ru" , new [] {"ВОЗДУШНЫЙ НАСОС", null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, value="1", scale = 1, offset = 0, bit = 7, bitwidth = -1 ,};
             dict.Add(e);
@@ -584,7 +584,7 @@ namespace jalvetra {
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "Core_01_21D1", command = (Int16)0x0, mode = (SByte)0x0, rawcommand = "21D1", replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = 2, value="2", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
-            e = new ECUXMLParameterElement { id = "StatusCore_01_21D1_10", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21D1", eval = "get(10)", langs = new Dictionary<string, string[]>{{"" , new [] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
+            e = new ECUXMLParameterElement { id = "StatusCore_01_21D1_10", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_21D1", eval = "get(10)", langs = new Dictionary<string, string[]>{{"" , new string[] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "CRUISE_CONTROL", command = (Int16)0x0, mode = (SByte)0x0, basename = "StatusCore_01_21D1_10", langs = new Dictionary<string, string[]>{{"" , new [] {"CRUISE CONTROL", null, null}}, {"ru" , new [] {"РЕГУЛЯТОР СКОРОСТИ", null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, value="1", scale = 1, offset = 0, bit = 4, bitwidth = -1 ,};
             dict.Add(e);
@@ -594,7 +594,7 @@ namespace jalvetra {
             // FAULT_FINDING_VERSION.
             e = new ECUXMLParameterElement { id = "Core_01_2182", command = (Int16)0x0, mode = (SByte)0x0, rawcommand = "2182", replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = 2, value="2", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
-            e = new ECUXMLParameterElement { id = "StatusCore_01_2182_12", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_2182", eval = "get(12)", langs = new Dictionary<string, string[]>{{"" , new [] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
+            e = new ECUXMLParameterElement { id = "StatusCore_01_2182_12", command = (Int16)0x0, mode = (SByte)0x0, basenamedata = "Core_01_2182", eval = "get(12)", langs = new Dictionary<string, string[]>{{"" , new string[] {null, null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);
             e = new ECUXMLParameterElement { id = "FAULT_FINDING_VERSION", command = (Int16)0x0, mode = (SByte)0x0, basename = "StatusCore_01_2182_12", langs = new Dictionary<string, string[]>{{"" , new [] {"FAULT FINDING VERSION", null, null}}, {"ru" , new [] {"ВЕРСИЯ ДИАГНОСТИКИ", null, null}}}, replyoffset = (Byte)0, text_len = (Byte)0x0, command_length = -1, value="1", scale = 1, offset = 0, bit = -1, bitwidth = -1 ,};
             dict.Add(e);

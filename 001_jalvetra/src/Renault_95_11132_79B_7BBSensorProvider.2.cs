@@ -11,7 +11,7 @@ namespace jalvetra
 	/// eval. Flag elements point at a value element through basename and set bit/bitwidth instead
 	/// of an eval.
 	/// </summary>
-	public class Renault_95_11132_79B_7BBSensorProvider : BaseECUXMLSensorProvider
+	public partial class Renault_95_11132_79B_7BBSensorProvider : BaseECUXMLSensorProvider
 	{
 		/// <summary>
 		/// Builds a new list on every call, in the order the elements are added. Every element in

@@ -1,7 +1,7 @@
 using GalaSoft.MvvmLight.Ioc;
 using jalvetra.Global;
 using jalvetra.Global.Config;
-using jalvetra.Tools;
+using static jalvetra.Tools;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
