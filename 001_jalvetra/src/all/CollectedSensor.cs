@@ -36,15 +36,14 @@ namespace jalvetra.all
 		
 		public virtual string StoreState()
 		{
-			return Value.ToString();
+			// Mended: culture-invariant, so a comma decimal separator no longer breaks the restore.
+			return Value.ToString(System.Globalization.CultureInfo.InvariantCulture);
 		}
 		
 		public virtual void RestoreState(string raw)
 		{
-			// Throws if raw is not a number in the current culture's format; StoreState also
-			// formats with the current culture, so a save and restore only round-trip under the
-			// same culture.
-			Value = double.Parse(raw);
+			// Throws if raw is not a number; mended: read culture-invariant, as StoreState writes it.
+			Value = double.Parse(raw, System.Globalization.CultureInfo.InvariantCulture);
 			// Stamped with now, so a restored total counts as fresh.
 			TimeStamp = DateTimeMs.Now;
 		}

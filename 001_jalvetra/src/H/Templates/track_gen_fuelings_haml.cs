@@ -256,7 +256,7 @@ namespace H.Templates
                   textWriter.WriteLine("");
                   textWriter.Write("                  </ul>");
                   textWriter.Write("\n");
-                  textWriter.Write("                  </ul>");
+                  // Mended: a second "</ul>" was written here, closing the dropdown list twice.
                   textWriter.WriteLine("");
                   textWriter.Write("                </div>");
                 }

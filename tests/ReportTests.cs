@@ -1,0 +1,95 @@
+using System;
+using System.Globalization;
+using System.IO;
+using System.Text.RegularExpressions;
+using jalvetra;
+using jalvetra.all;
+using Xunit;
+
+// JALVETRAFactory.config is process-wide: tests that set it share this collection.
+[Collection("JALVETRAFactory")]
+public class ReportTests
+{
+    static string NewFolder()
+    {
+        string dir = Directory.CreateTempSubdirectory("rep").FullName;
+        JALVETRAFactory.Init(dir);
+        return dir;
+    }
+
+    static long Ms(int d, int h) => new DateTimeOffset(new DateTime(2024, 5, d, h, 0, 0)).ToUnixTimeMilliseconds();
+
+    // One reading of the parent sensor, as the registry passes it to the counter.
+    static void Feed(CollectedSensor c, double v, long ts, bool valid = true) =>
+        c.OnParentValueChanged(new Sensor { ID = "Common.Distance", Value = v, TimeStamp = ts, Valid = valid });
+
+    static int Count(string s, string part) => Regex.Matches(s, Regex.Escape(part)).Count;
+
+    [Fact]
+    public void TwoTripsOnTwoDaysGiveTwoDayRowsAndAWeekSum()
+    {
+        string dir = NewFolder();
+        var distance = new CollectedSensor("Common.DistanceRun", "Common.Distance");
+        Feed(distance, 10, Ms(6, 12));
+        Feed(distance, 100, Ms(6, 12), false);
+        Feed(distance, 2.5, Ms(6, 13));
+        TripStats.EndTrip(new Sensor[] { distance });
+        Feed(distance, 20, Ms(7, 12));
+        TripStats.EndTrip(new Sensor[] { distance });
+        JALVETRAFactory.GenerateStats();
+
+        string day = File.ReadAllText(Path.Combine(dir, "output-day.html"));
+        Assert.Equal(2, Count(day, "<td class='date'>"));
+        Assert.Contains("data_raw=\"12.50\"", day);
+        Assert.Contains("data_raw=\"20.00\"", day);
+        Assert.DoesNotContain("output-2024-05-06.html", day);
+        string week = File.ReadAllText(Path.Combine(dir, "output-week.html"));
+        Assert.Equal(1, Count(week, "<td class='date'>"));
+        Assert.Contains("data_raw=\"32.50\"", week);
+        Assert.Contains("href=\"output-2024w19.html\"", week);
+        Assert.Equal(2, Count(File.ReadAllText(Path.Combine(dir, "output-2024w19.html")), "<td class='date'>"));
+        Assert.Contains("output-year.html", File.ReadAllText(Path.Combine(dir, "output-alltime.html")));
+        Assert.Contains("output-week.html", File.ReadAllText(Path.Combine(dir, "output-index_events.html")));
+    }
+
+    [Fact]
+    public void RestoredCounterKeepsItsValueWhateverTheCulture()
+    {
+        NewFolder();
+        var culture = CultureInfo.CurrentCulture;
+        try
+        {
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            var fuel = new CollectedSensor("Common.FuelUsed", "Common.Fuel");
+            Feed(fuel, 12.5, Ms(6, 12));
+            TripStats.SaveCounters(new Sensor[] { fuel });
+            CultureInfo.CurrentCulture = new CultureInfo("en-US");
+            var back = new CollectedSensor("Common.FuelUsed", "Common.Fuel");
+            var other = new CollectedSensor("Common.Other", "Common.Fuel");
+            Feed(other, 3, Ms(6, 12));
+            TripStats.RestoreCounters(new Sensor[] { back, other });
+            Assert.Equal(12.5, back.Value);
+            Assert.Equal(3, other.Value);
+        }
+        finally { CultureInfo.CurrentCulture = culture; }
+    }
+
+    [Fact]
+    public void FuelingsPageListsTwoFuelingsWithCostAndEconomy()
+    {
+        string dir = NewFolder();
+        Fuelings.Add(new DateTime(2024, 5, 7, 9, 0, 0), 30, 1500, 10500, "", "");
+        Fuelings.Add(new DateTime(2024, 5, 1, 9, 0, 0), 40, 2000, 10000, "full <tank>", "37.6,55.7");
+        JALVETRAFactory.GenerateStats();
+
+        string page = File.ReadAllText(Path.Combine(dir, "output-fuelings.html"));
+        Assert.Equal(2, Count(page, "<tr id="));
+        Assert.True(page.IndexOf("2024-05-01 09:00") < page.IndexOf("2024-05-07 09:00"));
+        Assert.Contains("1500.00", page);
+        Assert.Contains("2000.00", page);
+        Assert.Contains("<td class='fuel-economy' data_raw='6'>\n6.00", page);
+        Assert.Contains("full &lt;tank&gt;", page);
+        Assert.Contains("pt=37.6,55.7&amp;z=14", page);
+        Assert.Equal(Count(page, "<ul"), Count(page, "</ul>"));
+    }
+}
