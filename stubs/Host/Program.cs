@@ -1,0 +1,13 @@
+// Stand-in for the Android system that launches the app: starts its launcher activity and takes
+// commands on standard input (see Android.App.AndroidHost); the licence server is the loopback
+// stand-in.
+using System;
+using System.Reflection;
+using Android.App;
+using StandIns;
+
+using (var server = new LicenceServer())
+{
+    server.UseAsProxy();
+    return new AndroidHost(Assembly.Load("jalvetra")).Run(Console.In, Console.Out);
+}
