@@ -1,0 +1,73 @@
+using System;
+using System.Collections.Generic;
+
+namespace jalvetra
+{
+    /// <summary>
+    /// The sensors and engines part of the hub: the active vehicle's registry, the ports, and the
+    /// engine that reads the sensors through the adapter on config.Port.
+    /// </summary>
+    public static partial class JALVETRAFactory
+    {
+        public static SensorRegistry Registry = new SensorRegistry();
+        public static readonly ConnectionFactory ConnectionFactory = new ConnectionFactory();
+        /// <summary>The running engines (the OBD2 engine once ActivateEngines found a port).</summary>
+        public static readonly List<Engine> Engines = new List<Engine>();
+
+        /// <summary>
+        /// Stops the engines and builds the registry anew from the active profile's sensor list:
+        /// each "ecuxml://key" entry (patches as "ecuxml://ecu/key") activates that definition;
+        /// other entries name a class with Activate(SensorRegistry).
+        /// </summary>
+        public static void ReloadVehicle()
+        {
+            StopEngines();
+            var registry = new SensorRegistry();
+            var vehicle = config.CurrentVehicle;
+            if (vehicle != null)
+            {
+                registry.VehicleParameters = vehicle.Parameters;
+                foreach (string entry in vehicle.Sensors)
+                {
+                    if (entry.StartsWith("ecuxml://"))
+                    {
+                        new ECUXMLSensorProvider(entry.Substring("ecuxml://".Length)).Activate(registry);
+                        continue;
+                    }
+                    Type t = typeof(JALVETRAFactory).Assembly.GetType(entry);
+                    if (t == null)
+                        Logger.error("JALVETRAFactory", "No sensor class " + entry + ", skipped");
+                    else
+                        t.GetMethod("Activate", new[] { typeof(SensorRegistry) }).Invoke(Activator.CreateInstance(t), new object[] { registry });
+                }
+            }
+            Registry = registry;
+        }
+
+        /// <summary>Starts the OBD2 engine on config.Port with the profile's init commands.</summary>
+        public static void ActivateEngines()
+        {
+            StopEngines();
+            if (string.IsNullOrWhiteSpace(config.Port))
+            {
+                Logger.error("JALVETRAFactory", "No adapter port set");
+                return;
+            }
+            var engine = new OBD2Engine { Registry = Registry, url = config.Port, stream = new BluetoothStream(), Init = config.CurrentVehicle?.EngineInit };
+            Engines.Add(engine);
+            engine.Activate();
+        }
+
+        public static void ReloadVehicleAndReconnect()
+        {
+            ReloadVehicle();
+            ActivateEngines();
+        }
+
+        static void StopEngines()
+        {
+            foreach (var e in Engines) e.Deactivate();
+            Engines.Clear();
+        }
+    }
+}
