@@ -1,7 +1,6 @@
 // Stands in for namespaces of the Android platform, the JVM, Xamarin.Android and outside libraries
 // (JsonFx, Org.Json, the USB-serial driver) that the app's files import and never use: a namespace
 // exists in C# only when it holds a type, so each gets one empty type.
-namespace Android.Bluetooth { internal static class ImportedOnly { } }
 namespace Android.Database.Sqlite { internal static class ImportedOnly { } }
 namespace Android.Graphics { internal static class ImportedOnly { } }
 namespace Android.Graphics.Drawables { internal static class ImportedOnly { } }
@@ -17,7 +16,6 @@ namespace Java.Lang.Ref { internal static class ImportedOnly { } }
 namespace Java.Nio { internal static class ImportedOnly { } }
 namespace Java.Security.Interfaces { internal static class ImportedOnly { } }
 namespace Java.Security.Spec { internal static class ImportedOnly { } }
-namespace Java.Util { internal static class ImportedOnly { } }
 namespace JsonFx.Json { internal static class ImportedOnly { } }
 namespace Org.Json { internal static class ImportedOnly { } }
 namespace Xamarin.Android.Net { internal static class ImportedOnly { } }
