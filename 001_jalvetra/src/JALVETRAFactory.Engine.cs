@@ -17,7 +17,8 @@ namespace jalvetra
         /// <summary>
         /// Stops the engines and builds the registry anew from the active profile's sensor list:
         /// each "ecuxml://key" entry (patches as "ecuxml://ecu/key") activates that definition;
-        /// other entries name a class with Activate(SensorRegistry).
+        /// "jalvetra.CommonSensors" adds the app's own sensors (JALVETRASensorFactory); other
+        /// entries name a class with Activate(SensorRegistry).
         /// </summary>
         public static void ReloadVehicle()
         {
@@ -32,6 +33,11 @@ namespace jalvetra
                     if (entry.StartsWith("ecuxml://"))
                     {
                         new ECUXMLSensorProvider(entry.Substring("ecuxml://".Length)).Activate(registry);
+                        continue;
+                    }
+                    if (entry == "jalvetra.CommonSensors")
+                    {
+                        JALVETRASensorFactory.AddCommonSensors(registry);
                         continue;
                     }
                     Type t = typeof(JALVETRAFactory).Assembly.GetType(entry);
