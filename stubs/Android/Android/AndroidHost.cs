@@ -60,13 +60,14 @@ namespace Android.App
 
         public Activity Top => stack.LastOrDefault();
 
-        // Starts the launcher activity on the calling thread, which becomes the UI thread.
-        public void Start()
+        // Starts the launcher activity (or the activity given, for tries behind the launcher) on
+        // the calling thread, which becomes the UI thread.
+        public void Start(Type activity = null)
         {
             Current = this;
             ui = Thread.CurrentThread;
             work.Value = this;
-            Type launcher = App.GetTypes().FirstOrDefault(t => typeof(Activity).IsAssignableFrom(t)
+            Type launcher = activity ?? App.GetTypes().FirstOrDefault(t => typeof(Activity).IsAssignableFrom(t)
                 && t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
             if (launcher == null)
                 throw new InvalidOperationException("no activity with MainLauncher = true in " + App.GetName().Name);
@@ -75,9 +76,9 @@ namespace Android.App
         }
 
         // Reads commands until quit or the end of input, printing the screen after each.
-        public int Run(TextReader input, TextWriter output)
+        public int Run(TextReader input, TextWriter output, Type activity = null)
         {
-            Start();
+            Start(activity);
             output.Write(Screen());
             string line;
             while (Top != null && (line = input.ReadLine()) != null)
@@ -95,6 +96,8 @@ namespace Android.App
         {
             string[] words = line.Trim().Split(new[] { ' ' }, 3);
             string arg = words.Length > 1 ? words[1] : "";
+            if (words[0] == "click" || words[0] == "dialog")
+                arg = line.Trim().Substring(words[0].Length).Trim(); // names and buttons may have spaces
             AlertDialog dialog = dialogs.LastOrDefault(d => d.owner == Top);
             switch (words[0])
             {
@@ -141,7 +144,7 @@ namespace Android.App
         View Find(string idName)
         {
             int id;
-            try { id = Resources.Id("id", idName); } catch (InvalidOperationException) { return null; }
+            try { id = Resources.Id("id", idName); } catch (InvalidOperationException) { return ViewNames.Find(Top?.content, idName); }
             View view = Top?.FindViewById(id);
             return view?.Visibility == ViewStates.Visible ? view : null;
         }
@@ -181,11 +184,13 @@ namespace Android.App
             if (view.Visibility != ViewStates.Visible)
                 return;
             s.Append(' ', depth * 2).Append(view.GetType().Name);
-            string id = Resources.Name("id", view.Id);
+            string id = Resources.Name("id", view.Id) ?? view.ContentDescription;
             if (id != null)
                 s.Append(' ').Append(id);
             if (view is TextView text)
                 s.Append(": \"").Append(text.Text).Append('"');
+            if (view is CompoundButton button)
+                s.Append(button.Checked ? " [x]" : " [ ]");
             if (!view.Enabled)
                 s.Append(" (disabled)");
             s.AppendLine();

@@ -145,6 +145,12 @@ namespace Android.App
                 return this;
             }
 
+            public Builder SetTitle(string title)
+            {
+                dialog.title = title;
+                return this;
+            }
+
             public Builder SetMessage(int messageId)
             {
                 return SetMessage(Text(messageId));

@@ -280,6 +280,7 @@ namespace Android.Content.Res
         readonly Dictionary<string, Dictionary<string, int>> ids = new Dictionary<string, Dictionary<string, int>>();
         readonly Dictionary<int, string> strings = new Dictionary<int, string>
         {
+            [Android.Resource.String.Cancel] = "Cancel",
             [Android.Resource.String.Ok] = "OK",
             [Android.Resource.String.Yes] = "Yes",
             [Android.Resource.String.No] = "No",

@@ -103,6 +103,7 @@ namespace Android
 
         public sealed class String
         {
+            public const int Cancel = 0x01040000;
             public const int No = 0x01040009;
             public const int Ok = 0x0104000a;
             public const int Yes = 0x01040013;

@@ -32,6 +32,10 @@ namespace Android.Views
 
         public bool Enabled { get; set; } = true;
 
+        // The host shows it as the view's name where the view has no resource id (views an app
+        // builds in code).
+        public string ContentDescription { get; set; }
+
         public event EventHandler Click;
 
         public bool PerformClick()
@@ -142,7 +146,20 @@ namespace Android.Widget
         {
         }
 
-        public string Text { get; set; } = "";
+        string text = "";
+
+        // Set by the app or typed by the user; either way TextChanged follows.
+        public string Text
+        {
+            get => text;
+            set
+            {
+                text = value ?? "";
+                TextChanged?.Invoke(this, new Android.Text.TextChangedEventArgs(text));
+            }
+        }
+
+        public event EventHandler<Android.Text.TextChangedEventArgs> TextChanged;
 
         public IMovementMethod MovementMethod { get; set; }
     }
