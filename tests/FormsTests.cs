@@ -1,8 +1,11 @@
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Android.App;
 using Android.OS;
 using jalvetra;
+using lorvolia;
 using Xunit;
 
 // These tests drive the Android host and set JALVETRAFactory.config, which other collections
@@ -30,6 +33,28 @@ public class FormsTests
         return host;
     }
 
+    // Behind the licence: the home page, with the start-up prompt (shown once a process) answered No.
+    static AndroidHost StartHome()
+    {
+        AndroidHost host = Start(typeof(HomeActivity));
+        if (host.Screen().Contains("[Yes] [No]"))
+            host.Command("dialog No");
+        return host;
+    }
+
+    static void Commands(AndroidHost host, params string[] lines)
+    {
+        foreach (string line in lines)
+            host.Command(line);
+    }
+
+    // Back until the app ends, so the home page detaches its modules.
+    static void End(AndroidHost host)
+    {
+        while (host.Top != null)
+            host.Command("back");
+    }
+
     [Fact]
     public void FormAnswersOkWithTypedTextAndTheScreenBelowComesBack()
     {
@@ -51,5 +76,73 @@ public class FormsTests
         MessageBoxHelpers.ShowYesNo("Delete?", "Profile", r => res = r);
         host.Command("dialog Yes");
         Assert.Equal(DialogResult.OK, res);
+    }
+
+    [Fact]
+    public void PortPromptIsQueuedOnceAndOpensPortSettings()
+    {
+        typeof(OnStartModule).GetField("doneGoSettings", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, false);
+        AndroidHost host = Start(typeof(HomeActivity));
+        Assert.Contains("--- dialog: goto-settings ---", host.Screen());
+        host.Command("dialog Yes");
+        Assert.Contains("TextView PortSettingsForm", host.Screen());
+        End(host);
+
+        host = Start(typeof(HomeActivity));
+        string screen = host.Screen();
+        Assert.DoesNotContain("dialog", screen);
+        Assert.Contains("Button VehicleSelect", screen);
+        End(host);
+    }
+
+    [Fact]
+    public void CopiesAreSavedSelectedAndDeletedAndEmptyNameIsRefused()
+    {
+        AndroidHost host = StartHome();
+        int count = JALVETRAFactory.config.Vehicles.Count;
+        Commands(host, "click VehicleSelect", "click Copy To", "click OK");
+        Assert.Equal(count, JALVETRAFactory.config.Vehicles.Count);
+        Commands(host, "click Copy To", "type VehicleNameText A", "click OK", "click Copy To", "type VehicleNameText B", "click OK", "click OK");
+        Assert.Equal("B", JALVETRAFactory.config.Vehicle);
+
+        Commands(host, "click VehicleSelect", "type VehicleNameText A", "click OK");
+        Assert.Equal("A", JALVETRAFactory.config.Vehicle);
+        Commands(host, "click VehicleSelect", "click Delete", "dialog Yes", "click OK");
+        End(host);
+
+        JALVETRAFactory.Init(host.Application.FilesDir.Path);
+        Assert.Equal("B", JALVETRAFactory.config.Vehicle);
+        Assert.Equal(new[] { "B" }, JALVETRAFactory.config.Vehicles.Where(v => v.File == "user.vehicles").Select(v => v.Name));
+    }
+
+    [Fact]
+    public void EcuFormWritesTheChosenEcuAndPatches()
+    {
+        AndroidHost host = StartHome();
+        ECUXMLDescription ecu = ECUXMLDescriptionRegistry.All.First(d => d.Name == "Renault Scenic RX4 diesel");
+        Commands(host, "click VehicleEcu", "type VehicleModelText Renault", "type VehicleTypeText " + ecu.Name, "click _cuts.ecuxmlText", "click OK");
+        End(host);
+
+        JALVETRAFactory.Init(host.Application.FilesDir.Path);
+        ConfigVehicleData v = JALVETRAFactory.config.CurrentVehicle;
+        Assert.Equal("user.vehicles", v.File);
+        Assert.Equal(ecu.ELMInit, v.EngineInit);
+        Assert.Equal(new[] { "jalvetra.ELMSensors", ecu.Sensors, "jalvetra.CommonSensors", "ecuxml://ecu/_cuts.ecuxml" }, v.Sensors);
+    }
+
+    [Fact]
+    public void WheelAndPowerScreensWriteTheVehicle()
+    {
+        AndroidHost host = StartHome();
+        Commands(host, "click VehicleWheels", "click VehicleWheelForm.factory-tires-activeText", "type VehicleWheelForm.custom-rim-sizeText R17", "click OK");
+        Commands(host, "click PowerSettings", "type max-speedText 180");
+        Assert.Contains("EditText CalculatedPowerText: \"86.7 kW\"", host.Screen());
+        Commands(host, "type weightText 1300", "click Save");
+        End(host);
+
+        JALVETRAFactory.Init(host.Application.FilesDir.Path);
+        ConfigVehicleData v = JALVETRAFactory.config.CurrentVehicle;
+        Assert.Equal("2.06", v.Parameters["wheel-circumference"]);
+        Assert.Equal("1300", v.Parameters["weight"]);
     }
 }

@@ -48,7 +48,8 @@ namespace jalvetra
                     var frm = new VehicleNewForm(this);
                     frm.ShowDialog((res) =>
                     {
-                        if (res == DialogResult.None && frm.VehicleName != null && frm.VehicleName != "")
+                        // VehicleNewForm answers OK (was None here, so no copy was ever made).
+                        if (res == DialogResult.OK && frm.VehicleName != null && frm.VehicleName != "")
                         {
                             var cvd = currentVehicle.Clone();
                             cvd.Name = frm.VehicleName;
@@ -439,7 +440,7 @@ namespace jalvetra
                 var vehicle = JALVETRAFactory.config.CurrentVehicle;
                 foreach(var p in ParamList) {
                     string pname = p.Name.Replace("Text","");
-                    string value = p.SelectedItem.ToString();
+                    string value = p.Text; // a typed value has no SelectedItem (was a NullReferenceException)
                     int pos = value.IndexOf(" ");
                     if(pos>0) value = value.Substring(0,pos);
                     vehicle.Set(pname, value);
@@ -447,7 +448,8 @@ namespace jalvetra
                 vehicle.Set(MaxSpeed, t_MaxSpeed.Text);
                 vehicle.Set(PassportPower, t_PassportPower.Text);
                 JALVETRAFactory.SaveVehicleData();
-                ((JALVETRAFactory.Registry.Sensor("EnginePower") as PowerSensor)).ReloadParameters();
+                // A vehicle without the EnginePower sensor has nothing to reload (was a NullReferenceException).
+                ((JALVETRAFactory.Registry.Sensor("EnginePower") as PowerSensor))?.ReloadParameters();
                 DialogResult = DialogResult.OK; 
             });
             AddCancelAction();                                 

@@ -198,12 +198,17 @@ namespace System.Windows.Forms
             {
                 if (value < -1 || value >= Items.Count)
                     throw new ArgumentOutOfRangeException("SelectedIndex", value, "no item " + value + " in " + Name);
-                if (value == selectedIndex)
-                    return;
-                selectedIndex = value;
-                base.Text = value == -1 ? "" : Items[value].ToString();
-                SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
+                Select(value, value == -1 ? "" : Items[value].ToString());
             }
+        }
+
+        void Select(int index, string text)
+        {
+            bool changed = index != selectedIndex;
+            selectedIndex = index;
+            base.Text = text;
+            if (changed)
+                SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
         }
 
         public object SelectedItem
@@ -222,10 +227,7 @@ namespace System.Windows.Forms
                 if (i != -1)
                     SelectedIndex = i;
                 else if (DropDownStyle == ComboBoxStyle.DropDown)
-                {
-                    SelectedIndex = -1;
-                    base.Text = value;
-                }
+                    Select(-1, value);
                 else
                     Sync();
             }
@@ -248,11 +250,7 @@ namespace System.Windows.Forms
             if (removedAt != -1 && removedAt < selectedIndex)
                 selectedIndex--;
             else if (removedAt != -1 && removedAt == selectedIndex)
-            {
-                selectedIndex = -1;
-                base.Text = "";
-                SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
-            }
+                Select(-1, "");
             Sync();
         }
 

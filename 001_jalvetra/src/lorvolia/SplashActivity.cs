@@ -25,8 +25,8 @@ namespace lorvolia
                 return;
             }
 
-            // TODO: start HomeActivity (the profiles issue brings it); until then a licensed
-            // start ends on this splash.
+            StartActivity(new Intent(this, typeof(HomeActivity)));
+            Finish();
         }
     }
 }
