@@ -30,6 +30,9 @@ namespace jalvetra
             ["VehicleWheels"] = home => new VehicleWheelForm(home, JALVETRAFactory.config.CurrentVehicle).ShowDialog(null),
             ["PowerSettings"] = home => new PowerSettingsForm(home).ShowDialog(null),
             ["PortSettings"] = home => new PortSettingsForm(home).ShowDialog(null),
+            ["FuelSetup"] = home => new FuelSetupForm(home).ShowDialog(null),
+            ["FuelPrice"] = home => new FuelPriceForm(home).ShowDialog(null),
+            ["FuelCalibration"] = home => new FuelCalibrationForm(home).ShowDialog(null),
             // fuel, TPMS, adapter checker and trip reports add theirs here
         };
 
