@@ -34,6 +34,8 @@ namespace jalvetra
             Kind = KindOf(e);
         }
 
+        public virtual void SetReply(byte[] reply) { }
+
         public static SensorKind KindOf(ECUXMLParameterElement e)
         {
             if (e.is_text || e.is_dump) return SensorKind.Text;

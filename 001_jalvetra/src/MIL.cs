@@ -244,13 +244,14 @@ namespace jalvetra
                         i++;
                     i += this.RawCommandLength;
 
-                    // The bound leaves at least four bytes, so the last record or two of a short
-                    // reply may be left unread.
-                    while (i < dataraw.Length - 3)
+                    // The bound once left at least four bytes, so the last record or two of a
+                    // short reply were left unread; it now keeps only i + 1 inside the array.
+                    while (i < dataraw.Length - 1)
                     {
                         // Called before each record so a repeated reply marker in a multi-frame
-                        // reply can move i past it.
+                        // reply can move i past it; the bound is checked again after it.
                         CheckReplyMarker(ref i);
+                        if (i >= dataraw.Length - 1) break;
 
                         byte code1 = dataraw[i];
                         byte code2 = dataraw[i + 1];
@@ -315,9 +316,11 @@ namespace jalvetra
                         i++;
                     i += this.RawCommandLength;
 
-                    while (i < dataraw.Length - 3)
+                    // Same bound as HFMMILSensor, mended the same way (it dropped the last records).
+                    while (i < dataraw.Length - 1)
                     {
                         CheckReplyMarker(ref i);
+                        if (i >= dataraw.Length - 1) break;
 
                         byte code1 = dataraw[i];
                         byte code2 = dataraw[i + 1];

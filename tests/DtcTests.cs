@@ -1,0 +1,63 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using jalvetra;
+using Xunit;
+
+public class DtcTests
+{
+    static SensorRegistry Activate(string definition)
+    {
+        var registry = new SensorRegistry();
+        ECUXMLSensorProviderRegistry.Get(definition).Activate(registry);
+        return registry;
+    }
+
+    // The codes a reader decodes from a reply, as "text state group".
+    static string[] Read(SensorRegistry registry, string id, string reply)
+    {
+        var mil = (MILSensor)registry.Sensor(id);
+        mil.SetReply(Convert.FromHexString(reply));
+        return mil.MILCodes.Select(c => c.Value + " " + c.State + " " + c.Group).ToArray();
+    }
+
+    [Fact]
+    public void UdsAndOneByteReadersDecodeTheirReplies()
+    {
+        // 59 02 FF, then records of three code bytes and a status; a null record and a partial one.
+        Assert.Equal(new[] { "U012345 History TPMS", "C056789 MIL TPMS" },
+            Read(Activate("Hyundai_TPMS_7A0.ecuxml"), "Hyundai_TPMS_7A0.TPMS1.MIL", "5902FFC1234508000000004567892F1234"));
+        Assert.Equal(new[] { "21 MIL TPMS_Subaru", "C4 MIL TPMS_Subaru" },
+            Read(Activate("Subaru_TPMS_kwp38.ecuxml"), "Subaru_TPMS_kwp38.MIL", "57FE0021C4"));
+    }
+
+    [Fact]
+    public void KwpReaderShowsStoredCodesAndPendingReaderOnlyPendingOnes()
+    {
+        var registry = Activate("Hyundai_Tuscani.ecuxml");
+        // Three codes: lamp on, stored, pending only; the padding after them is not read.
+        const string reply = "58030133E0017121030001AA";
+        Assert.Equal(new[] { "P0133 MIL ", "P0171 Saved " }, Read(registry, "Hyundai_Tuscani.MIL", reply));
+        Assert.Equal(new[] { "P0300 Pending " }, Read(registry, "Hyundai_Tuscani.PMIL", reply));
+    }
+
+    [Fact]
+    public void HfmReadsItsLastRecordAndTheNextFrame()
+    {
+        // The last record of the first frame (0200) was dropped by the old loop bound.
+        Assert.Equal(new[] { "HFM-133 Saved mbhfm", "HFM-171 Saved mbhfm", "HFM-200 Saved mbhfm", "HFM-300 Saved mbhfm" },
+            Read(Activate("MB_HFM.ecuxml"), "MB_HFM.OBD2.MIL", "47013301710200470300"));
+    }
+
+    [Fact]
+    public void ShippedDescriptionsGiveEveryMeaningOfARepeatedCode()
+    {
+        var result = new Dictionary<string, List<string>>();
+        using (var db = File.OpenRead(Path.Combine(AppContext.BaseDirectory, "assets", "dtc.txt")))
+            Assert.True(DTCTools.Decode(db, result, new[] { "P0500", "P0133", "P9999" }));
+        Assert.Equal(new[] { "Vehicle Speed Sensor Malfunction", "Vehicle Speed Sensor \"A\"" }, result["P0500"]);
+        Assert.Single(result["P0133"]);
+        Assert.False(result.ContainsKey("P9999"));
+    }
+}
