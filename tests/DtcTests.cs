@@ -2,9 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Text;
+using System.Threading;
 using jalvetra;
 using Xunit;
 
+[Collection("JALVETRAFactory")]
 public class DtcTests
 {
     static SensorRegistry Activate(string definition)
@@ -59,5 +63,47 @@ public class DtcTests
         Assert.Equal(new[] { "Vehicle Speed Sensor Malfunction", "Vehicle Speed Sensor \"A\"" }, result["P0500"]);
         Assert.Single(result["P0133"]);
         Assert.False(result.ContainsKey("P9999"));
+    }
+
+    static string Table([CallerFilePath] string here = "")
+    {
+        return Path.Combine(Path.GetDirectoryName(here), "data", "dtc", "adapter.table");
+    }
+
+    /// <summary>The adapter link, keeping each command the engine sends.</summary>
+    class Sent : ConnectionStream
+    {
+        readonly ConnectionStream link = new BluetoothStream();
+        readonly List<string> commands = new List<string>();
+        public int Count(string c) { lock (commands) return commands.Count(x => x == c); }
+        public override void Open(string url) => link.Open(url);
+        public override void Close() => link.Close();
+        public override bool HasData() => link.HasData();
+        public override byte[] Read() => link.Read();
+        public override void Write(byte[] data)
+        {
+            lock (commands) commands.Add(Encoding.ASCII.GetString(data).Trim());
+            link.Write(data);
+        }
+    }
+
+    [Fact]
+    public void EnginePollsCodesButClearsAndRunsServiceCommandsOnlyWhenAsked()
+    {
+        Environment.SetEnvironmentVariable("ELM327_TABLE", Table());
+        var r = Activate("iMiEV_T_BMU.ecuxml");
+        var mil = (MILSensor)r.Sensor("iMiEV_T_BMU.MIL");
+        var clear = (CoreSensor)r.Sensor("iMiEV_T_BMU.ClearDTC");
+        var balance = (CoreSensor)r.Sensor("iMiEV_T_BMU.BMU_CellVoltageSmoothingStart");
+        // Shown on a screen, all three are active; the clear has no clazz, only its 14 request.
+        foreach (var s in new Sensor[] { mil, clear, balance }) r.AddListener(s, x => { });
+        var link = new Sent();
+        var engine = new OBD2Engine { Registry = r, url = "bt://00:1D:A5:00:03:27/OBDII", stream = link };
+        engine.Activate();
+        for (int i = 0; i < 250 && link.Count("1800FF00") < 3; i++) Thread.Sleep(20);
+        Assert.True(engine.Request(clear));
+        engine.Deactivate();
+        Assert.Equal(new[] { "P0A80 MIL iMiEV", "P0AFA Saved iMiEV" }, mil.MILCodes.Select(c => c.Value + " " + c.State + " " + c.Group));
+        Assert.Equal((1, 0), (link.Count("14FF00"), link.Count("3104")));
     }
 }

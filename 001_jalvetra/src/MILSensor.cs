@@ -36,6 +36,7 @@ namespace jalvetra
             dataraw = reply;
             mil_value = null;
             mil_codes = null;
+            base.SetReply(reply);
         }
 
         /// <summary>A positive reply starts with the request's service byte + 0x40.</summary>

@@ -69,7 +69,7 @@ namespace jalvetra
                     }
                     else
                     {
-                        foreach (var s in Registry.ActiveSensors.Select(a => a.sensor).OfType<CoreSensor>().Where(s => s.Request != null))
+                        foreach (var s in Registry.ActiveSensors.Select(a => a.sensor).OfType<CoreSensor>().Where(s => s.Request != null && !ClearDTCSensor.OnDemand(s)))
                         {
                             if (!active) break;
                             Exchange(s);
