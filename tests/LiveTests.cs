@@ -134,6 +134,7 @@ public class LiveTests
     public void ObdPidRequestsRawOffsetsAndText()
     {
         var r = new SensorRegistry();
+        new OBD2Sensors().Activate(r);
         new obd2SensorProvider().Activate(r);
         var tca = (CoreSensor)r.Sensor("TCA_TEMP");
         var vin = (CoreSensor)r.Sensor("VIN");
@@ -143,5 +144,11 @@ public class LiveTests
         Assert.Equal(new[] { 60, 80, 760.0 }, new[] { "TCA_CINT", "TCA_COUTT", "TCA_TINT" }.Select(n => Math.Round(r.Sensor(n).Value, 9)));
         vin.SetReply(new byte[] { 0x49, 0x02, 0x01 }.Concat(Encoding.ASCII.GetBytes("JMBXTGF2WDZ000123")).ToArray());
         Assert.Equal("JMBXTGF2WDZ000123", vin.Text);
+        // The standard sensors of "jalvetra.OBD2Sensors": RPM word / 4, Speed, and the MAP that
+        // the extra definition's TC_CINP reads as its base (150 kPa * 0.01).
+        Assert.Equal(new[] { "010C", "010D" }, new[] { "RPM", "Speed" }.Select(n => ((CoreSensor)r.Sensor(n)).Request));
+        ((CoreSensor)r.Sensor("RPM")).SetReply(new byte[] { 0x41, 0x0C, 0x1A, 0xF8 });
+        ((CoreSensor)r.Sensor("IntakeManifoldPressure")).SetReply(new byte[] { 0x41, 0x0B, 150 });
+        Assert.Equal(new[] { 1726, 1.5 }, new[] { "RPM", "TC_CINP" }.Select(n => Math.Round(r.Sensor(n).Value, 9)));
     }
 }
