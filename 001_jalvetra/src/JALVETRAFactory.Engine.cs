@@ -11,13 +11,14 @@ namespace jalvetra
     {
         public static SensorRegistry Registry = new SensorRegistry();
         public static readonly ConnectionFactory ConnectionFactory = new ConnectionFactory();
-        /// <summary>The running engines (the OBD2 engine once ActivateEngines found a port).</summary>
+        /// <summary>The running engines (the OBD2 engine once ActivateEngines found a port, the TPMS one).</summary>
         public static readonly List<Engine> Engines = new List<Engine>();
 
         /// <summary>
         /// Stops the engines and builds the registry anew from the active profile's sensor list:
         /// each "ecuxml://key" entry (patches as "ecuxml://ecu/key") activates that definition;
-        /// other entries name a class with Activate(SensorRegistry).
+        /// other entries name a class with Activate(SensorRegistry) ("jalvetra.FordTPMSProvider": a
+        /// Ford's own tyre sensors).
         /// </summary>
         public static void ReloadVehicle()
         {
@@ -40,14 +41,26 @@ namespace jalvetra
                     else
                         t.GetMethod("Activate", new[] { typeof(SensorRegistry) }).Invoke(Activator.CreateInstance(t), new object[] { registry });
                 }
+                // The external receiver's wheels (TPMSEngine "naruto"), in the order LF, RF, LR, RR.
+                if (vehicle.TPMSEngine == "naruto")
+                    for (int w = 0; w < 4; w++) registry.Add(new NarutoTireSensor("TireSensor" + new[] { "LF", "RF", "LR", "RR" }[w], "NarutoTPMS", w));
             }
             Registry = registry;
         }
 
-        /// <summary>Starts the OBD2 engine on config.Port with the profile's init commands.</summary>
+        /// <summary>
+        /// Starts the OBD2 engine on config.Port with the profile's init commands, and the external
+        /// TPMS receiver's engine on config["tpms-port"] when the profile's TPMSEngine is "naruto".
+        /// </summary>
         public static void ActivateEngines()
         {
             StopEngines();
+            if (config.CurrentVehicle?.TPMSEngine == "naruto" && config["tpms-port"] != null)
+            {
+                var tpms = new NarutoTPMSEngine { Registry = Registry, url = config["tpms-port"], stream = new BluetoothStream() };
+                Engines.Add(tpms);
+                tpms.Activate();
+            }
             if (string.IsNullOrWhiteSpace(config.Port))
             {
                 Logger.error("JALVETRAFactory", "No adapter port set");

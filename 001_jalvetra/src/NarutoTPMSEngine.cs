@@ -38,14 +38,14 @@ namespace jalvetra
         public override void Deactivate()
         {
             base.Deactivate();
-            // Waits up to 10 × 50 ms for the worker loop to leave before aborting it.
+            // Waits up to 10 × 50 ms for the worker loop to leave; base.Deactivate cleared active,
+            // which ends it (no Thread.Abort on .NET 10).
             int tryCount = 10;
             while (thread_active && tryCount > 0)
             {
                 Thread.Sleep(50);
                 tryCount--;
             }
-            if (worker != null) worker.Abort();
             worker = null;
         }
 
@@ -104,11 +104,13 @@ namespace jalvetra
                 Logger.dump("NarutoTPMSEngine", "i=" + i + " Buffer " + CoreSensor.Bytes2HexString(buffer, 0, Math.Max(MessageLength, buffer_pos)));
             }
 
-            // A header found too late to hold a full 8-byte message, or no header at all (i ends
-            // at buffer_pos-1), clears the whole buffer.
+            // A header found too late to hold a full 8-byte message is kept at the front for the
+            // next read to complete (so is a last byte 0x55, half a header); else the buffer clears.
             if (i > buffer_pos - MessageLength)
             {
-                buffer_pos = 0;
+                if (buffer[i] != 0x55) i = buffer_pos;
+                Array.Copy(buffer, i, buffer, 0, buffer_pos - i);
+                buffer_pos -= i;
                 return false;
             }
             
