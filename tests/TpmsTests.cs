@@ -3,15 +3,38 @@ using System.IO;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Threading;
+using Android.App;
 using jalvetra;
+using lorvolia;
 using Xunit;
+using Xunit.Abstractions;
 
-[Collection("JALVETRAFactory")]
+[Collection("AndroidHost")]
 public class TpmsTests
 {
+    static readonly string[] WheelNames = { "TireSensorLF", "TireSensorRF", "TireSensorLR", "TireSensorRR" };
+    readonly ITestOutputHelper output;
+
+    public TpmsTests(ITestOutputHelper output)
+    {
+        this.output = output;
+        Environment.SetEnvironmentVariable("TPMS_FRAMES", Frames());
+    }
+
     static string Frames([CallerFilePath] string here = "")
     {
         return Path.Combine(Path.GetDirectoryName(here), "data", "tpms", "frames.txt");
+    }
+
+    /// <summary>The wheels of the registry once the engine gave each a value; the engine then stops.</summary>
+    static NarutoTireSensor[] Listen()
+    {
+        var r = JALVETRAFactory.Registry;
+        var wheels = WheelNames.Select(n => (NarutoTireSensor)r.Sensor(n)).ToArray();
+        foreach (var w in wheels) r.AddListener(w, s => { });
+        for (int i = 0; i < 250 && !wheels.All(w => w.Valid); i++) Thread.Sleep(20);
+        JALVETRAFactory.ReloadVehicle();
+        return wheels;
     }
 
     [Fact]
@@ -22,18 +45,36 @@ public class TpmsTests
         JALVETRAFactory.Init(dir);
         JALVETRAFactory.config.Vehicle = "Car";
         JALVETRAFactory.config["tpms-port"] = JALVETRAFactory.ConnectionFactory.GetAvailablePorts().Single(p => p.Name == "TPMS").Uri;
-        Environment.SetEnvironmentVariable("TPMS_FRAMES", Frames());
-        JALVETRAFactory.ReloadVehicle();
-        var r = JALVETRAFactory.Registry;
-        var wheels = new[] { "TireSensorLF", "TireSensorRF", "TireSensorLR", "TireSensorRR" }.Select(n => (NarutoTireSensor)r.Sensor(n)).ToArray();
-        foreach (var w in wheels) r.AddListener(w, s => { });
-        JALVETRAFactory.ActivateEngines();
-        for (int i = 0; i < 250 && !wheels.All(w => w.Valid); i++) Thread.Sleep(20);
-        JALVETRAFactory.ReloadVehicle();
+        JALVETRAFactory.ReloadVehicleAndReconnect();
+        var wheels = Listen();
 
         // P * 3.44 kPa, T - 50 °C. RF's frame came in two reads; wheels 16 and 17 are LR and RR.
         Assert.Equal(new[] { 220.16, 223.6, 206.4, 213.28 }, wheels.Select(w => Math.Round(w.Value, 2)));
         Assert.Equal(new[] { 25.0, 26, 24, 23 }, wheels.Select(w => w.Temperature));
         Assert.Empty(JALVETRAFactory.Engines);
+    }
+
+    [Fact]
+    public void FormSavesTypeWheelCountAndPortAndReloads()
+    {
+        var host = new AndroidHost(typeof(TPMSForm).Assembly, Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()));
+        host.Start(typeof(HomeActivity));
+        if (host.Screen().Contains("[Yes] [No]")) host.Command("dialog No");
+        // The screen's discovery loop and the engine run on: the host is not to wait for them.
+        using (ExecutionContext.SuppressFlow())
+            foreach (string c in new[] { "click TPMSSettings", "click tpmsTypeText", "dialog naruto", "click tpmsWheelSetText", "dialog four", "click tpmsPortText", "dialog TPMS", "click OK" })
+            {
+                host.Command(c);
+                output.WriteLine("> " + c + "\n" + host.Screen());
+            }
+
+        var saved = new ConfigData(JALVETRAFactory.config.Folder);
+        Assert.Equal("naruto", saved.CurrentVehicle.TPMSEngine);
+        Assert.Equal("four", saved.CurrentVehicle.Parameters["wheel-count"]);
+        Assert.Equal("bt://00:1B:35:00:0F:55/TPMS", saved["tpms-port"]);
+        Assert.IsType<NarutoTPMSEngine>(JALVETRAFactory.Engines.Single());
+        foreach (var w in Listen())
+            output.WriteLine(w.ID + ": " + w.Value + " " + w.Units + ", " + w.Temperature + " °C");
+        while (host.Top != null) host.Command("back");
     }
 }

@@ -30,6 +30,7 @@ namespace jalvetra
             ["VehicleWheels"] = home => new VehicleWheelForm(home, JALVETRAFactory.config.CurrentVehicle).ShowDialog(null),
             ["PowerSettings"] = home => new PowerSettingsForm(home).ShowDialog(null),
             ["PortSettings"] = home => new PortSettingsForm(home).ShowDialog(null),
+            ["TPMSSettings"] = home => new TPMSForm(home).ShowDialog(null),
             // fuel, TPMS, adapter checker and trip reports add theirs here
         };
 

@@ -29,7 +29,8 @@ namespace jalvetra
             base.Activate();
             if (worker == null)
             {
-                worker = new Thread(this.Run);
+                // A background thread, so a running engine does not keep the app's process alive.
+                worker = new Thread(this.Run) { IsBackground = true };
                 worker.Start();
             }
         }

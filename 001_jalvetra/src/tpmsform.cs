@@ -71,7 +71,8 @@ namespace jalvetra
 
             if (SearchThread != null)
             {
-                SearchThread.Abort(); SearchThread = null;
+                // No Thread.Abort on .NET 10: clearing the field ends the discovery loop.
+                SearchThread = null;
             }
 
             SearchThread = new Thread(() => {
@@ -135,8 +136,9 @@ namespace jalvetra
                 tpmsPort.SelectedIndexChanged += (s, e) =>
                 {
                     if (tpmsPort.SelectedIndex < 0) return;
-                    cport = tpmsPorts[tpmsPort.SelectedIndex];
-                    cportSelected = tpmsPorts[tpmsPort.SelectedIndex];
+                    // Items hold the named ports only, so an item finds its port by name, not index.
+                    cport = tpmsPorts.First(p => p.Name == (string)tpmsPort.SelectedItem);
+                    cportSelected = cport;
 					if(NeedPin && cport.Pin != null)
 					{
 						tpmsPin.Text = cport.Pin;
@@ -144,7 +146,7 @@ namespace jalvetra
                 };
 				if(cport!=null)
 				{
-					tpmsPort.SelectedIndex = tpmsPorts.IndexOf(cport);
+					tpmsPort.SelectedIndex = tpmsPort.Items.IndexOf(cport.Name);
 				}
             }
             catch(Exception e)
@@ -167,7 +169,7 @@ namespace jalvetra
                 if(tpmsPort.SelectedIndex!=-1)
                 {
                     
-					cport = tpmsPorts.ElementAt(tpmsPort.SelectedIndex);
+					cport = tpmsPorts.First(p => p.Name == (string)tpmsPort.SelectedItem);
 
 					JALVETRAFactory.config["tpms-port"] = AndroidBlueToothStream.ConstructUrl( cport.Uri, null, NeedPin?tpmsPin.Text:null );
 
@@ -215,8 +217,9 @@ namespace jalvetra
 					cport.Pin = upr[2];
 				}
 
-				// Items are matched to ports by name, and nameless ports are never shown.
-				foreach(object item in tpmsPort.Items)
+				// Items are matched to ports by name, and nameless ports are never shown; a copy of the
+				// items is walked, as removing from a list while enumerating it throws.
+				foreach(object item in tpmsPort.Items.Cast<object>().ToList())
 				{
 					if(tpmsPorts.All(p => p.Name != (string)item))
 					{
@@ -230,7 +233,7 @@ namespace jalvetra
 
 				// A selection the user made survives each rescan as long as that port is still
 				// listed; otherwise the saved port is reselected.
-				if(cportSelected!=null && tpmsPorts.IndexOf(cportSelected)>-1) tpmsPort.SelectedIndex = tpmsPorts.IndexOf(cportSelected); else tpmsPort.SelectedIndex = tpmsPorts.IndexOf(cport);
+				if(cportSelected!=null && tpmsPort.Items.IndexOf(cportSelected.Name)>-1) tpmsPort.SelectedIndex = tpmsPort.Items.IndexOf(cportSelected.Name); else tpmsPort.SelectedIndex = tpmsPort.Items.IndexOf(cport.Name);
 			}
 		}
 

@@ -8,9 +8,9 @@
 //     55 AA 08 01                  # a frame split across two transmissions...
 //     41 4C 00 FB                  # ...the rest of it
 //
-// Lines go out 250 ms apart, so a frame split across two lines reaches the app in two reads.
-// After the last line the link stays open and silent until it is closed. What the app writes is
-// ignored.
+// Lines go out 250 ms apart, so a frame split across two lines reaches the app in two reads;
+// after the last line the file starts over, as a receiver passes on each sensor's transmissions
+// again and again, until the link is closed. What the app writes is ignored.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -28,15 +28,15 @@ namespace TpmsReceiver
         internal static readonly BluetoothDevice Device = new BluetoothDevice("TPMS", "00:1B:35:00:0F:55", () =>
             new Stream[] { new FrameStream(Load()), Stream.Null });
 
-        static Queue<byte[]> Load()
+        static List<byte[]> Load()
         {
-            var lines = new Queue<byte[]>();
+            var lines = new List<byte[]>();
             string path = Environment.GetEnvironmentVariable(FramesVariable);
             if (string.IsNullOrEmpty(path)) return lines;
             foreach (string raw in File.ReadAllLines(path))
             {
                 string[] hex = raw.Split('#')[0].Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
-                if (hex.Length > 0) lines.Enqueue(hex.Select(h => Convert.ToByte(h, 16)).ToArray());
+                if (hex.Length > 0) lines.Add(hex.Select(h => Convert.ToByte(h, 16)).ToArray());
             }
             return lines;
         }
@@ -44,11 +44,11 @@ namespace TpmsReceiver
         /// <summary>What the receiver sends: Read blocks for the next line, or until the link is closed.</summary>
         sealed class FrameStream : Stream
         {
-            private readonly Queue<byte[]> lines;
-            private int at;
+            private readonly List<byte[]> lines;
+            private int line, at;
             private bool closed;
 
-            public FrameStream(Queue<byte[]> lines)
+            public FrameStream(List<byte[]> lines)
             {
                 this.lines = lines;
             }
@@ -60,13 +60,13 @@ namespace TpmsReceiver
                     if (at == 0 && !closed) Monitor.Wait(lines, Pause);
                     while (lines.Count == 0 && !closed) Monitor.Wait(lines);
                     if (closed) return 0;
-                    byte[] line = lines.Peek();
-                    int n = Math.Min(count, line.Length - at);
-                    Array.Copy(line, at, buffer, offset, n);
+                    byte[] bytes = lines[line];
+                    int n = Math.Min(count, bytes.Length - at);
+                    Array.Copy(bytes, at, buffer, offset, n);
                     at += n;
-                    if (at == line.Length)
+                    if (at == bytes.Length)
                     {
-                        lines.Dequeue();
+                        line = (line + 1) % lines.Count;
                         at = 0;
                     }
                     return n;
