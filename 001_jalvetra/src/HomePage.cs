@@ -33,6 +33,7 @@ namespace jalvetra
             ["FuelSetup"] = home => new FuelSetupForm(home).ShowDialog(null),
             ["FuelPrice"] = home => new FuelPriceForm(home).ShowDialog(null),
             ["FuelCalibration"] = home => new FuelCalibrationForm(home).ShowDialog(null),
+            ["TPMSSettings"] = home => new TPMSForm(home).ShowDialog(null),
             // fuel, TPMS, adapter checker and trip reports add theirs here
         };
 
