@@ -1,10 +1,52 @@
-using System;
+using System.IO;
+using Android.App;
+using Android.Content;
 using jalvetra;
+using lorvolia;
 using TinyExe;
 using Xunit;
 
+[Collection("AndroidHost")]
 public class Rest2Tests
 {
+    // The app running (on the activation screen), with these settings switched on.
+    static AndroidHost Running(params string[] settings)
+    {
+        var host = new AndroidHost(typeof(SplashActivity).Assembly, Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()));
+        var edit = host.Application.GetSharedPreferences(host.PackageName + "_preferences", FileCreationMode.Private).Edit();
+        foreach (string key in settings)
+            edit.PutBoolean(key, true);
+        edit.Commit();
+        host.Start();
+        host.Screen();
+        return host;
+    }
+
+    [Fact]
+    public void BootWithAutostartStartsServiceOrInFullScreenModeTheSplash()
+    {
+        const string boot = "broadcast android.intent.action.BOOT_COMPLETED";
+        AndroidHost host = Running();
+        host.Command(boot);
+        Assert.DoesNotContain("started", host.Screen());
+        host = Running("autostart");
+        host.Command(boot);
+        Assert.Contains("started service lorvolia.MiradexService", host.Screen());
+        host = Running("autostart", "autostart-fullscreen-mode");
+        host.Command(boot);
+        string screen = host.Screen();
+        Assert.Contains("started lorvolia.SplashActivity in a new task", screen);
+        Assert.DoesNotContain("MiradexService", screen);
+    }
+
+    [Fact]
+    public void PowerConnectedWithStartOnChargeSendsStart()
+    {
+        AndroidHost host = Running("power-start-on-charge");
+        host.Command("broadcast android.intent.action.ACTION_POWER_CONNECTED");
+        Assert.Contains("broadcast lorvolia.HomeActivity.START", host.Screen());
+    }
+
     [Fact]
     public void SvalueEstExtrapolatesRisingSensorAndClampsRpmAtZero()
     {

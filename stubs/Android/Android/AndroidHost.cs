@@ -2,7 +2,8 @@
 // [Activity(MainLauncher = true)], runs activity lifecycles, follows StartActivity and Finish,
 // runs the UI thread's queue (RunOnUiThread, activity starts) on the thread that drives it, and
 // shows the screen as text. A person (or a script, or a test) works it by commands:
-// type ID TEXT, click ID, dialog BUTTON, back, quit.
+// type ID TEXT, click ID, dialog BUTTON, back, broadcast ACTION, quit. It also runs the app's
+// started services (Service.cs) and delivers broadcasts to its receivers.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -31,8 +32,9 @@ namespace Android.App
         internal readonly List<AlertDialog> dialogs = new List<AlertDialog>();
         readonly List<string> notes = new List<string>();
         readonly Dictionary<string, SharedPreferences> prefs = new Dictionary<string, SharedPreferences>();
+        readonly Dictionary<Type, Service> services = new Dictionary<Type, Service>();
         Thread ui;
-        int busy;
+        int busy, starts;
 
         public static AndroidHost Current { get; private set; }
 
@@ -124,6 +126,9 @@ namespace Android.App
                         dialog.Dismiss();
                     }
                     break;
+                case "broadcast":
+                    Post(() => Deliver(new Intent(arg)));
+                    break;
                 case "back":
                     if (dialog != null)
                         dialog.Dismiss();
@@ -131,7 +136,7 @@ namespace Android.App
                         Top?.OnBackPressed();
                     break;
                 default:
-                    Note("unknown command: " + line + " (type ID TEXT, click ID, dialog BUTTON, back, quit)");
+                    Note("unknown command: " + line + " (type ID TEXT, click ID, dialog BUTTON, back, broadcast ACTION, quit)");
                     break;
             }
             Idle();
@@ -250,6 +255,8 @@ namespace Android.App
                 Note("no app here handles " + intent);
                 return;
             }
+            if ((intent.Flags & ActivityFlags.NewTask) != 0)
+                Note("started " + intent.Component.FullName + " in a new task");
             if ((intent.Flags & ActivityFlags.ClearTask) != 0)
                 foreach (Activity old in stack.ToArray())
                     Destroy(old, false);
@@ -303,12 +310,43 @@ namespace Android.App
                 Show(Top);
         }
 
+        // The app's classes of a kind whose [IntentFilter] names the action.
+        IEnumerable<Type> Answering(Type kind, string action)
+        {
+            return App.GetTypes().Where(t => kind.IsAssignableFrom(t)
+                && t.GetCustomAttributes<IntentFilterAttribute>().Any(f => f.Actions.Contains(action)));
+        }
+
         // Hands a broadcast to the app's receivers whose [IntentFilter] names its action.
         internal void Deliver(Intent intent)
         {
-            foreach (Type t in App.GetTypes().Where(t => typeof(BroadcastReceiver).IsAssignableFrom(t)))
-                if (t.GetCustomAttributes<IntentFilterAttribute>().Any(f => f.Actions.Contains(intent.Action)))
-                    ((BroadcastReceiver)Activator.CreateInstance(t, true)).OnReceive(Application, intent);
+            var receivers = Answering(typeof(BroadcastReceiver), intent.Action)
+                .Select(t => (BroadcastReceiver)Activator.CreateInstance(t, true)).ToList();
+            Note("broadcast " + intent.Action + (receivers.Count == 0 ? ": no receiver"
+                : " to " + string.Join(", ", receivers.Select(r => r.GetType().FullName))));
+            receivers.ForEach(r => r.OnReceive(Application, intent));
+        }
+
+        // Starts the app's service whose [IntentFilter] names the action (created once, then
+        // handed each start); false when none does.
+        internal bool StartService(Intent intent)
+        {
+            Type type = Answering(typeof(Service), intent.Action).FirstOrDefault();
+            if (type == null)
+            {
+                Note("no service answers " + intent.Action);
+                return false;
+            }
+            Post(() =>
+            {
+                if (!services.TryGetValue(type, out Service service))
+                {
+                    services[type] = service = (Service)Activator.CreateInstance(type, true);
+                    Note("started service " + type.FullName);
+                }
+                service.OnStartCommand(intent, 0, ++starts);
+            });
+            return true;
         }
 
         internal ISharedPreferences Preferences(string name)

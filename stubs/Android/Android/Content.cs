@@ -45,11 +45,10 @@ namespace Android.Content
             StartActivity(new Intent(this, type));
         }
 
-        // No service of the app answers here: Android then returns null.
+        // Android returns null when no service of the app answers.
         public virtual ComponentName StartService(Intent service)
         {
-            Host.Note("no service answers " + service.Action);
-            return null;
+            return Host.StartService(service) ? new ComponentName() : null;
         }
 
         public virtual ComponentName StartForegroundService(Intent service)
@@ -181,6 +180,7 @@ namespace Android.Content
     {
         ISharedPreferencesEditor PutString(string key, string value);
         ISharedPreferencesEditor PutLong(string key, long value);
+        ISharedPreferencesEditor PutBoolean(string key, bool value);
         ISharedPreferencesEditor Remove(string key);
         bool Commit();
     }
@@ -237,6 +237,8 @@ namespace Android.Content
             public ISharedPreferencesEditor PutString(string key, string value) => Change(v => v[key] = value);
 
             public ISharedPreferencesEditor PutLong(string key, long value) => Change(v => v[key] = value);
+
+            public ISharedPreferencesEditor PutBoolean(string key, bool value) => Change(v => v[key] = value);
 
             public ISharedPreferencesEditor Remove(string key) => Change(v => v.Remove(key));
 
