@@ -34,6 +34,11 @@ namespace Android.Views
 
         public event EventHandler Click;
 
+        // Colours change only the look, which this stand-in does not draw.
+        public void SetBackgroundColor(Android.Graphics.Color color)
+        {
+        }
+
         public bool PerformClick()
         {
             if (Click == null)
@@ -145,6 +150,11 @@ namespace Android.Widget
         public string Text { get; set; } = "";
 
         public IMovementMethod MovementMethod { get; set; }
+
+        // Wrapping is look only: the printed screen shows the whole text.
+        public void SetSingleLine(bool singleLine)
+        {
+        }
     }
 
     public class EditText : TextView
