@@ -1,6 +1,6 @@
 // Stands in for namespaces of the Android platform, the JVM, Xamarin.Android and outside libraries
-// (JsonFx, Org.Json, the USB-serial driver) that the app's files import and never use: a namespace
-// exists in C# only when it holds a type, so each gets one empty type.
+// (JsonFx, Org.Json, Fleux, the USB-serial driver) that the app's files import and never use: a
+// namespace exists in C# only when it holds a type, so each gets one empty type.
 namespace Android.Bluetooth { internal static class ImportedOnly { } }
 namespace Android.Database.Sqlite { internal static class ImportedOnly { } }
 namespace Android.Graphics { internal static class ImportedOnly { } }
@@ -12,6 +12,7 @@ namespace Android.Preferences { internal static class ImportedOnly { } }
 namespace Android.Util { internal static class ImportedOnly { } }
 namespace AndroidX.Core.Content.Resources { internal static class ImportedOnly { } }
 namespace AndroidX.Preference { internal static class ImportedOnly { } }
+namespace Fleux.Core { internal static class ImportedOnly { } }
 namespace Hoho.Android.UsbSerial.Driver { internal static class ImportedOnly { } }
 namespace Java.Lang.Ref { internal static class ImportedOnly { } }
 namespace Java.Nio { internal static class ImportedOnly { } }
