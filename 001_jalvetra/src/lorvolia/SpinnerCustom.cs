@@ -7,7 +7,7 @@ namespace lorvolia
     /// An editable spinner: besides its list it holds a value the user typed, which
     /// SpinnerCustomAdapter shows while no list item is selected.
     /// </summary>
-    public class SpinnerCustom : Spinner
+    public class SpinnerCustom : AbsSpinner
     {
         public SpinnerCustom(Context context) : base(context)
         {

@@ -63,9 +63,11 @@ namespace Android.Widget
         }
     }
 
-    public class Spinner : ViewGroup
+    // The base of Android's spinners, with their selection (the forms layer's Spinner in
+    // Widgets.Forms.cs shows its choice as text instead).
+    public abstract class AbsSpinner : ViewGroup
     {
-        public Spinner(Context context) : base(context)
+        protected AbsSpinner(Context context) : base(context)
         {
         }
 
