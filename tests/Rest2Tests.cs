@@ -1,4 +1,6 @@
+using System;
 using System.IO;
+using System.Linq;
 using Android.App;
 using Android.Content;
 using jalvetra;
@@ -9,15 +11,16 @@ using Xunit;
 [Collection("AndroidHost")]
 public class Rest2Tests
 {
-    // The app running (on the activation screen), with these settings switched on.
-    static AndroidHost Running(params string[] settings)
+    // The app running from the launcher (on the activation screen) or from the given activity,
+    // with these settings switched on.
+    static AndroidHost Running(Type activity, params string[] settings)
     {
         var host = new AndroidHost(typeof(SplashActivity).Assembly, Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()));
         var edit = host.Application.GetSharedPreferences(host.PackageName + "_preferences", FileCreationMode.Private).Edit();
         foreach (string key in settings)
             edit.PutBoolean(key, true);
         edit.Commit();
-        host.Start();
+        host.Start(activity);
         host.Screen();
         return host;
     }
@@ -26,13 +29,13 @@ public class Rest2Tests
     public void BootWithAutostartStartsServiceOrInFullScreenModeTheSplash()
     {
         const string boot = "broadcast android.intent.action.BOOT_COMPLETED";
-        AndroidHost host = Running();
+        AndroidHost host = Running(null);
         host.Command(boot);
         Assert.DoesNotContain("started", host.Screen());
-        host = Running("autostart");
+        host = Running(null, "autostart");
         host.Command(boot);
         Assert.Contains("started service lorvolia.MiradexService", host.Screen());
-        host = Running("autostart", "autostart-fullscreen-mode");
+        host = Running(null, "autostart", "autostart-fullscreen-mode");
         host.Command(boot);
         string screen = host.Screen();
         Assert.Contains("started lorvolia.SplashActivity in a new task", screen);
@@ -40,11 +43,21 @@ public class Rest2Tests
     }
 
     [Fact]
-    public void PowerConnectedWithStartOnChargeSendsStart()
+    public void PowerConnectedWithStartOnChargeStartsTheEngineOnBatteryItStops()
     {
-        AndroidHost host = Running("power-start-on-charge");
+        AndroidHost host = Running(typeof(HomeActivity), "power-start-on-charge", "power-suspend-on-battery-timer");
+        JALVETRAFactory.config.Port = "bt://00:1D:A5:00:03:27/OBDII";
+        Assert.Empty(JALVETRAFactory.Engines);
         host.Command("broadcast android.intent.action.ACTION_POWER_CONNECTED");
-        Assert.Contains("broadcast lorvolia.HomeActivity.START", host.Screen());
+        Assert.Contains("broadcast lorvolia.HomeActivity.START to lorvolia.HomeActivity+EngineReceiver", host.Screen());
+        Assert.True(JALVETRAFactory.Engines.Single().active);
+        host.Command("broadcast android.intent.action.ACTION_POWER_DISCONNECTED");
+        Assert.Contains("broadcast lorvolia.HomeActivity.STOP to lorvolia.HomeActivity+EngineReceiver", host.Screen());
+        Assert.False(JALVETRAFactory.Engines.Single().active);
+        while (host.Top != null)
+            host.Command("back");
+        host.Command("broadcast lorvolia.HomeActivity.START");
+        Assert.Contains("START: no receiver", host.Screen());
     }
 
     [Fact]

@@ -18,7 +18,10 @@ namespace lorvolia
             StartForeground(1, new Notification());
             // The engine lies behind the licence check, as it does behind SplashActivity.
             if (new SiteLicenseService(this).CanStartApplication())
+            {
                 JALVETRAFactory.Init(FilesDir.Path);
+                JALVETRAFactory.ReloadVehicleAndReconnect();
+            }
             return StartCommandResult.Sticky;
         }
     }

@@ -23,7 +23,9 @@ namespace Android.App
     public class AndroidHost
     {
         // Work that the UI thread starts (threads, tasks) carries this value; it counts as busy
-        // until it ends, so a command returns only when its work is done and posted.
+        // until it ends, so a command returns only when its work is done and posted. A background
+        // thread of the app's own (an engine's loop, a link's reader) runs as long as the app: it
+        // does not count.
         static readonly AsyncLocal<AndroidHost> work = new AsyncLocal<AndroidHost>(Moved);
         static readonly TimeSpan idleTimeout = TimeSpan.FromSeconds(30), settle = TimeSpan.FromMilliseconds(150);
 
@@ -33,6 +35,8 @@ namespace Android.App
         readonly List<string> notes = new List<string>();
         readonly Dictionary<string, SharedPreferences> prefs = new Dictionary<string, SharedPreferences>();
         readonly Dictionary<Type, Service> services = new Dictionary<Type, Service>();
+        readonly List<(BroadcastReceiver receiver, List<string> actions, Context context)> registered =
+            new List<(BroadcastReceiver, List<string>, Context)>();
         Thread ui;
         int busy, starts;
 
@@ -245,7 +249,7 @@ namespace Android.App
 
         static void Moved(AsyncLocalValueChangedArgs<AndroidHost> e)
         {
-            if (!e.ThreadContextChanged)
+            if (!e.ThreadContextChanged || Thread.CurrentThread.IsBackground && !Thread.CurrentThread.IsThreadPoolThread)
                 return;
             if (e.PreviousValue != null && e.PreviousValue.ui != Thread.CurrentThread)
                 Interlocked.Decrement(ref e.PreviousValue.busy);
@@ -322,14 +326,26 @@ namespace Android.App
                 && t.GetCustomAttributes<IntentFilterAttribute>().Any(f => f.Actions.Contains(action)));
         }
 
-        // Hands a broadcast to the app's receivers whose [IntentFilter] names its action.
+        // Hands a broadcast to the app's receivers whose [IntentFilter] names its action and to
+        // those registered at run time for it.
         internal void Deliver(Intent intent)
         {
             var receivers = Answering(typeof(BroadcastReceiver), intent.Action)
-                .Select(t => (BroadcastReceiver)Activator.CreateInstance(t, true)).ToList();
+                .Select(t => ((BroadcastReceiver)Activator.CreateInstance(t, true), (Context)Application))
+                .Concat(registered.Where(r => r.actions.Contains(intent.Action)).Select(r => (r.receiver, r.context))).ToList();
             Note("broadcast " + intent.Action + (receivers.Count == 0 ? ": no receiver"
-                : " to " + string.Join(", ", receivers.Select(r => r.GetType().FullName))));
-            receivers.ForEach(r => r.OnReceive(Application, intent));
+                : " to " + string.Join(", ", receivers.Select(r => r.Item1.GetType().FullName))));
+            receivers.ForEach(r => r.Item1.OnReceive(r.Item2, intent));
+        }
+
+        internal void Register(BroadcastReceiver receiver, List<string> actions, Context context)
+        {
+            registered.Add((receiver, actions, context));
+        }
+
+        internal void Unregister(BroadcastReceiver receiver)
+        {
+            registered.RemoveAll(r => r.receiver == receiver);
         }
 
         // Starts the app's service whose [IntentFilter] names the action (created once, then

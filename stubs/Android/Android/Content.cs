@@ -60,6 +60,19 @@ namespace Android.Content
         {
             Host.Post(() => Host.Deliver(intent));
         }
+
+        // A receiver registered at run time gets the broadcasts of the filter's actions, with this
+        // context, until it is unregistered. No sticky broadcast is kept here: null.
+        public virtual Intent RegisterReceiver(BroadcastReceiver receiver, IntentFilter filter)
+        {
+            Host.Register(receiver, filter.actions, this);
+            return null;
+        }
+
+        public virtual void UnregisterReceiver(BroadcastReceiver receiver)
+        {
+            Host.Unregister(receiver);
+        }
     }
 
     public class ComponentName : Java.Lang.Object
@@ -149,6 +162,21 @@ namespace Android.Content
     public abstract class BroadcastReceiver : Java.Lang.Object
     {
         public abstract void OnReceive(Context context, Intent intent);
+    }
+
+    public class IntentFilter : Java.Lang.Object
+    {
+        internal readonly List<string> actions = new List<string>();
+
+        public IntentFilter(string action)
+        {
+            AddAction(action);
+        }
+
+        public void AddAction(string action)
+        {
+            actions.Add(action);
+        }
     }
 
     [AttributeUsage(AttributeTargets.Class)]
