@@ -86,4 +86,12 @@ public class Rest2Tests
             Assert.InRange((double)three.Evaluate(ctx), expected - 100, expected);
         }
     }
+
+    [Fact]
+    public void BluetoothPortsNamedObdElmScanComeFirstInOrdinalOrder()
+    {
+        var ports = new[] { "Phone", "OBD a", "Headset", "ELM327", "OBD B" }.Select(n => new PortDesc("bt://" + n, n, PortType.BlueTooth)).ToList();
+        ports.Sort(new BTComparer());
+        Assert.Equal(new[] { "ELM327", "OBD B", "OBD a", "Headset", "Phone" }, ports.Select(p => p.Name));
+    }
 }

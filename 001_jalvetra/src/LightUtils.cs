@@ -96,7 +96,7 @@ namespace jalvetra
 			bool xIsOBD = x.Name.Contains("OBD") || x.Name.Contains("ELM") || x.Name.Contains("Scan");
 			bool yIsOBD = y.Name.Contains("OBD") || y.Name.Contains("ELM") || y.Name.Contains("Scan");
 			// Ports in the same group compare by ordinal name, and a null Name throws.
-			if (xIsOBD && yIsOBD || !xIsOBD && !yIsOBD) return x.Name.CompareTo(y.Name);
+			if (xIsOBD && yIsOBD || !xIsOBD && !yIsOBD) return string.CompareOrdinal(x.Name, y.Name);
 			else return xIsOBD ? -1 : 1;
 		}
 	}
