@@ -45,11 +45,10 @@ namespace Android.Content
             StartActivity(new Intent(this, type));
         }
 
-        // No service of the app answers here: Android then returns null.
+        // Android returns null when no service of the app answers.
         public virtual ComponentName StartService(Intent service)
         {
-            Host.Note("no service answers " + service.Action);
-            return null;
+            return Host.StartService(service) ? new ComponentName() : null;
         }
 
         public virtual ComponentName StartForegroundService(Intent service)
@@ -60,6 +59,19 @@ namespace Android.Content
         public virtual void SendBroadcast(Intent intent)
         {
             Host.Post(() => Host.Deliver(intent));
+        }
+
+        // A receiver registered at run time gets the broadcasts of the filter's actions, with this
+        // context, until it is unregistered. No sticky broadcast is kept here: null.
+        public virtual Intent RegisterReceiver(BroadcastReceiver receiver, IntentFilter filter)
+        {
+            Host.Register(receiver, filter.actions, this);
+            return null;
+        }
+
+        public virtual void UnregisterReceiver(BroadcastReceiver receiver)
+        {
+            Host.Unregister(receiver);
         }
     }
 
@@ -152,6 +164,21 @@ namespace Android.Content
         public abstract void OnReceive(Context context, Intent intent);
     }
 
+    public class IntentFilter : Java.Lang.Object
+    {
+        internal readonly List<string> actions = new List<string>();
+
+        public IntentFilter(string action)
+        {
+            AddAction(action);
+        }
+
+        public void AddAction(string action)
+        {
+            actions.Add(action);
+        }
+    }
+
     [AttributeUsage(AttributeTargets.Class)]
     public sealed class BroadcastReceiverAttribute : Attribute
     {
@@ -181,6 +208,7 @@ namespace Android.Content
     {
         ISharedPreferencesEditor PutString(string key, string value);
         ISharedPreferencesEditor PutLong(string key, long value);
+        ISharedPreferencesEditor PutBoolean(string key, bool value);
         ISharedPreferencesEditor Remove(string key);
         bool Commit();
     }
@@ -237,6 +265,8 @@ namespace Android.Content
             public ISharedPreferencesEditor PutString(string key, string value) => Change(v => v[key] = value);
 
             public ISharedPreferencesEditor PutLong(string key, long value) => Change(v => v[key] = value);
+
+            public ISharedPreferencesEditor PutBoolean(string key, bool value) => Change(v => v[key] = value);
 
             public ISharedPreferencesEditor Remove(string key) => Change(v => v.Remove(key));
 

@@ -38,6 +38,11 @@ namespace Android.Views
 
         public event EventHandler Click;
 
+        // Colours change only the look, which this stand-in does not draw.
+        public void SetBackgroundColor(Android.Graphics.Color color)
+        {
+        }
+
         public bool PerformClick()
         {
             if (Click == null)
@@ -162,6 +167,11 @@ namespace Android.Widget
         public event EventHandler<Android.Text.TextChangedEventArgs> TextChanged;
 
         public IMovementMethod MovementMethod { get; set; }
+
+        // Wrapping is look only: the printed screen shows the whole text.
+        public void SetSingleLine(bool singleLine)
+        {
+        }
     }
 
     public class EditText : TextView
