@@ -13,6 +13,9 @@ namespace jalvetra {
             InitializeComponent();
             IconImageSource = null;
             BindingContext = new ELMCheckerFormVM(new jalvetra.PopupDialogService(this));
+            BindableLayout.SetItemsSource(runtimeInformationList, VM.RuntimeInformation);
+            BindableLayout.SetItemsSource(sessionTestsList, VM.SessionTests);
+            BindableLayout.SetItemsSource(extendedTestsList, VM.ExtendedTests);
         }
 
         async void OnBack(object sender, EventArgs e) {

@@ -34,6 +34,7 @@ namespace jalvetra
             ["FuelPrice"] = home => new FuelPriceForm(home).ShowDialog(null),
             ["FuelCalibration"] = home => new FuelCalibrationForm(home).ShowDialog(null),
             ["TPMSSettings"] = home => new TPMSForm(home).ShowDialog(null),
+            ["ELMChecker"] = home => new ELMCheckerForm().Show(),
             // fuel, TPMS, adapter checker and trip reports add theirs here
         };
 

@@ -20,6 +20,7 @@ namespace lorvolia
         protected override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
+            XFormsActivity.Setup(this);
             JALVETRAFactory.Init(FilesDir.Path);
             JALVETRAFactory.ReloadVehicle();
             home = new HomePage(this);
