@@ -1,9 +1,14 @@
 using System;
 using System.Globalization;
 using System.IO;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Threading;
+using Android.App;
 using System.Text.RegularExpressions;
 using jalvetra;
 using jalvetra.all;
+using lorvolia;
 using Xunit;
 
 // JALVETRAFactory.config is process-wide: tests that set it share this collection.
@@ -22,6 +27,8 @@ public class ReportTests
     // One reading of the parent sensor, as the registry passes it to the counter.
     static void Feed(CollectedSensor c, double v, long ts, bool valid = true) =>
         c.OnParentValueChanged(new Sensor { ID = "Common.Distance", Value = v, TimeStamp = ts, Valid = valid });
+
+    static string Table([CallerFilePath] string here = "") => Path.Combine(Path.GetDirectoryName(here), "data", "trips", "adapter.table");
 
     static int Count(string s, string part) => Regex.Matches(s, Regex.Escape(part)).Count;
 
@@ -91,5 +98,39 @@ public class ReportTests
         Assert.Contains("full &lt;tank&gt;", page);
         Assert.Contains("pt=37.6,55.7&amp;z=14", page);
         Assert.Equal(Count(page, "<ul"), Count(page, "</ul>"));
+    }
+
+    [Fact]
+    public void TripRunAtTheEcuSpeedIsKeptWhenTheEngineStopsAndShownOnTheDayPage()
+    {
+        var host = new AndroidHost(typeof(JALVETRAForm).Assembly, Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()));
+        string dir = host.Application.FilesDir.Path;
+        File.WriteAllText(Path.Combine(dir, "user.vehicles"), "<vehicles><vehicle name='Car'><sensor>ecuxml://nissan_at_kwp.ecuxml</sensor>" +
+            "<sensor>jalvetra.CommonSensors</sensor></vehicle></vehicles>");
+        File.WriteAllText(Path.Combine(dir, "settings.cfg"), "vehicle=Car\n");
+        File.WriteAllText(Path.Combine(dir, "counters.cfg"), "Common.DistanceRun_fueling=100");
+        Environment.SetEnvironmentVariable("ELM327_TABLE", Table());
+        host.Start(typeof(HomeActivity));
+        if (host.Screen().Contains("[Yes] [No]"))
+            host.Command("dialog No");
+        // The engine is started outside the host's UI work, which would count its loop as busy.
+        JALVETRAFactory.config.Port = "bt://00:1D:A5:00:03:27/OBDII";
+        long start = DateTimeMs.Now;
+        using (ExecutionContext.SuppressFlow())
+            JALVETRAFactory.ActivateEngines();
+        for (int i = 0; i < 250 && !JALVETRAFactory.Registry.Sensor("Speed").Valid; i++) Thread.Sleep(20);
+        Thread.Sleep(500);
+        JALVETRAFactory.ReloadVehicle();
+        host.Command("click GenerateStats");
+        double km = double.Parse(File.ReadAllLines(Path.Combine(dir, "trips.cfg")).Single().Split('=')[1], CultureInfo.InvariantCulture);
+
+        // 180 kph for about 0.5 s, at most the time the test ran.
+        Assert.InRange(km, 180 * 0.4 / 3600, 180.0 * (DateTimeMs.Now - start) / 3600000);
+        Assert.Contains("output-index_events.html", host.Screen());
+        Assert.Contains("data_raw=\"" + km.ToString("0.00", CultureInfo.InvariantCulture) + "\"", File.ReadAllText(Path.Combine(dir, "output-day.html")));
+        Assert.True(File.Exists(Path.Combine(dir, "output-fuelings.html")));
+        // Kept in counters.cfg and restored: the distance since fueling ran on, the trip's began anew.
+        Assert.Equal(100 + km, JALVETRAFactory.Registry.Sensor("DistanceRun_fueling").Value, 9);
+        Assert.Equal(0, JALVETRAFactory.Registry.Sensor("DistanceRun").Value);
     }
 }

@@ -33,6 +33,7 @@ namespace jalvetra
             ["FuelSetup"] = home => new FuelSetupForm(home).ShowDialog(null),
             ["FuelPrice"] = home => new FuelPriceForm(home).ShowDialog(null),
             ["FuelCalibration"] = home => new FuelCalibrationForm(home).ShowDialog(null),
+            ["GenerateStats"] = home => { JALVETRAFactory.GenerateStats(); JALVETRATeaser.Show(home.Activity, JALVETRAFactory.t("GenerateStats") + ": " + System.IO.Path.Combine(JALVETRAFactory.config.Folder, "output-index_events.html")); },
             // fuel, TPMS, adapter checker and trip reports add theirs here
         };
 

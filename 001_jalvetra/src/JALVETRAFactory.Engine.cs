@@ -73,6 +73,7 @@ namespace jalvetra
         static void StopEngines()
         {
             foreach (var e in Engines) e.Deactivate();
+            if (Engines.Count > 0) JALVETRASensorFactory.EndTrip(Registry);
             Engines.Clear();
         }
     }

@@ -9,19 +9,22 @@ namespace jalvetra
     /// The fuel part of the app's own sensors: the litres consumed from each tank since it was
     /// filled (FuelConsumed_tank, FuelConsumed_tank_secondary for a dual-fuel vehicle) and the
     /// distance run since the last fueling (DistanceRun_fueling). They are counters kept in
-    /// counters.cfg (TripStats), so calibration and migration survive a restart. No sensor here
-    /// gives the fuel or distance of a reading yet, so only calibration and migration set them.
+    /// counters.cfg (TripStats), so calibration and migration survive a restart. The distance is
+    /// collected from Common.Distance (the trip part); no sensor gives the fuel of a reading yet,
+    /// so only calibration and migration set the fuel counters.
     /// </summary>
     public static partial class JALVETRASensorFactory
     {
         /// <summary>Adds the common sensors to the registry the vehicle load builds, with their kept states.</summary>
         public static void AddCommonSensors(SensorRegistry registry)
         {
-            var added = new List<Sensor> { new CollectedSensor("Common.FuelConsumed_tank", null), new CollectedSensor("Common.DistanceRun_fueling", null) };
+            var added = new List<Sensor> { new CollectedSensor("Common.FuelConsumed_tank", null), new CollectedSensor("Common.DistanceRun_fueling", "Common.Distance") };
             if (JALVETRAFactory.config.CurrentVehicle.DoubleFueled)
                 added.Add(new CollectedSensor("Common.FuelConsumed_tank_secondary", null));
+            added.AddRange(TripCounters());
             foreach (var s in added) registry.Add(s);
             if (JALVETRAFactory.config.Folder != null) TripStats.RestoreCounters(added);
+            StartCounting(registry, added);
         }
 
         /// <summary>The single tank's consumption stays with the primary fuel; the secondary tank starts from zero.</summary>
