@@ -86,6 +86,7 @@ namespace jalvetra
         static void StopEngines()
         {
             foreach (var e in Engines) e.Deactivate();
+            if (Engines.Count > 0) JALVETRASensorFactory.EndTrip(Registry);
             Engines.Clear();
         }
     }
