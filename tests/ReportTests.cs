@@ -103,6 +103,9 @@ public class ReportTests
     [Fact]
     public void TripRunAtTheEcuSpeedIsKeptWhenTheEngineStopsAndShownOnTheDayPage()
     {
+        // An earlier test's engine would save its registry's counters into this test's folder.
+        JALVETRAFactory.Engines.ForEach(e => e.Deactivate());
+        JALVETRAFactory.Engines.Clear();
         var host = new AndroidHost(typeof(JALVETRAForm).Assembly, Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()));
         string dir = host.Application.FilesDir.Path;
         File.WriteAllText(Path.Combine(dir, "user.vehicles"), "<vehicles><vehicle name='Car'><sensor>ecuxml://nissan_at_kwp.ecuxml</sensor>" +
