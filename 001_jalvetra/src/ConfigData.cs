@@ -143,13 +143,13 @@ namespace jalvetra
             set { this["fuel-currency"] = value; }
         }
 
-        private double GetDouble(string key)
+        internal double GetDouble(string key)
         {
             string value = this[key];
             return value == null ? 0 : double.Parse(value, CultureInfo.InvariantCulture);
         }
 
-        private void SetDouble(string key, double value)
+        internal void SetDouble(string key, double value)
         {
             this[key] = value.ToString(CultureInfo.InvariantCulture);
         }

@@ -12,13 +12,12 @@ namespace jalvetra
         /// <summary>0 while none is saved.</summary>
         public static double GetLastFuelingOdometer()
         {
-            string value = JALVETRAFactory.config["last-fueling-odometer"];
-            return value == null ? 0 : double.Parse(value, UC.DNF);
+            return JALVETRAFactory.config.GetDouble("last-fueling-odometer");
         }
 
         public static void SetLastFuelingOdometer(double value)
         {
-            JALVETRAFactory.config["last-fueling-odometer"] = value.ToString(UC.DNF);
+            JALVETRAFactory.config.SetDouble("last-fueling-odometer", value);
             JALVETRAFactory.config.Save();
         }
     }
