@@ -41,7 +41,8 @@ namespace jalvetra
         public string GetOrDefault(string key, string def)
         {
             string value;
-            return Parameters.TryGetValue(key, out value) ? value : def;
+            Parameters.TryGetValue2(key, out value, def);
+            return value;
         }
 
         public void Set(string key, string value)
