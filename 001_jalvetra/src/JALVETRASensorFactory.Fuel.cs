@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using jalvetra.all;
 
@@ -72,11 +71,11 @@ namespace jalvetra
 
     public static partial class JALVETRAFactory
     {
-        /// <summary>Drops the kept counter states and starts the active vehicle's counters from zero.</summary>
+        /// <summary>Starts the active vehicle's counters from zero and keeps those states in place of the old ones.</summary>
         public static void DropSensorStorage()
         {
-            File.Delete(Path.Combine(config.Folder, "counters.cfg"));
             foreach (var c in Registry.Sensors.OfType<IAggregatorSensor>()) c.Reset();
+            TripStats.SaveCounters(Registry.Sensors);
         }
     }
 }
