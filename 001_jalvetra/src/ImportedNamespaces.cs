@@ -1,4 +1,5 @@
-// Namespaces of the app that definition files import and nothing uses.
+// Namespaces that the app's files import and nothing uses: definition files; PresetConfig.cs (OBD),
+// AnalyticsController.cs (jalvetra.LocationProvider), MiradexBootup.cs (lorvolia.Helpers).
 namespace jalvetra.Communication { }
 namespace jalvetra.Droid.ECUXML { }
 namespace jalvetra.Global.Config { }
@@ -19,6 +20,9 @@ namespace Localizations { }
 namespace ProfileBase { }
 namespace SensorHub { }
 namespace computations { }
+namespace OBD { }
+namespace jalvetra.LocationProvider { }
+namespace lorvolia.Helpers { }
 
 namespace jalvetra
 {
