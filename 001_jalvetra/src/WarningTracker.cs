@@ -1,8 +1,8 @@
 namespace jalvetra
 {
     /// <summary>
-    /// Keeps the warnings raised for sensor values; a condition check gets it with the sensor it
-    /// checks (CheckConditionArgs). The first commit names it and calls none of its members.
+    /// The warnings tracker a condition check gets with the sensor it checks (CheckConditionArgs).
+    /// The first commit names the type only and calls none of its members, so it holds none.
     /// </summary>
     public class WarningTracker
     {
