@@ -24,11 +24,8 @@ namespace TinyExe
         /// <summary>Parses text; throws TinyExeException on bad syntax.</summary>
         public Expression(string text)
         {
-            Text = text ?? throw new TinyExeException("expression is null");
-            root = new Parser(text).ParseAll();
+            root = new Parser(text ?? throw new TinyExeException("expression is null")).ParseAll();
         }
-
-        public string Text { get; }
 
         /// <summary>Evaluates against the context's Functions and Variables.</summary>
         public object Evaluate(Context context)
