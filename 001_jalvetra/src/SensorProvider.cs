@@ -5,8 +5,6 @@ namespace jalvetra
     /// </summary>
     public interface SensorProvider
     {
-        string GetName();
-        string GetDescription();
         void Activate(SensorRegistry registry);
     }
 }
