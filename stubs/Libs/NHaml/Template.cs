@@ -9,7 +9,7 @@ namespace NHaml.TemplateBase
     public abstract class Template
     {
         /// <summary>The values the page reads, by name.</summary>
-        public IDictionary<string, object> ViewData { get; set; } = new Dictionary<string, object>();
+        public IDictionary<string, object> ViewData { get; } = new Dictionary<string, object>();
 
         /// <summary>Cleared before a loop or branch; set once its first pass has begun.</summary>
         public bool HasCodeBlockRepeated { get; set; }

@@ -36,10 +36,6 @@ namespace TinyExe
     /// <summary>What an expression can call (Functions) and read by name (Variables).</summary>
     public class Context
     {
-        public Context()
-        {
-        }
-
         public Dictionary<string, StaticFunction> Functions { get; } = new Dictionary<string, StaticFunction>();
         public Dictionary<string, object> Variables { get; } = new Dictionary<string, object>();
     }
