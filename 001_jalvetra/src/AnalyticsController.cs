@@ -42,8 +42,7 @@ namespace jalvetra {
                 return File.Exists(destinationZipFullPath);
             }
             catch (Exception ex) {
-                // Mended: both Prepare* methods logged as BackupController/PrepareBackup; the archive name tells which.
-                Logger.error("AnalyticsController", "CompressFiles failed: " + destinationZipFullPath, ex);
+                Logger.error("BackupController", "PrepareBackup failed", ex);
                 return false;
             }            
               
