@@ -130,27 +130,26 @@ namespace jalvetra
             Controls.Add(new Control());
         }
 
-        public Button CreateAction(string id, Action<string> action)
+        public void CreateAction(string id, Action<string> action)
         {
             var b = new Button { Name = id, Text = t(id) };
             b.Click += (s, e) => action(id);
             Controls.Add(b);
-            return b;
         }
 
-        public Button AddOkAction(Action<string> action)
+        public void AddOkAction(Action<string> action)
         {
-            return AddOkAction("OK", action);
+            AddOkAction("OK", action);
         }
 
-        public Button AddOkAction(string caption, Action<string> action)
+        public void AddOkAction(string caption, Action<string> action)
         {
-            return CreateAction(caption, action);
+            CreateAction(caption, action);
         }
 
-        public Button AddCancelAction()
+        public void AddCancelAction()
         {
-            return CreateAction("Cancel", id => DialogResult = DialogResult.Cancel);
+            CreateAction("Cancel", id => DialogResult = DialogResult.Cancel);
         }
 
         /// <summary>Shows the controls again after some were added, shown or hidden.</summary>

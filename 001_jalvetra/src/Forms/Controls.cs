@@ -268,11 +268,10 @@ namespace System.Windows.Forms
 
             public object this[int index] => items[index];
 
-            public int Add(object item)
+            public void Add(object item)
             {
                 items.Add(item);
                 owner.Changed(-1);
-                return items.Count - 1;
             }
 
             public void Clear()

@@ -13,10 +13,6 @@ namespace System.Windows.Forms
         None,
         OK,
         Cancel,
-        Abort,
-        Retry,
-        Ignore,
-        Yes,
         No,
     }
 
@@ -26,7 +22,7 @@ namespace System.Windows.Forms
     /// a DialogResult is set; the form below then comes back and the closed form is disposed.
     /// There is no layout here: the controls are shown in the order added, under the title.
     /// </summary>
-    public class Form : Control, IDisposable
+    public class Form : Control
     {
         static readonly List<Form> shown = new List<Form>();
         DialogResult dialogResult;
@@ -123,7 +119,7 @@ namespace System.Windows.Forms
             if (below != null)
                 Activity.RunOnUiThread(() => below.Activity.SetContentView(below.layout));
             callback(dialogResult);
-            Dispose();
+            Dispose(true);
         }
 
         /// <summary>Cancels the form on top when it was shown by ShowDialog; false when there is none.</summary>
@@ -140,11 +136,6 @@ namespace System.Windows.Forms
 
         protected virtual void OnControlAdded(Control control)
         {
-        }
-
-        public void Dispose()
-        {
-            Dispose(true);
         }
 
         protected virtual void Dispose(bool disposing)
