@@ -28,7 +28,8 @@ namespace jalvetra
         public static V GetOrDefault<K, V>(IDictionary<K, V> dictionary, K key)
         {
             V value;
-            return dictionary.TryGetValue(key, out value) ? value : default(V);
+            dictionary.TryGetValue2(key, out value, default(V));
+            return value;
         }
     }
 }
