@@ -36,7 +36,6 @@ namespace jalvetra
             ["TPMSSettings"] = home => new TPMSForm(home).ShowDialog(null),
             ["ELMChecker"] = home => new ELMCheckerForm().Show(),
             ["GenerateStats"] = home => { JALVETRAFactory.GenerateStats(); JALVETRATeaser.Show(home.Activity, JALVETRAFactory.t("GenerateStats") + ": " + System.IO.Path.Combine(JALVETRAFactory.config.Folder, "output-index_events.html")); },
-            // fuel, TPMS, adapter checker and trip reports add theirs here
         };
 
         readonly Activity activity;
