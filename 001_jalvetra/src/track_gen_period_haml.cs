@@ -496,7 +496,7 @@ public class track_gen_period_haml : jalvetra.JALVETRATemplate
             // "day", not a string value comparison; it matches only when the stored value is that
             // same interned string instance. Day rows get plain text, while every other period
             // type links down to a finer page.
-            if (!((string)ViewData["period_type"] == "day")) // Mended: compares the text, not the reference.
+            if (!(ViewData["period_type"] == "day"))
             {
                 WriteNewLineIfRepeated(textWriter);
                 textWriter.Write("                ");
