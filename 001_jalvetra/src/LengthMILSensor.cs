@@ -8,24 +8,28 @@ namespace jalvetra
     /// </summary>
     public class LengthMILSensor : MILSensor
     {
-        public override MILCode[] MILCodes
+        protected override void ReadCodes(List<MILCode> list, int i)
         {
-            get
+            int count = i + 1 < dataraw.Length ? dataraw[i + 1] : 0;
+            int size = RecordSize;
+            for (i += 2; count > 0 && i + size <= dataraw.Length; count--, i += size)
             {
-                if (mil_value == null && dataraw != null)
-                {
-                    var list = new List<MILCode>();
-                    int i = 0;
-                    while (i < dataraw.Length && dataraw[i] != RawReplyMarker)
-                        i++;
-                    int count = i + 1 < dataraw.Length ? dataraw[i + 1] : 0;
-                    int size = RawReplyMarker == 0x57 || RawReplyMarker == 0x58 ? 3 : 2;
-                    for (i += 2; count > 0 && i + size <= dataraw.Length; count--, i += size)
-                        list.Add(new MILCode { Value = SAECode(dataraw[i], dataraw[i + 1]), State = CodeState, Group = MILGroup });
-                    mil_codes = list.ToArray();
-                }
-                return mil_codes;
+                string state = CodeStateAt(i);
+                if (state != null)
+                    list.Add(new MILCode { Value = SAECode(dataraw[i], dataraw[i + 1]), State = state, Group = MILGroup });
             }
+        }
+
+        /// <summary>Bytes per code: 3 when a status byte follows the code.</summary>
+        protected virtual int RecordSize
+        {
+            get { return RawReplyMarker == 0x57 || RawReplyMarker == 0x58 ? 3 : 2; }
+        }
+
+        /// <summary>State of the code whose record starts at i; null leaves the code out.</summary>
+        protected virtual string CodeStateAt(int i)
+        {
+            return CodeState;
         }
     }
 }

@@ -88,21 +88,27 @@ namespace jalvetra
                     int i = 0;
                     while (i < dataraw.Length && dataraw[i] != RawReplyMarker)
                         i++;
-                    i += RawCommandLength;
-                    while (i < dataraw.Length - 1)
-                    {
-                        CheckReplyMarker(ref i);
-                        if (i >= dataraw.Length - 1)
-                            break;
-                        byte code0 = dataraw[i], code1 = dataraw[i + 1];
-                        i += 2;
-                        if (code0 == 0 && code1 == 0)
-                            continue;
-                        list.Add(new MILCode { Value = SAECode(code0, code1), State = CodeState, Group = MILGroup });
-                    }
+                    ReadCodes(list, i);
                     mil_codes = list.ToArray();
                 }
                 return mil_codes;
+            }
+        }
+
+        /// <summary>Adds the codes of the reply whose marker is at i (the reply's end when it has none).</summary>
+        protected virtual void ReadCodes(List<MILCode> list, int i)
+        {
+            i += RawCommandLength;
+            while (i < dataraw.Length - 1)
+            {
+                CheckReplyMarker(ref i);
+                if (i >= dataraw.Length - 1)
+                    break;
+                byte code0 = dataraw[i], code1 = dataraw[i + 1];
+                i += 2;
+                if (code0 == 0 && code1 == 0)
+                    continue;
+                list.Add(new MILCode { Value = SAECode(code0, code1), State = CodeState, Group = MILGroup });
             }
         }
 
