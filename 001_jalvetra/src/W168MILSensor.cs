@@ -2,20 +2,15 @@ namespace jalvetra
 {
     /// <summary>
     /// Mercedes W168 (and the SsangYong petrol units built on it) over KWP2000 on the K line:
-    /// service A1 answers in the KWP layout, and every code it lists is shown.
+    /// NissanMILSensor's reader (every code it lists is shown) on service A1.
     /// </summary>
-    public class W168MILSensor : KWPMILSensor
+    public class W168MILSensor : NissanMILSensor
     {
         public W168MILSensor()
             : base()
         {
             RawCommand = "A1";
             ID = "W168." + Name;
-        }
-
-        protected override bool FilterStatus(byte status)
-        {
-            return true;
         }
     }
 }
