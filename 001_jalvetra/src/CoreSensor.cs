@@ -181,7 +181,7 @@ namespace jalvetra
             {
                 double f;
                 string s = Element.word ?? Element.wordle ?? Element.dword ?? Element.value;
-                return double.TryParse(s, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out f) ? f : Element.scale ?? 1;
+                return double.TryParse(s, System.Globalization.NumberStyles.Float, UC.DNF, out f) ? f : Element.scale ?? 1;
             }
         }
 

@@ -37,13 +37,13 @@ namespace jalvetra.all
 		public virtual string StoreState()
 		{
 			// Mended: culture-invariant, so a comma decimal separator no longer breaks the restore.
-			return Value.ToString(System.Globalization.CultureInfo.InvariantCulture);
+			return Value.ToString(UC.DNF);
 		}
 		
 		public virtual void RestoreState(string raw)
 		{
 			// Throws if raw is not a number; mended: read culture-invariant, as StoreState writes it.
-			Value = double.Parse(raw, System.Globalization.CultureInfo.InvariantCulture);
+			Value = double.Parse(raw, UC.DNF);
 			// Stamped with now, so a restored total counts as fresh.
 			TimeStamp = DateTimeMs.Now;
 		}
