@@ -105,8 +105,8 @@ namespace jalvetra
                 if (derived == null)
                 {
                     derived = new Dictionary<Sensor, List<CoreSensor>>();
-                    foreach (var c in sensors.Values.OfType<CoreSensor>().Where(c => c.Element != null))
-                        foreach (var b in new[] { c.Element.basenamedata, c.Element.basenameraw, c.Element.basename, c.Element.basename2 }.Select(n => BaseOf(c, n)).Where(b => b != null && b != c).Distinct())
+                    foreach (var c in sensors.Values.OfType<CoreSensor>())
+                        foreach (var b in BasesOf(c).Where(b => b != c).Distinct())
                         {
                             if (!derived.TryGetValue(b, out ds)) derived[b] = ds = new List<CoreSensor>();
                             ds.Add(c);
@@ -146,11 +146,18 @@ namespace jalvetra
                 if (set.Contains(s)) continue;
                 set.Add(s);
                 var c = s as CoreSensor;
-                if (c != null && c.Element != null)
-                    foreach (var b in new[] { c.Element.basenamedata, c.Element.basenameraw, c.Element.basename, c.Element.basename2 }.Select(n => BaseOf(c, n)).Where(b => b != null))
+                if (c != null)
+                    foreach (var b in BasesOf(c))
                         todo.Push(b);
             }
             active = set.Select(s => new ActiveSensor { sensor = s }).ToList();
+        }
+
+        /// <summary>The sensors its element's basenamedata, basenameraw, basename and basename2 name.</summary>
+        IEnumerable<Sensor> BasesOf(CoreSensor c)
+        {
+            if (c.Element == null) return Enumerable.Empty<Sensor>();
+            return new[] { c.Element.basenamedata, c.Element.basenameraw, c.Element.basename, c.Element.basename2 }.Select(n => BaseOf(c, n)).Where(b => b != null);
         }
 
         class Listener
