@@ -37,7 +37,6 @@ namespace jalvetra
     public interface IAggregatorSensor
     {
         void Reset();
-        void Suspend();
     }
 
     /// <summary>A sensor whose value outlives the app: saved as the text StoreState gives.</summary>
