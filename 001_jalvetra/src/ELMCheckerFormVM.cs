@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.IO;
 using System.Linq;
-using System.Text;
-using System.Threading;
 using System.Threading.Tasks;
 using GalaSoft.MvvmLight.Command;
 using Xamarin.Forms;
@@ -81,19 +79,7 @@ namespace jalvetra {
         string Send(string command) {
             if (!interactive)
                 throw new IOException("Interactive mode closed");
-            while (stream.HasData())
-                stream.Read();
-            stream.Write(Encoding.ASCII.GetBytes(command + "\r"));
-            var reply = new StringBuilder();
-            for (long end = DateTimeMs.Now + ResponseTimeout; reply.ToString().IndexOf('>') < 0; ) {
-                if (stream.HasData())
-                    reply.Append(Encoding.ASCII.GetString(stream.Read()));
-                else if (DateTimeMs.Now > end)
-                    throw new IOException("No answer to " + command);
-                else
-                    Thread.Sleep(2);
-            }
-            return string.Join(" ", reply.ToString().Split('>')[0].Split('\r', '\n').Select(l => l.Trim()).Where(l => l.Length > 0 && l != command));
+            return string.Join(" ", OBD2Engine.Send(stream, command, ResponseTimeout).Split('\r', '\n').Select(l => l.Trim()).Where(l => l.Length > 0 && l != command));
         }
 
         void CloseInteractiveMode() {

@@ -152,13 +152,18 @@ namespace jalvetra
                 .Select(c => !c.StartsWith("AT", StringComparison.OrdinalIgnoreCase) && (c.Length == 3 || c.Length == 6) && IsHex(c) ? "ATSH" + c : c);
         }
 
-        /// <summary>Sends a command and returns what came before the '>' prompt.</summary>
         string Send(string command)
+        {
+            return Send(stream, command, ResponseTimeout);
+        }
+
+        /// <summary>Sends a command and returns what came before the '>' prompt (the adapter checker's too).</summary>
+        internal static string Send(ConnectionStream stream, string command, int timeout)
         {
             while (stream.HasData()) stream.Read();
             stream.Write(Encoding.ASCII.GetBytes(command + "\r"));
             var reply = new StringBuilder();
-            long end = DateTimeMs.Now + ResponseTimeout;
+            long end = DateTimeMs.Now + timeout;
             while (true)
             {
                 if (stream.HasData())
