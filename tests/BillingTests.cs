@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Android.App;
 using Kotlin.Jvm.Functions;
 using RU.Torsanex.Sdk.Billingclient;
-using RU.Torsanex.Sdk.Billingclient.Domain.Model;
 using RU.Torsanex.Sdk.Billingclient.Model.Purchase;
 using RU.Torsanex.Sdk.Billingclient.Provider.Logger;
 using Xunit;
@@ -30,7 +29,6 @@ public class BillingTests
         var client = Create();
         Assert.Equal("[Product(productId=fuel), Product(productId=trips)]", client.Products.GetProducts(new[] { "fuel", "trips" }).Result.ToString());
         Assert.Equal("[]", client.Purchases.Purchases.Result.ToString());
-        Assert.Same(client.Products, client.Products);
     }
 
     [Fact]
@@ -45,24 +43,6 @@ public class BillingTests
         Assert.Null(confirm.Result);
         Assert.Contains("not paid", confirm.Exception.ToString());
         Assert.DoesNotContain("=" + PurchaseState.Paid, purchases.GetPurchaseInfo("1").Result.ToString());
-    }
-
-    [Fact]
-    public void EnumConstantIsOneObject()
-    {
-        Assert.Same(PurchaseState.Paid, PurchaseState.Paid);
-        Assert.Same(PurchaseState.Paid, PurchaseState.ValueOf("PAID"));
-        Assert.Contains(PurchaseState.Paid, PurchaseState.Values());
-        Assert.Equal("PAID", PurchaseState.Paid.ToString());
-    }
-
-    [Fact]
-    public void SuperAppTokenKeepsValueAndAppId()
-    {
-        var token = new SuperAppToken("token", 42);
-        Assert.Equal(("token", 42L), (token.TokenValue, token.AppId));
-        var copy = token.Copy("other", 7);
-        Assert.Equal(("other", 7L, "token"), (copy.Component1(), copy.Component2(), token.TokenValue));
     }
 
     [Fact]

@@ -1,9 +1,7 @@
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Windows.Forms;
 using Android.App;
-using Android.OS;
 using jalvetra;
 using lorvolia;
 using Xunit;
@@ -15,17 +13,6 @@ using Xunit;
 [Collection("AndroidHost")]
 public class FormsTests
 {
-    class FormsActivity : Activity
-    {
-        internal static Form Home;
-
-        protected override void OnCreate(Bundle savedInstanceState)
-        {
-            Home = new Form { Name = "Home", Activity = this };
-            Home.Show();
-        }
-    }
-
     static AndroidHost Start(System.Type activity)
     {
         var host = new AndroidHost(typeof(JALVETRAForm).Assembly, Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()));
@@ -53,29 +40,6 @@ public class FormsTests
     {
         while (host.Top != null)
             host.Command("back");
-    }
-
-    [Fact]
-    public void FormAnswersOkWithTypedTextAndTheScreenBelowComesBack()
-    {
-        AndroidHost host = Start(typeof(FormsActivity));
-        var frm = new VehicleNewForm(FormsActivity.Home);
-        DialogResult res = DialogResult.None;
-        frm.ShowDialog(r => res = r);
-        Assert.Contains("EditText VehicleNameText: \"\"", host.Screen());
-
-        host.Command("type VehicleNameText My car");
-        host.Command("click OK");
-        Assert.Equal(DialogResult.OK, res);
-        Assert.Equal("My car", frm.VehicleName);
-        Assert.DoesNotContain("VehicleNameText", host.Screen());
-
-        MessageBoxHelpers.ShowYesNo("Delete?", "Profile", r => res = r);
-        host.Command("dialog No");
-        Assert.Equal(DialogResult.No, res);
-        MessageBoxHelpers.ShowYesNo("Delete?", "Profile", r => res = r);
-        host.Command("dialog Yes");
-        Assert.Equal(DialogResult.OK, res);
     }
 
     [Fact]

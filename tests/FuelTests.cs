@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.IO;
 using Android.App;
 using jalvetra;
@@ -52,14 +53,21 @@ public class FuelTests
     }
 
     [Fact]
-    public void PriceAndCurrencySurviveAReloadOfTheSettings()
+    public void PriceAndCurrencySurviveAReloadOfTheSettingsWhateverTheCulture()
     {
-        AndroidHost host = Home("PetrolLPG");
-        Commands(host, "click FuelPrice", "type fuelPriceLabelText 52.4", "type fuelPriceSecondaryLabelText 24.9", "type currencyLabelText GBP", "click OK");
-        JALVETRAFactory.Init(host.Application.FilesDir.Path);
-        Assert.Equal(52.4, JALVETRAFactory.config.FuelPrice);
-        Assert.Equal(24.9, JALVETRAFactory.config.FuelPrice_Secondary);
-        Assert.Equal("GBP", JALVETRAFactory.config.FuelCurrency);
+        var culture = CultureInfo.CurrentCulture;
+        try
+        {
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            AndroidHost host = Home("PetrolLPG");
+            Commands(host, "click FuelPrice", "type fuelPriceLabelText 52.4", "type fuelPriceSecondaryLabelText 24.9", "type currencyLabelText GBP", "click OK");
+            CultureInfo.CurrentCulture = new CultureInfo("en-US");
+            JALVETRAFactory.Init(host.Application.FilesDir.Path);
+            Assert.Equal(52.4, JALVETRAFactory.config.FuelPrice);
+            Assert.Equal(24.9, JALVETRAFactory.config.FuelPrice_Secondary);
+            Assert.Equal("GBP", JALVETRAFactory.config.FuelCurrency);
+        }
+        finally { CultureInfo.CurrentCulture = culture; }
     }
 
     [Fact]
