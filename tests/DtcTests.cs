@@ -27,29 +27,20 @@ public class DtcTests
     }
 
     [Fact]
-    public void UdsAndOneByteReadersDecodeTheirReplies()
+    public void ReadersOfEachKindDecodeTheirReplies()
     {
-        // 59 02 FF, then records of three code bytes and a status; a null record and a partial one.
+        // UDS: 59 02 FF, then records of three code bytes and a status; a null record and a partial one.
         Assert.Equal(new[] { "U012345 History TPMS", "C056789 MIL TPMS" },
             Read(Activate("Hyundai_TPMS_7A0.ecuxml"), "Hyundai_TPMS_7A0.TPMS1.MIL", "5902FFC1234508000000004567892F1234"));
         Assert.Equal(new[] { "21 MIL TPMS_Subaru", "C4 MIL TPMS_Subaru" },
             Read(Activate("Subaru_TPMS_kwp38.ecuxml"), "Subaru_TPMS_kwp38.MIL", "57FE0021C4"));
-    }
-
-    [Fact]
-    public void KwpReaderShowsStoredCodesAndPendingReaderOnlyPendingOnes()
-    {
+        // KWP, three codes: lamp on, stored, pending only; the padding after them is not read.
+        // The pending reader shows only the pending one.
         var registry = Activate("Hyundai_Tuscani.ecuxml");
-        // Three codes: lamp on, stored, pending only; the padding after them is not read.
         const string reply = "58030133E0017121030001AA";
         Assert.Equal(new[] { "P0133 MIL ", "P0171 Saved " }, Read(registry, "Hyundai_Tuscani.MIL", reply));
         Assert.Equal(new[] { "P0300 Pending " }, Read(registry, "Hyundai_Tuscani.PMIL", reply));
-    }
-
-    [Fact]
-    public void HfmReadsItsLastRecordAndTheNextFrame()
-    {
-        // The last record of the first frame (0200) was dropped by the old loop bound.
+        // HFM: the last record of the first frame (0200) was dropped by the old loop bound.
         Assert.Equal(new[] { "HFM-133 Saved mbhfm", "HFM-171 Saved mbhfm", "HFM-200 Saved mbhfm", "HFM-300 Saved mbhfm" },
             Read(Activate("MB_HFM.ecuxml"), "MB_HFM.OBD2.MIL", "47013301710200470300"));
     }

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
@@ -7,12 +9,7 @@ using Xunit;
 
 public class RestTests
 {
-    static string NewDir()
-    {
-        var d = Path.Combine(Path.GetTempPath(), "rest" + Guid.NewGuid().ToString("N"));
-        Directory.CreateDirectory(d);
-        return d;
-    }
+    static string NewDir() => Directory.CreateTempSubdirectory("rest").FullName;
 
     static long Ms(int y, int m, int d, int h) => new DateTimeOffset(new DateTime(y, m, d, h, 0, 0)).ToUnixTimeMilliseconds();
 
@@ -51,5 +48,20 @@ public class RestTests
         using (var z = ZipFile.OpenRead(zip))
             Assert.Equal(new[] { "config.xml", "user.vehicles" }, z.Entries.Select(e => e.FullName).OrderBy(s => s));
         Assert.False(AnalyticsController.CompressFiles(new[] { Path.Combine(dir, "missing") }, zip));
+    }
+
+    [Fact]
+    public void AttributesReadColourRangeAndTextMapAndRejectBadValue()
+    {
+        var attrs = new Dictionary<string, string> {
+            { "color", "#80ff0000" }, { "range", "30,10" }, { "map", "0: low, 50: mid, 100: high" }, { "bad", "x: #000000, 50: #ffffff" } };
+        Assert.Equal(Color.FromArgb(0x80, 255, 0, 0), AttributeHelper.GetLocalValue(attrs, "color", Color.Empty, TryGetValuesMethods.TryParseColor));
+        var rg = AttributeHelper.GetLocalValue<RedGreenAttribute>(attrs, "range", null, TryGetValuesMethods.TryParseRedGreen);
+        Assert.Equal("10,20,30", rg.ToString());
+        Assert.True(rg.IsSwapped);
+        var map = AttributeHelper.GetLocalValue<TextNumericAttribute>(attrs, "map", null, TryGetValuesMethods.TryParseTextNumeric);
+        Assert.Equal("mid", map.Value(70));
+        Assert.Equal("low", map.Value(-5));
+        Assert.Null(AttributeHelper.GetLocalValue<ColorMapAttribute>(attrs, "bad", null, TryGetValuesMethods.TryParseColorMap));
     }
 }
