@@ -1,34 +1,24 @@
 using System;
-using System.IO;
 using System.Linq;
-using System.Runtime.CompilerServices;
 using Android.App;
 using jalvetra;
 using lorvolia;
 using Xunit;
+using static Shared;
 
 // Behind the licence: the home page, its adapter port set, the engine on it; the checker page
 // opens from the home page's ELMChecker item.
 [Collection("AndroidHost")]
 public class CheckerTests
 {
-    static AndroidHost StartHome(string port, [CallerFilePath] string here = "")
+    static AndroidHost StartHome(string port)
     {
-        Environment.SetEnvironmentVariable("ELM327_TABLE", Path.Combine(Path.GetDirectoryName(here), "data", "checker", "adapter.table"));
-        var host = new AndroidHost(typeof(HomeActivity).Assembly, Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()));
+        Environment.SetEnvironmentVariable("ELM327_TABLE", Data("checker/adapter.table"));
+        AndroidHost host = NewHost();
         JALVETRAFactory.Init(host.Application.FilesDir.Path);
         JALVETRAFactory.config.Port = port;
         JALVETRAFactory.config.Save();
-        host.Start(typeof(HomeActivity));
-        while (host.Screen().Contains("[Yes] [No]"))
-            host.Command("dialog No");
-        return host;
-    }
-
-    static void End(AndroidHost host)
-    {
-        while (host.Top != null)
-            host.Command("back");
+        return Shared.StartHome(host);
     }
 
     [Fact]

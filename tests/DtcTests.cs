@@ -2,11 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Runtime.CompilerServices;
 using System.Text;
 using System.Threading;
 using jalvetra;
 using Xunit;
+using static Shared;
 
 [Collection("JALVETRAFactory")]
 public class DtcTests
@@ -56,11 +56,6 @@ public class DtcTests
         Assert.False(result.ContainsKey("P9999"));
     }
 
-    static string Table([CallerFilePath] string here = "")
-    {
-        return Path.Combine(Path.GetDirectoryName(here), "data", "dtc", "adapter.table");
-    }
-
     /// <summary>The adapter link, keeping each command the engine sends.</summary>
     class Sent : ConnectionStream
     {
@@ -81,7 +76,7 @@ public class DtcTests
     [Fact]
     public void EnginePollsCodesButClearsAndRunsServiceCommandsOnlyWhenAsked()
     {
-        Environment.SetEnvironmentVariable("ELM327_TABLE", Table());
+        Environment.SetEnvironmentVariable("ELM327_TABLE", Data("dtc/adapter.table"));
         var r = Activate("iMiEV_T_BMU.ecuxml");
         var mil = (MILSensor)r.Sensor("iMiEV_T_BMU.MIL");
         var clear = (CoreSensor)r.Sensor("iMiEV_T_BMU.ClearDTC");

@@ -1,58 +1,27 @@
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using Android.App;
 using jalvetra;
 using lorvolia;
 using Xunit;
-
-// These tests drive the Android host and set JALVETRAFactory.config, which other collections
-// share: the assembly's tests run one at a time.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
+using static Shared;
 
 [Collection("AndroidHost")]
 public class FormsTests
 {
-    static AndroidHost Start(System.Type activity)
-    {
-        var host = new AndroidHost(typeof(JALVETRAForm).Assembly, Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()));
-        host.Start(activity);
-        return host;
-    }
-
-    // Behind the licence: the home page, with the start-up prompt (shown once a process) answered No.
-    static AndroidHost StartHome()
-    {
-        AndroidHost host = Start(typeof(HomeActivity));
-        if (host.Screen().Contains("[Yes] [No]"))
-            host.Command("dialog No");
-        return host;
-    }
-
-    static void Commands(AndroidHost host, params string[] lines)
-    {
-        foreach (string line in lines)
-            host.Command(line);
-    }
-
-    // Back until the app ends, so the home page detaches its modules.
-    static void End(AndroidHost host)
-    {
-        while (host.Top != null)
-            host.Command("back");
-    }
-
     [Fact]
     public void PortPromptIsQueuedOnceAndOpensPortSettings()
     {
         typeof(OnStartModule).GetField("doneGoSettings", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, false);
-        AndroidHost host = Start(typeof(HomeActivity));
+        AndroidHost host = NewHost();
+        host.Start(typeof(HomeActivity));
         Assert.Contains("--- dialog: goto-settings ---", host.Screen());
         host.Command("dialog Yes");
         Assert.Contains("TextView PortSettingsForm", host.Screen());
         End(host);
 
-        host = Start(typeof(HomeActivity));
+        host = NewHost();
+        host.Start(typeof(HomeActivity));
         string screen = host.Screen();
         Assert.DoesNotContain("dialog", screen);
         Assert.Contains("Button VehicleSelect", screen);

@@ -4,6 +4,7 @@ using Android.App;
 using jalvetra;
 using lorvolia;
 using Xunit;
+using static Shared;
 
 // The fuel screens, opened from the home page behind the licence.
 [Collection("AndroidHost")]
@@ -12,22 +13,13 @@ public class FuelTests
     // A user profile "Car" with the app's common sensors, the settings and kept counters given.
     static AndroidHost Home(string fuel, string settings = "", string counters = "")
     {
-        var host = new AndroidHost(typeof(JALVETRAForm).Assembly, Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()));
+        AndroidHost host = NewHost();
         string dir = host.Application.FilesDir.Path;
         File.WriteAllText(Path.Combine(dir, "user.vehicles"), "<vehicles><vehicle name='Car'><sensor>jalvetra.CommonSensors</sensor>" +
             "<parameter key='fuel-tank-config' value='" + fuel + "'/></vehicle></vehicles>");
         File.WriteAllText(Path.Combine(dir, "settings.cfg"), "vehicle=Car\n" + settings);
         File.WriteAllText(Path.Combine(dir, "counters.cfg"), counters);
-        host.Start(typeof(HomeActivity));
-        if (host.Screen().Contains("[Yes] [No]"))
-            host.Command("dialog No");
-        return host;
-    }
-
-    static void Commands(AndroidHost host, params string[] lines)
-    {
-        foreach (string line in lines)
-            host.Command(line);
+        return StartHome(host);
     }
 
     static double Value(string sensor) => JALVETRAFactory.Registry.Sensor(sensor).Value;

@@ -2,20 +2,15 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Runtime.CompilerServices;
 using System.Text;
 using System.Threading;
 using jalvetra;
 using Xunit;
+using static Shared;
 
 [Collection("JALVETRAFactory")]
 public class LiveTests
 {
-    static string Table([CallerFilePath] string here = "")
-    {
-        return Path.Combine(Path.GetDirectoryName(here), "data", "live", "adapter.table");
-    }
-
     /// <summary>A profile naming the two definitions, as the vehicle screens write it, made active.</summary>
     static void Profile(string port)
     {
@@ -27,7 +22,7 @@ public class LiveTests
         JALVETRAFactory.Init(dir);
         JALVETRAFactory.config.Vehicle = "EV";
         JALVETRAFactory.config.Port = port;
-        Environment.SetEnvironmentVariable("ELM327_TABLE", Table());
+        Environment.SetEnvironmentVariable("ELM327_TABLE", Data("live/adapter.table"));
         JALVETRAFactory.ReloadVehicle();
     }
 

@@ -2,7 +2,6 @@ using System;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Runtime.CompilerServices;
 using System.Threading;
 using Android.App;
 using System.Text.RegularExpressions;
@@ -10,6 +9,7 @@ using jalvetra;
 using jalvetra.all;
 using lorvolia;
 using Xunit;
+using static Shared;
 
 // JALVETRAFactory.config is process-wide: tests that set it share this collection.
 [Collection("JALVETRAFactory")]
@@ -27,8 +27,6 @@ public class ReportTests
     // One reading of the parent sensor, as the registry passes it to the counter.
     static void Feed(CollectedSensor c, double v, long ts, bool valid = true) =>
         c.OnParentValueChanged(new Sensor { ID = "Common.Distance", Value = v, TimeStamp = ts, Valid = valid });
-
-    static string Table([CallerFilePath] string here = "") => Path.Combine(Path.GetDirectoryName(here), "data", "trips", "adapter.table");
 
     static int Count(string s, string part) => Regex.Matches(s, Regex.Escape(part)).Count;
 
@@ -106,16 +104,14 @@ public class ReportTests
         // An earlier test's engine would save its registry's counters into this test's folder.
         JALVETRAFactory.Engines.ForEach(e => e.Deactivate());
         JALVETRAFactory.Engines.Clear();
-        var host = new AndroidHost(typeof(JALVETRAForm).Assembly, Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()));
+        AndroidHost host = NewHost();
         string dir = host.Application.FilesDir.Path;
         File.WriteAllText(Path.Combine(dir, "user.vehicles"), "<vehicles><vehicle name='Car'><sensor>ecuxml://nissan_at_kwp.ecuxml</sensor>" +
             "<sensor>jalvetra.CommonSensors</sensor></vehicle></vehicles>");
         File.WriteAllText(Path.Combine(dir, "settings.cfg"), "vehicle=Car\n");
         File.WriteAllText(Path.Combine(dir, "counters.cfg"), "Common.DistanceRun_fueling=100");
-        Environment.SetEnvironmentVariable("ELM327_TABLE", Table());
-        host.Start(typeof(HomeActivity));
-        if (host.Screen().Contains("[Yes] [No]"))
-            host.Command("dialog No");
+        Environment.SetEnvironmentVariable("ELM327_TABLE", Data("trips/adapter.table"));
+        StartHome(host);
         // The engine is started outside the host's UI work, which would count its loop as busy.
         JALVETRAFactory.config.Port = "bt://00:1D:A5:00:03:27/OBDII";
         long start = DateTimeMs.Now;

@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using Android.App;
 using Android.Content;
@@ -7,6 +6,7 @@ using jalvetra;
 using lorvolia;
 using TinyExe;
 using Xunit;
+using static Shared;
 
 [Collection("AndroidHost")]
 public class Rest2Tests
@@ -15,7 +15,7 @@ public class Rest2Tests
     // with these settings switched on.
     static AndroidHost Running(Type activity, params string[] settings)
     {
-        var host = new AndroidHost(typeof(SplashActivity).Assembly, Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()));
+        AndroidHost host = NewHost();
         var edit = host.Application.GetSharedPreferences(host.PackageName + "_preferences", FileCreationMode.Private).Edit();
         foreach (string key in settings)
             edit.PutBoolean(key, true);
@@ -54,8 +54,7 @@ public class Rest2Tests
         host.Command("broadcast android.intent.action.ACTION_POWER_DISCONNECTED");
         Assert.Contains("broadcast lorvolia.HomeActivity.STOP to lorvolia.HomeActivity+EngineReceiver", host.Screen());
         Assert.False(JALVETRAFactory.Engines.Single().active);
-        while (host.Top != null)
-            host.Command("back");
+        End(host);
         host.Command("broadcast lorvolia.HomeActivity.START");
         Assert.Contains("START: no receiver", host.Screen());
     }

@@ -1,20 +1,15 @@
 using System;
-using System.IO;
 using Android.App;
 using Android.Content;
 using lorvolia;
 using StandIns;
 using Xunit;
+using static Shared;
 
 // Tests that drive the Android host share its static state: keep them in this collection.
 [Collection("AndroidHost")]
 public class StartTests
 {
-    static AndroidHost NewHost()
-    {
-        return new AndroidHost(typeof(SplashActivity).Assembly, Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()));
-    }
-
     [Fact]
     public void UnlicensedStartGoesToActivationWhereShortAndRefusedContractsFail()
     {

@@ -1,13 +1,13 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Runtime.CompilerServices;
 using System.Threading;
 using Android.App;
 using jalvetra;
 using lorvolia;
 using Xunit;
 using Xunit.Abstractions;
+using static Shared;
 
 [Collection("AndroidHost")]
 public class TpmsTests
@@ -18,12 +18,7 @@ public class TpmsTests
     public TpmsTests(ITestOutputHelper output)
     {
         this.output = output;
-        Environment.SetEnvironmentVariable("TPMS_FRAMES", Frames());
-    }
-
-    static string Frames([CallerFilePath] string here = "")
-    {
-        return Path.Combine(Path.GetDirectoryName(here), "data", "tpms", "frames.txt");
+        Environment.SetEnvironmentVariable("TPMS_FRAMES", Data("tpms/frames.txt"));
     }
 
     /// <summary>The wheels of the registry once the engine gave each a value; the engine then stops.</summary>
@@ -57,9 +52,7 @@ public class TpmsTests
     [Fact]
     public void FormSavesTypeWheelCountAndPortAndReloads()
     {
-        var host = new AndroidHost(typeof(TPMSForm).Assembly, Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()));
-        host.Start(typeof(HomeActivity));
-        if (host.Screen().Contains("[Yes] [No]")) host.Command("dialog No");
+        AndroidHost host = StartHome();
         // The screen's discovery loop and the engine run on: the host is not to wait for them.
         using (ExecutionContext.SuppressFlow())
             foreach (string c in new[] { "click TPMSSettings", "click tpmsTypeText", "dialog naruto", "click tpmsWheelSetText", "dialog four", "click tpmsPortText", "dialog TPMS", "click OK" })
@@ -75,6 +68,6 @@ public class TpmsTests
         Assert.IsType<NarutoTPMSEngine>(JALVETRAFactory.Engines.Single());
         foreach (var w in Listen())
             output.WriteLine(w.ID + ": " + w.Value + " " + w.Units + ", " + w.Temperature + " °C");
-        while (host.Top != null) host.Command("back");
+        End(host);
     }
 }

@@ -1,0 +1,47 @@
+using System.IO;
+using System.Runtime.CompilerServices;
+using Android.App;
+using lorvolia;
+using Xunit;
+
+// The Android host and JALVETRAFactory.config keep process-wide state: the assembly's tests run
+// one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+// What the test files share: the app's host on a device of its own, the home page, data files.
+static class Shared
+{
+    public static AndroidHost NewHost()
+    {
+        return new AndroidHost(typeof(HomeActivity).Assembly, Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()));
+    }
+
+    // Behind the licence: the home page, with the start-up prompts (shown once a process) answered No.
+    public static AndroidHost StartHome(AndroidHost host = null)
+    {
+        host = host ?? NewHost();
+        host.Start(typeof(HomeActivity));
+        while (host.Screen().Contains("[Yes] [No]"))
+            host.Command("dialog No");
+        return host;
+    }
+
+    public static void Commands(AndroidHost host, params string[] lines)
+    {
+        foreach (string line in lines)
+            host.Command(line);
+    }
+
+    // Back until the app ends, so the home page detaches its modules.
+    public static void End(AndroidHost host)
+    {
+        while (host.Top != null)
+            host.Command("back");
+    }
+
+    // A file under tests/data.
+    public static string Data(string name, [CallerFilePath] string here = "")
+    {
+        return Path.Combine(Path.GetDirectoryName(here), "data", name);
+    }
+}
