@@ -8,7 +8,6 @@ using static Shared;
 
 // Behind the licence: the home page, its adapter port set, the engine on it; the checker page
 // opens from the home page's ELMChecker item.
-[Collection("AndroidHost")]
 public class CheckerTests
 {
     static AndroidHost StartHome(string port)

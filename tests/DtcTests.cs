@@ -8,7 +8,6 @@ using jalvetra;
 using Xunit;
 using static Shared;
 
-[Collection("JALVETRAFactory")]
 public class DtcTests
 {
     static SensorRegistry Activate(string definition)

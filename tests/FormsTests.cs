@@ -6,7 +6,6 @@ using lorvolia;
 using Xunit;
 using static Shared;
 
-[Collection("AndroidHost")]
 public class FormsTests
 {
     [Fact]

@@ -7,7 +7,6 @@ using Xunit;
 using static Shared;
 
 // The fuel screens, opened from the home page behind the licence.
-[Collection("AndroidHost")]
 public class FuelTests
 {
     // A user profile "Car" with the app's common sensors, the settings and kept counters given.

@@ -8,7 +8,6 @@ using jalvetra;
 using Xunit;
 using static Shared;
 
-[Collection("JALVETRAFactory")]
 public class LiveTests
 {
     /// <summary>A profile naming the two definitions, as the vehicle screens write it, made active.</summary>

@@ -11,8 +11,6 @@ using lorvolia;
 using Xunit;
 using static Shared;
 
-// JALVETRAFactory.config is process-wide: tests that set it share this collection.
-[Collection("JALVETRAFactory")]
 public class ReportTests
 {
     static string NewFolder()

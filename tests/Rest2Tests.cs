@@ -8,7 +8,6 @@ using TinyExe;
 using Xunit;
 using static Shared;
 
-[Collection("AndroidHost")]
 public class Rest2Tests
 {
     // The app running from the launcher (on the activation screen) or from the given activity,

@@ -6,8 +6,6 @@ using StandIns;
 using Xunit;
 using static Shared;
 
-// Tests that drive the Android host share its static state: keep them in this collection.
-[Collection("AndroidHost")]
 public class StartTests
 {
     [Fact]

@@ -9,7 +9,6 @@ using Xunit;
 using Xunit.Abstractions;
 using static Shared;
 
-[Collection("AndroidHost")]
 public class TpmsTests
 {
     static readonly string[] WheelNames = { "TireSensorLF", "TireSensorRF", "TireSensorLR", "TireSensorRR" };
