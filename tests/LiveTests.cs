@@ -88,7 +88,7 @@ public class LiveTests
         static ECUXMLParameterElement E(string id, string eval, string basename = null) =>
             new ECUXMLParameterElement { id = id, rawcommand = basename == null ? "2101" : null, command_length = 2, eval = eval, basename = basename };
 
-        private List<ECUXMLParameterElement> GetAllParameterElements() => new List<ECUXMLParameterElement>
+        private new List<ECUXMLParameterElement> GetAllParameterElements() => new List<ECUXMLParameterElement>
         {
             E("Word", "(1.0*(to_signed_word(get_word(0))))/10"),
             E("Dword", "0.0001*to_signed_dword(get_dword(0))"),
