@@ -1,32 +1,24 @@
+using System.Globalization;
 using System.IO;
 using Android.App;
 using jalvetra;
 using lorvolia;
 using Xunit;
+using static Shared;
 
 // The fuel screens, opened from the home page behind the licence.
-[Collection("AndroidHost")]
 public class FuelTests
 {
     // A user profile "Car" with the app's common sensors, the settings and kept counters given.
     static AndroidHost Home(string fuel, string settings = "", string counters = "")
     {
-        var host = new AndroidHost(typeof(JALVETRAForm).Assembly, Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()));
+        AndroidHost host = NewHost();
         string dir = host.Application.FilesDir.Path;
         File.WriteAllText(Path.Combine(dir, "user.vehicles"), "<vehicles><vehicle name='Car'><sensor>jalvetra.CommonSensors</sensor>" +
             "<parameter key='fuel-tank-config' value='" + fuel + "'/></vehicle></vehicles>");
         File.WriteAllText(Path.Combine(dir, "settings.cfg"), "vehicle=Car\n" + settings);
         File.WriteAllText(Path.Combine(dir, "counters.cfg"), counters);
-        host.Start(typeof(HomeActivity));
-        if (host.Screen().Contains("[Yes] [No]"))
-            host.Command("dialog No");
-        return host;
-    }
-
-    static void Commands(AndroidHost host, params string[] lines)
-    {
-        foreach (string line in lines)
-            host.Command(line);
+        return StartHome(host);
     }
 
     static double Value(string sensor) => JALVETRAFactory.Registry.Sensor(sensor).Value;
@@ -52,14 +44,21 @@ public class FuelTests
     }
 
     [Fact]
-    public void PriceAndCurrencySurviveAReloadOfTheSettings()
+    public void PriceAndCurrencySurviveAReloadOfTheSettingsWhateverTheCulture()
     {
-        AndroidHost host = Home("PetrolLPG");
-        Commands(host, "click FuelPrice", "type fuelPriceLabelText 52.4", "type fuelPriceSecondaryLabelText 24.9", "type currencyLabelText GBP", "click OK");
-        JALVETRAFactory.Init(host.Application.FilesDir.Path);
-        Assert.Equal(52.4, JALVETRAFactory.config.FuelPrice);
-        Assert.Equal(24.9, JALVETRAFactory.config.FuelPrice_Secondary);
-        Assert.Equal("GBP", JALVETRAFactory.config.FuelCurrency);
+        var culture = CultureInfo.CurrentCulture;
+        try
+        {
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            AndroidHost host = Home("PetrolLPG");
+            Commands(host, "click FuelPrice", "type fuelPriceLabelText 52.4", "type fuelPriceSecondaryLabelText 24.9", "type currencyLabelText GBP", "click OK");
+            CultureInfo.CurrentCulture = new CultureInfo("en-US");
+            JALVETRAFactory.Init(host.Application.FilesDir.Path);
+            Assert.Equal(52.4, JALVETRAFactory.config.FuelPrice);
+            Assert.Equal(24.9, JALVETRAFactory.config.FuelPrice_Secondary);
+            Assert.Equal("GBP", JALVETRAFactory.config.FuelCurrency);
+        }
+        finally { CultureInfo.CurrentCulture = culture; }
     }
 
     [Fact]

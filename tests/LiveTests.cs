@@ -2,20 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Runtime.CompilerServices;
 using System.Text;
 using System.Threading;
 using jalvetra;
 using Xunit;
+using static Shared;
 
-[Collection("JALVETRAFactory")]
 public class LiveTests
 {
-    static string Table([CallerFilePath] string here = "")
-    {
-        return Path.Combine(Path.GetDirectoryName(here), "data", "live", "adapter.table");
-    }
-
     /// <summary>A profile naming the two definitions, as the vehicle screens write it, made active.</summary>
     static void Profile(string port)
     {
@@ -27,7 +21,7 @@ public class LiveTests
         JALVETRAFactory.Init(dir);
         JALVETRAFactory.config.Vehicle = "EV";
         JALVETRAFactory.config.Port = port;
-        Environment.SetEnvironmentVariable("ELM327_TABLE", Table());
+        Environment.SetEnvironmentVariable("ELM327_TABLE", Data("live/adapter.table"));
         JALVETRAFactory.ReloadVehicle();
     }
 
@@ -94,7 +88,7 @@ public class LiveTests
         static ECUXMLParameterElement E(string id, string eval, string basename = null) =>
             new ECUXMLParameterElement { id = id, rawcommand = basename == null ? "2101" : null, command_length = 2, eval = eval, basename = basename };
 
-        private List<ECUXMLParameterElement> GetAllParameterElements() => new List<ECUXMLParameterElement>
+        private new List<ECUXMLParameterElement> GetAllParameterElements() => new List<ECUXMLParameterElement>
         {
             E("Word", "(1.0*(to_signed_word(get_word(0))))/10"),
             E("Dword", "0.0001*to_signed_dword(get_dword(0))"),
