@@ -272,7 +272,7 @@ namespace Android.App
             Activity below = Top;
             if (below != null)
             {
-                Stop(below);
+                below.started = false;
                 if (below.GetType().GetCustomAttribute<ActivityAttribute>()?.NoHistory == true)
                     Destroy(below, false);
             }
@@ -287,22 +287,12 @@ namespace Android.App
         {
             if (activity.IsFinishing)
                 return;
-            if (activity.state == 0)
+            if (!activity.started)
                 activity.OnStart();
-            activity.state = 1;
+            activity.started = true;
             if (activity.IsFinishing)
                 return;
             activity.OnResume();
-            activity.state = 2;
-        }
-
-        void Stop(Activity activity)
-        {
-            if (activity.state == 2)
-                activity.OnPause();
-            if (activity.state >= 1)
-                activity.OnStop();
-            activity.state = 0;
         }
 
         // Ends an activity; when it was on top, the one below comes back.
@@ -311,7 +301,6 @@ namespace Android.App
             if (!stack.Contains(activity))
                 return;
             bool top = activity == Top;
-            Stop(activity);
             activity.OnDestroy();
             stack.Remove(activity);
             dialogs.RemoveAll(d => d.owner == activity);

@@ -34,7 +34,7 @@ namespace Android.App
     public class Activity : Context
     {
         internal View content;
-        internal int state; // 0 not started (or stopped), 1 started, 2 resumed
+        internal bool started; // OnStart has run since the activity last came to the top
 
         public Intent Intent { get; set; }
 
@@ -49,14 +49,6 @@ namespace Android.App
         }
 
         protected internal virtual void OnResume()
-        {
-        }
-
-        protected internal virtual void OnPause()
-        {
-        }
-
-        protected internal virtual void OnStop()
         {
         }
 
