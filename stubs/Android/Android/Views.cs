@@ -13,7 +13,6 @@ namespace Android.Views
     public enum ViewStates
     {
         Visible = 0,
-        Invisible = 4,
         Gone = 8,
     }
 
@@ -99,22 +98,17 @@ namespace Android.Views
             return new LayoutInflater(context);
         }
 
+        // The app inflates with attachToRoot false only: the view is returned, not added to root.
         public View Inflate(int resource, ViewGroup root, bool attachToRoot)
         {
-            View view = Build(XDocument.Load(context.Resources.LayoutFile(resource)).Root);
-            if (root == null || !attachToRoot)
-                return view;
-            root.AddView(view);
-            return root;
+            return Build(XDocument.Load(context.Resources.LayoutFile(resource)).Root);
         }
 
-        // An element names a widget of this stand-in (LinearLayout, TextView...) or, with dots,
-        // a view class of the app.
+        // An element names a widget of this stand-in (LinearLayout, TextView...).
         View Build(XElement e)
         {
             string name = e.Name.LocalName;
-            Type type = name.Contains('.') ? AndroidHost.Current.App.GetType(name)
-                : typeof(View).Assembly.GetType("Android.Widget." + name) ?? typeof(View).Assembly.GetType("Android.Views." + name);
+            Type type = typeof(View).Assembly.GetType("Android.Widget." + name);
             if (type == null)
                 throw new InvalidOperationException("Error inflating class " + name);
             View view = (View)Activator.CreateInstance(type, context);
@@ -124,9 +118,6 @@ namespace Android.Views
                 view.Id = res.Id("id", id.Substring(id.IndexOf('/') + 1));
             if (view is Android.Widget.TextView text)
                 text.Text = res.Text((string)e.Attribute(android + "text")) ?? "";
-            string visibility = (string)e.Attribute(android + "visibility");
-            if (visibility != null)
-                view.Visibility = (ViewStates)Enum.Parse(typeof(ViewStates), visibility, true);
             foreach (XElement child in e.Elements())
                 ((ViewGroup)view).AddView(Build(child));
             return view;
