@@ -2,7 +2,6 @@
 // (JsonFx, Org.Json, Fleux, the USB-serial driver) that the app's files import and never use: a
 // namespace exists in C# only when it holds a type, so each gets one empty type.
 namespace Android.Database.Sqlite { internal static class ImportedOnly { } }
-namespace Android.Graphics { internal static class ImportedOnly { } }
 namespace Android.Graphics.Drawables { internal static class ImportedOnly { } }
 namespace Android.Hardware.Usb { internal static class ImportedOnly { } }
 namespace Android.Locations { internal static class ImportedOnly { } }

@@ -17,7 +17,6 @@ namespace Android.Runtime
     {
         DoNotTransfer = 0,
         TransferLocalRef = 1,
-        TransferGlobalRef = 2,
     }
 
     // Names the Java class, method or field a managed member binds to.
