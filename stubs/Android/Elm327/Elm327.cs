@@ -2,10 +2,10 @@
 // (00:1D:A5:00:03:27): each socket connection gets a fresh adapter that reads commands ended by
 // CR and answers each one, then prompts with '>'.
 //
-// AT commands it answers itself: Z/WS (reset, prints the version), D (defaults), I (version),
+// AT commands it answers itself: Z (reset, prints the version), I (version),
 // E0/E1 echo, L0/L1 linefeeds, S0/S1 spaces, SP/TP protocol,
-// DP/DPN (protocol name/number), SH header, RV voltage, and OK to the other settings
-// (AL, AT, ST, SW, IB, KW, FI, WM, CAF, CRA, FCSH, FCSD, FCSM, H, R, M, PC...: headers are never
+// DP (protocol name), SH header, RV voltage, and OK to the other settings the app sends
+// (AL, AT, ST, SW, IB, KW, FI, WM, CAF, CRA, FCSH, FCSD, FCSM, H, R, BI: headers are never
 // shown); an unknown one gets "?".
 //
 // Any other command is a request answered from the table in the file that the environment
@@ -55,8 +55,8 @@ namespace Elm327
 
         static readonly string[] Settings =
         {
-            "AL", "NL", "AT", "ST", "SW", "IB", "KW", "FI", "SI", "WM", "CAF", "CFC", "CRA", "CEA", "CP",
-            "FCSH", "FCSD", "FCSM", "H0", "H1", "R0", "R1", "M0", "M1", "PC", "BI", "V0", "V1", "D0", "D1"
+            "AL", "AT", "ST", "SW", "IB", "KW", "FI", "WM", "CAF", "CRA",
+            "FCSH", "FCSD", "FCSM", "H0", "H1", "R0", "R1", "BI"
         };
 
         private readonly ReplyStream output = new ReplyStream();
@@ -111,14 +111,12 @@ namespace Elm327
         {
             switch (a)
             {
-                case "Z": case "WS": Reset(); return new[] { Version };
-                case "D": Reset(); return new[] { "OK" };
+                case "Z": Reset(); return new[] { Version };
                 case "I": return new[] { Version };
                 case "E0": case "E1": echo = a[1] == '1'; return new[] { "OK" };
                 case "L0": case "L1": linefeeds = a[1] == '1'; return new[] { "OK" };
                 case "S0": case "S1": spaces = a[1] == '1'; return new[] { "OK" };
                 case "DP": return new[] { Protocols[protocol] };
-                case "DPN": return new[] { protocol.ToString("X") };
                 case "RV": return new[] { Lookup("ATRV") ?? "0.0V" };
             }
             if ((a.StartsWith("SP") || a.StartsWith("TP")) && a.Length >= 3)
