@@ -42,7 +42,7 @@ namespace TpmsReceiver
         }
 
         /// <summary>What the receiver sends: Read blocks for the next line, or until the link is closed.</summary>
-        sealed class FrameStream : Stream
+        sealed class FrameStream : DeviceStream
         {
             private readonly List<byte[]> lines;
             private int line, at;
@@ -83,14 +83,6 @@ namespace TpmsReceiver
             }
 
             public override bool CanRead { get { return true; } }
-            public override bool CanSeek { get { return false; } }
-            public override bool CanWrite { get { return false; } }
-            public override long Length { get { throw new NotSupportedException(); } }
-            public override long Position { get { throw new NotSupportedException(); } set { throw new NotSupportedException(); } }
-            public override void Flush() { }
-            public override long Seek(long offset, SeekOrigin origin) { throw new NotSupportedException(); }
-            public override void SetLength(long value) { throw new NotSupportedException(); }
-            public override void Write(byte[] buffer, int offset, int count) { throw new NotSupportedException(); }
         }
     }
 }
