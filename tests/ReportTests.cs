@@ -81,8 +81,9 @@ public class ReportTests
     public void FuelingsPageListsTwoFuelingsWithCostAndEconomy()
     {
         string dir = NewFolder();
-        Fuelings.Add(new DateTime(2024, 5, 7, 9, 0, 0), 30, 1500, 10500, "", "");
-        Fuelings.Add(new DateTime(2024, 5, 1, 9, 0, 0), 40, 2000, 10000, "full <tank>", "37.6,55.7");
+        File.WriteAllText(Path.Combine(dir, "fuelings.xml"), "<fuelings>" +
+            "<fueling date='2024-05-07 09:00' fuel-amount='30' cost='1500' odometer='10500' notes='' location='' />" +
+            "<fueling date='2024-05-01 09:00' fuel-amount='40' cost='2000' odometer='10000' notes='full &lt;tank&gt;' location='37.6,55.7' /></fuelings>");
         JALVETRAFactory.GenerateStats();
 
         string page = File.ReadAllText(Path.Combine(dir, "output-fuelings.html"));

@@ -42,9 +42,8 @@ public class TpmsTests
         JALVETRAFactory.ReloadVehicleAndReconnect();
         var wheels = Listen();
 
-        // P * 3.44 kPa, T - 50 °C. RF's frame came in two reads; wheels 16 and 17 are LR and RR.
+        // P * 3.44 kPa. RF's frame came in two reads; wheels 16 and 17 are LR and RR.
         Assert.Equal(new[] { 220.16, 223.6, 206.4, 213.28 }, wheels.Select(w => Math.Round(w.Value, 2)));
-        Assert.Equal(new[] { 25.0, 26, 24, 23 }, wheels.Select(w => w.Temperature));
         Assert.Empty(JALVETRAFactory.Engines);
     }
 
@@ -66,7 +65,7 @@ public class TpmsTests
         Assert.Equal("bt://00:1B:35:00:0F:55/TPMS", saved["tpms-port"]);
         Assert.IsType<NarutoTPMSEngine>(JALVETRAFactory.Engines.Single());
         foreach (var w in Listen())
-            output.WriteLine(w.ID + ": " + w.Value + " " + w.Units + ", " + w.Temperature + " °C");
+            output.WriteLine(w.ID + ": " + w.Value + " " + w.Units);
         End(host);
     }
 }

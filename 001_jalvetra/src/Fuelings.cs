@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
@@ -20,20 +19,6 @@ namespace jalvetra
         static string FilePath
         {
             get { return Path.Combine(JALVETRAFactory.config.Folder, FuelingsFile); }
-        }
-
-        public static void Add(DateTime date, double amount, double cost, double odometer, string notes, string location)
-        {
-            var root = File.Exists(FilePath) ? XElement.Load(FilePath) : new XElement("fuelings");
-            var ci = CultureInfo.InvariantCulture;
-            root.Add(new XElement("fueling",
-                new XAttribute("date", date.ToString(UnitsConverter.DefaultDateWithTimeFormat, ci)),
-                new XAttribute("fuel-amount", amount.ToString(ci)),
-                new XAttribute("cost", cost.ToString(ci)),
-                new XAttribute("odometer", odometer.ToString(ci)),
-                new XAttribute("notes", notes ?? ""),
-                new XAttribute("location", location ?? "")));
-            root.Save(FilePath);
         }
 
         /// <summary>

@@ -6,9 +6,6 @@ namespace jalvetra
     /// </summary>
     public class NarutoTireSensor : TireSensor
     {
-        /// <summary>The tyre's temperature, °C.</summary>
-        public double Temperature { get; private set; }
-
         public NarutoTireSensor(string id, string ns, int wheel) : base(id, ns, wheel)
         {
         }
@@ -16,13 +13,12 @@ namespace jalvetra
         public int WheelID { get { return Wheel; } }
 
         /// <summary>
-        /// A frame "55 AA 08 WHEEL P T STATUS CHECKSUM" at start: pressure P in steps of 3.44 kPa,
-        /// temperature T in °C above -50 (0x40 = 64: 220.16 kPa; 0x4B = 75: 25 °C).
+        /// A frame "55 AA 08 WHEEL P T STATUS CHECKSUM" at start: pressure P in steps of 3.44 kPa
+        /// (0x40 = 64: 220.16 kPa); the temperature T is not read.
         /// </summary>
         public void SetRawValue(byte[] data, int start, int len)
         {
             Value = data[start + 4] * 3.44;
-            Temperature = data[start + 5] - 50;
             Valid = true;
             TimeStamp = DateTimeMs.Now;
             Registry?.TriggerListeners(this);
