@@ -10,13 +10,12 @@ using static Shared;
 
 public class LiveTests
 {
-    /// <summary>A profile naming the two definitions, as the vehicle screens write it, made active.</summary>
-    static void Profile(string port)
+    /// <summary>A profile naming the sensors (by default two definitions), as the vehicle screens write it, made active.</summary>
+    static void Profile(string port, string sensors = "jalvetra.ELMSensors ecuxml://imiev_t_bmu.ecuxml ecuxml://hyundai_elantra_md_powersteering_can.ecuxml")
     {
         string dir = Directory.CreateTempSubdirectory("live").FullName;
         File.WriteAllText(Path.Combine(dir, "user.vehicles"),
-            "<vehicles><vehicle name='EV' init='ATSP6; ATST32; ATSH755;'><sensor>jalvetra.ELMSensors</sensor>" +
-            "<sensor>ecuxml://imiev_t_bmu.ecuxml</sensor><sensor>ecuxml://hyundai_elantra_md_powersteering_can.ecuxml</sensor>" +
+            "<vehicles><vehicle name='EV' init='ATSP6; ATST32; ATSH755;'>" + string.Concat(sensors.Split(' ').Select(s => "<sensor>" + s + "</sensor>")) +
             "<parameter key='weight' value='1100' /></vehicle></vehicles>");
         JALVETRAFactory.Init(dir);
         JALVETRAFactory.config.Vehicle = "EV";
@@ -55,6 +54,43 @@ public class LiveTests
         // and byte 20 = 0x64 = 01 10 01 00: bits 4-5, bit 6, bits 2-3.
         Assert.Equal(new[] { 13.5, -1, -20, 2, 1, 1 }, new[] { "EPS_BatteryVoltage", "EPS_WheelTorque", "EPS_SteeringAngleSensor", "EPS_EngineStatus", "EPS_AngleSensorIndexStatus", "EPS_CalibrationStatus" }
             .Select(n => Math.Round(r.Sensor("Hyundai_Elantra_MD_PowerSteering_CAN." + n).Value, 9)));
+    }
+
+    static double Value(Sensor s) => s.Valid ? s.Value : double.NaN;
+
+    [Fact]
+    public void StandardSensorsGoUnderTheDefinitionsObd2HeaderAndThroughTheCutsPatch()
+    {
+        // Hyundai_D6EA_AT_CAN sends its own requests under 7E1 and names 7E0 as OBD2Header;
+        // the _cuts patch adds RPM with the standard RPM as its base and cutlow 500.
+        Profile(JALVETRAFactory.ConnectionFactory.GetAvailablePorts().Single(p => p.Name == "OBDII").Uri,
+            "jalvetra.OBD2Sensors ecuxml://hyundai_d6ea_at_can.ecuxml ecuxml://_cuts.ecuxml");
+        var r = JALVETRAFactory.Registry;
+        var names = new[] { "Hyundai_D6EA_AT_CAN.ATFTemp", "OBD2.Speed", "RPM" };
+        foreach (var n in names) r.AddListener(r.Sensor(n), s => { });
+        JALVETRAFactory.ActivateEngines();
+        WaitFor(() => names.All(n => r.Sensor(n).Valid));
+        JALVETRAFactory.ReloadVehicle();
+
+        // 7E1 21A0: data byte 33 = 120 -> 80 °C; 7E0 010D: 60 kph; 7E0 010C: 0x0320 / 4 = 200 rpm, cut to 0.
+        Assert.Equal(new[] { 80, 60, 0.0 }, names.Select(n => Value(r.Sensor(n))));
+        ((CoreSensor)r.Sensor("OBD2.RPM")).SetReply(new byte[] { 0x41, 0x0C, 0x1F, 0x40 });
+        Assert.Equal(2000, Value(r.Sensor("RPM")));
+    }
+
+    [Fact]
+    public void DumpsTakeTextLenBytesAndNegativeOffsetsCountFromTheReplysEnd()
+    {
+        Profile(null, "ecuxml://hyundai_elantra_md_tpms_7d6.ecuxml ecuxml://mut.ecuxml");
+        var r = JALVETRAFactory.Registry;
+        // 1A8B "5A 8B" then four 4-byte tyre sensor ids, LF, RF, RR, LR.
+        ((CoreSensor)r.Sensor("TireSensorID")).SetReply(new byte[] { 0x5A, 0x8B, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12, 13, 14, 15, 16 });
+        Assert.Equal(new[] { "01 02 03 04", "05 06 07 08", "09 0A 0B 0C", "0D 0E 0F 10" },
+            new[] { "LF", "RF", "RR", "LR" }.Select(w => ((CoreSensor)r.Sensor("ID_TireSensor" + w)).Text));
+        // mut.ecuxml's replyoffset -1: the byte a MUT request answers; Speed (A02F) * 2, ClosedLoop (A01E) bit 7.
+        ((CoreSensor)r.Sensor("Mitsu.Speed")).SetReply(new byte[] { 0x1E });
+        ((CoreSensor)r.Sensor("Mitsu.ClosedLoop")).SetReply(new byte[] { 0xA0, 0x1E, 0x80 });
+        Assert.Equal(new[] { 60, 1.0 }, new[] { "Mitsu.Speed", "Mitsu.ClosedLoop" }.Select(n => Value(r.Sensor(n))));
     }
 
     [Fact]

@@ -88,7 +88,8 @@ namespace jalvetra
         /// basenamedata (iMiEV_T_BMU: "61 01" echoes Core2101, get(0)/get(1) are the two charge
         /// states and get_word(8) the total voltage, and Core2102's cell words start at
         /// get_word(0)); for basenameraw they count from the reply's first byte (OBD2 PID 75:
-        /// "41 75 A B ...", replyoffset 3 is B).
+        /// "41 75 A B ...", replyoffset 3 is B). A negative replyoffset counts back from the reply's
+        /// end (mut.ecuxml's -1: the byte a MUT request answers).
         /// </summary>
         public byte[] Data
         {
@@ -114,7 +115,8 @@ namespace jalvetra
         /// <summary>
         /// Computes the value from the bytes it reads (its basenamedata's data, its basenameraw's
         /// whole reply, else its own data) or from its basename's value; invalid when a base has
-        /// no reply or the bytes are too short.
+        /// no reply or the bytes are too short. A scaled value below cutlow or above cuthigh (0:
+        /// no bound) is cut to 0 (the _cuts patch: RPM 200 with the engine off, Speed 240 at rest).
         /// </summary>
         public void Decode()
         {
@@ -124,7 +126,7 @@ namespace jalvetra
                 Sensor b = Registry?.BaseOf(this, e.basenamedata ?? e.basenameraw ?? e.basename);
                 byte[] bytes = e.basenamedata != null ? (b as CoreSensor)?.Data
                     : e.basenameraw != null ? (b as CoreSensor)?.Reply
-                    : e.basename != null ? null : Data;
+                    : e.basename != null ? null : e.replyoffset < 0 ? Reply : Data;
                 if (bytes == null && (e.basename == null || b == null || !b.Valid))
                 {
                     Stamp(false);
@@ -132,7 +134,7 @@ namespace jalvetra
                 }
                 if (Kind == SensorKind.Text)
                     Text = e.eval != null ? Convert.ToString(Evaluate(bytes, b))
-                        : e.is_dump ? Bytes2HexString(bytes, e.replyoffset, bytes.Length - e.replyoffset)
+                        : e.is_dump ? Bytes2HexString(bytes, e.replyoffset, e.text_len > 0 ? e.text_len : bytes.Length - e.replyoffset)
                         : new string(Encoding.Latin1.GetString(bytes, e.replyoffset, e.text_len > 0 ? e.text_len : bytes.Length - e.replyoffset)
                             .Where(c => c >= ' ' && c < 127).ToArray()).Trim();
                 else if (Kind == SensorKind.Eval)
@@ -143,7 +145,10 @@ namespace jalvetra
                     Value = n >> e.bit & (1L << Math.Max(e.bitwidth, 1)) - 1;
                 }
                 else
+                {
                     Value = Number(bytes, b) * Factor + (e.offset ?? 0);
+                    if (e.cutlow != 0 && Value < e.cutlow || e.cuthigh != 0 && Value > e.cuthigh) Value = 0;
+                }
                 Stamp(true);
             }
             catch (Exception ex)
@@ -167,7 +172,7 @@ namespace jalvetra
         {
             var e = Element;
             if (bytes == null) return b.Value;
-            int o = e.replyoffset, bits = e.dword != null ? 32 : e.word != null || e.wordle != null ? 16 : 8;
+            int o = e.replyoffset < 0 ? bytes.Length + e.replyoffset : e.replyoffset, bits = e.dword != null ? 32 : e.word != null || e.wordle != null ? 16 : 8;
             long v = 0;
             for (int i = 0; i < bits / 8; i++)
                 v = e.wordle != null ? v | (long)bytes[o + i] << 8 * i : v << 8 | bytes[o + i];

@@ -11,7 +11,8 @@ namespace jalvetra
     /// Talks to an ELM327 adapter: on connect it resets it (ATZ, ATE0, ATL0, ATH0) and sends the
     /// vehicle's init commands, then polls the registry's active sensors over and over, each
     /// request under its definition's header commands (StandardHeader for raw requests,
-    /// OBD2Header for OBD2 ones, an element's own header as ATSH). A reply that carries no data
+    /// OBD2Header for OBD2 ones, the first one the profile's definitions name when its own has
+    /// none, as jalvetra.OBD2Sensors; an element's own header as ATSH). A reply that carries no data
     /// (NO DATA, ?, CAN ERROR, a negative 7F reply) is counted in ErrorCount and leaves the sensor
     /// invalid; no answer within ResponseTimeout drops the link (state 3) and reconnects.
     /// </summary>
@@ -125,7 +126,8 @@ namespace jalvetra
                 var e = sensor.Element;
                 var p = sensor.Provider;
                 string h = e != null && e.header != null ? "ATSH" + e.header
-                    : p == null ? null : sensor.RawCommand != null ? p.StandardHeader : p.OBD2Header;
+                    : p == null ? null : sensor.RawCommand != null ? p.StandardHeader
+                    : p.OBD2Header ?? Registry.Sensors.OfType<CoreSensor>().Select(c => c.Provider?.OBD2Header).FirstOrDefault(o => o != null);
                 if (h != null && h != header)
                 {
                     foreach (string c in Commands(h)) Send(c);

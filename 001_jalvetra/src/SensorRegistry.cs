@@ -39,12 +39,14 @@ namespace jalvetra
 
         /// <summary>
         /// A base an element names (basename, basenamedata...): first in the sensor's own
-        /// definition, else by ID or name ("Common.Speed").
+        /// definition, else by ID or name ("Common.Speed"); never the sensor itself (a patch's RPM
+        /// reads the other sensor named RPM).
         /// </summary>
         public Sensor BaseOf(CoreSensor sensor, string name)
         {
             if (name == null) return null;
-            return (sensor.Provider == null ? null : Sensor(sensor.Provider.Namespace + "." + name)) ?? Sensor(name);
+            var s = (sensor.Provider == null ? null : Sensor(sensor.Provider.Namespace + "." + name)) ?? Sensor(name);
+            return s != sensor ? s : sensors.Values.LastOrDefault(o => o != sensor && (o.ID == name || o.Name == name));
         }
 
         public void AddListener(Sensor sensor, Action<Sensor> handler)
