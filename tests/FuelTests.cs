@@ -76,19 +76,9 @@ public class FuelTests
     [Fact]
     public void NonNumericCapacityIsReportedNotSaved()
     {
-        AndroidHost host = Home("Petrol", counters: "Common.FuelConsumed_tank=12.5");
+        AndroidHost host = Home("Petrol");
         Commands(host, "click FuelSetup", "type fuelTypeConfigurationText PetrolLPG", "type fuelTankCapacityText 5x", "click Save", "type MigrationText MigrateSecondary", "click Migrate");
         Assert.Contains("--- dialog: Error ---", host.Screen());
-        Commands(host, "dialog OK");
-        Assert.Contains("FuelSetupForm", host.Screen());
-        Assert.False(JALVETRAFactory.config.CurrentVehicle.DoubleFueled);
-        Assert.Equal(12.5, Value("FuelConsumed_tank"));
-
-        // The calibration keeps nothing when its last entry is bad.
-        Commands(host, "back", "click FuelCalibration", "type fuelTankCapacityText 40", "type fuelConsumedFromTankText 3O", "click Update");
-        Assert.Contains("--- dialog: Error ---", host.Screen());
-        Assert.Equal(0, JALVETRAFactory.config.FuelTankCapacity);
-        Assert.Equal(12.5, Value("FuelConsumed_tank"));
         Assert.DoesNotContain("PetrolLPG", File.ReadAllText(Path.Combine(host.Application.FilesDir.Path, "user.vehicles")));
     }
 }

@@ -69,14 +69,6 @@ namespace jalvetra
 
             AddOkAction("Update", (id) =>
             {
-                // Mended: every entry is checked first, so a bad one no longer leaves the ones
-                // before it applied (the consumed-fuel sensor is kept at once).
-                foreach (TextBox tb in JALVETRAFactory.config.CurrentVehicle.DoubleFueled ? new[] { ftank_tb, fuelc_tb, ftank_tb_sec, fuelc_tb_sec } : new[] { ftank_tb, fuelc_tb })
-                    if (!Double.TryParse(tb.Text, System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands, UnitsConverter.DefaultNumberFormat, out _))
-                    {
-                        MessageBox.Show(JALVETRAFactory.t("bad-format"), JALVETRAFactory.t("Error"));
-                        return;
-                    }
                 try
                 {
                     double newVal = Double.Parse(ftank_tb.Text, UnitsConverter.DefaultNumberFormat);

@@ -94,8 +94,7 @@ namespace jalvetra
 						// The model is saved and the vehicle reloaded before the migration runs,
 						// so the migration works against the new dual-fuel configuration.
 						SaveModel();
-						if (!saved) return; // mended: a format error keeps the form open, nothing reloaded
-						JALVETRAFactory.config.Save(); // mended: the capacity SaveModel set was never written
+						JALVETRAFactory.config.Save(); // writes the tank capacity SaveModel set
 						JALVETRAFactory.ReloadVehicle();
 						switch (migrationForm.MigrationKind)
 						{
@@ -125,7 +124,6 @@ namespace jalvetra
 					if (res == DialogResult.OK)
 					{
 						SaveModel();
-						if (!saved) return; // mended: a format error keeps the form open
 						SelectCurrentVehicleAndReconnect();
 						this.DialogResult = DialogResult.OK;
 					}
@@ -134,7 +132,6 @@ namespace jalvetra
 			else
 			{
 				SaveModel();
-				if (!saved) return; // mended: a format error keeps the form open
 				SelectCurrentVehicleAndReconnect();
 				this.DialogResult = DialogResult.OK;
 			}
@@ -209,8 +206,6 @@ namespace jalvetra
 
 		protected override void SaveModel()
 		{
-			saved = true;
-			string oldType = JALVETRAFactory.config.CurrentVehicle.GetOrDefault("fuel-tank-config", null);
 			try
 			{
 				string _type = FuelTypeConfig.Petrol.ToString();
@@ -238,10 +233,6 @@ namespace jalvetra
 				// Any parse failure stops the save before the trigger and base parameters are
 				// written. Fuel-tank-config may already have been changed by then.
 				System.Windows.Forms.MessageBox.Show(JALVETRAFactory.t("bad-format"), JALVETRAFactory.t("Error"));
-				// Mended: the fuel type goes back and the callers stop (before, they reconnected and
-				// closed with OK, and a retry after the error no longer offered the migration).
-				JALVETRAFactory.config.CurrentVehicle.Parameters["fuel-tank-config"] = oldType;
-				saved = false;
 				return;
 			}			
 
@@ -257,7 +248,6 @@ namespace jalvetra
 		} // SaveModel
 
 		List<Control> sec_controls = new List<Control>();
-		bool saved; // whether the last SaveModel got through
 
 		TextBox ftank_tb;
 		TextBox ftank_tb_sec;
