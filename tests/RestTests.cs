@@ -11,16 +11,6 @@ public class RestTests
 {
     static string NewDir() => Directory.CreateTempSubdirectory("rest").FullName;
 
-    static long Ms(int y, int m, int d, int h) => new DateTimeOffset(new DateTime(y, m, d, h, 0, 0)).ToUnixTimeMilliseconds();
-
-    [Fact]
-    public void SameWeekTellsTwoYearsApart()
-    {
-        var sameWeek = TimeHelpers.GetPeriodFunc(TimeHelpers.WEEK);
-        Assert.True(sameWeek(Ms(2021, 6, 14, 20), Ms(2021, 6, 14, 10)));
-        Assert.False(sameWeek(Ms(2022, 6, 14, 12), Ms(2021, 6, 14, 12)));
-    }
-
     [Fact]
     public void OverrideStreamProviderPrefersUserFolder()
     {

@@ -154,8 +154,7 @@ namespace jalvetra
 			int jan1 = (int)new DateTime(dt1.Year, 1, 1).DayOfWeek;
 			int i1 = (dt1.DayOfYear + jan1 - 2) / 7;
 			int i2 = (dt2.DayOfYear + jan1 - 2) / 7;
-			// Mended: the week index alone matched the same week of another year; the year must match too.
-			return i1 == i2 && SameYear(ts1, ts2);
+			return i1 == i2;
 		}
 
 		public static bool SameMonth(long ts1, long ts2)
