@@ -94,7 +94,8 @@ namespace jalvetra
 						// The model is saved and the vehicle reloaded before the migration runs,
 						// so the migration works against the new dual-fuel configuration.
 						SaveModel();
-						JALVETRAFactory.config.Save(); // writes the tank capacity SaveModel set
+						JALVETRAFactory.config.Vehicle = currentVehicle.Name;
+						JALVETRAFactory.config.Save(); // writes the profile and the tank capacity SaveModel set
 						JALVETRAFactory.ReloadVehicle();
 						switch (migrationForm.MigrationKind)
 						{
@@ -244,7 +245,7 @@ namespace jalvetra
 				currentVehicle.Parameters["gas-trigger"] = TriggerOptions[trigidx];
 
 			base.SaveModel();
-			ConfigData.SaveUserVehicles();
+			SaveVehicle();
 		} // SaveModel
 
 		List<Control> sec_controls = new List<Control>();
