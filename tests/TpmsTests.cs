@@ -42,7 +42,7 @@ public class TpmsTests
         JALVETRAFactory.ReloadVehicleAndReconnect();
         var wheels = Listen();
 
-        // P * 3.44 kPa. RF's frame came in two reads; wheels 16 and 17 are LR and RR.
+        // P * 3.44 kPa; wheels 16 and 17 are LR and RR.
         Assert.Equal(new[] { 220.16, 223.6, 206.4, 213.28 }, wheels.Select(w => Math.Round(w.Value, 2)));
         Assert.Empty(JALVETRAFactory.Engines);
     }

@@ -105,13 +105,11 @@ namespace jalvetra
                 Logger.dump("NarutoTPMSEngine", "i=" + i + " Buffer " + CoreSensor.Bytes2HexString(buffer, 0, Math.Max(MessageLength, buffer_pos)));
             }
 
-            // A header found too late to hold a full 8-byte message is kept at the front for the
-            // next read to complete (so is a last byte 0x55, half a header); else the buffer clears.
+            // A header found too late to hold a full 8-byte message, or no header at all (i ends
+            // at buffer_pos-1), clears the whole buffer.
             if (i > buffer_pos - MessageLength)
             {
-                if (buffer[i] != 0x55) i = buffer_pos;
-                Array.Copy(buffer, i, buffer, 0, buffer_pos - i);
-                buffer_pos -= i;
+                buffer_pos = 0;
                 return false;
             }
             
