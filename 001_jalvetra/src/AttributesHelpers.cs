@@ -259,8 +259,7 @@ namespace jalvetra
 				if(svalue.Trim().Length > 0)
 					ok = TryGetValuesMethods.TryParseSingle(svalue, out val);
 				
-				// Mended: svalue is area.First(), so this never fired; a non-blank number that fails to parse is bad.
-				if(!ok && svalue.Length > 0)
+				if(!ok && svalue != area.Last())
 					throw new ArgumentOutOfRangeException("TextNumericAttribute: bad value: " + svalue);
 				
 				var text = area.Last();
