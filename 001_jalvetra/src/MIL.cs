@@ -244,8 +244,8 @@ namespace jalvetra
                         i++;
                     i += this.RawCommandLength;
 
-                    // The bound once left at least four bytes, so the last record or two of a
-                    // short reply were left unread; it now keeps only i + 1 inside the array.
+                    // The bound keeps i + 1 inside the array, so every two-byte record of a short
+                    // reply is read.
                     while (i < dataraw.Length - 1)
                     {
                         // Called before each record so a repeated reply marker in a multi-frame
@@ -316,7 +316,6 @@ namespace jalvetra
                         i++;
                     i += this.RawCommandLength;
 
-                    // Same bound as HFMMILSensor, mended the same way (it dropped the last records).
                     while (i < dataraw.Length - 1)
                     {
                         CheckReplyMarker(ref i);

@@ -48,7 +48,6 @@ namespace jalvetra
                     var frm = new VehicleNewForm(this);
                     frm.ShowDialog((res) =>
                     {
-                        // VehicleNewForm answers OK (was None here, so no copy was ever made).
                         if (res == DialogResult.OK && frm.VehicleName != null && frm.VehicleName != "")
                         {
                             var cvd = currentVehicle.Clone();
@@ -440,7 +439,7 @@ namespace jalvetra
                 var vehicle = JALVETRAFactory.config.CurrentVehicle;
                 foreach(var p in ParamList) {
                     string pname = p.Name.Replace("Text","");
-                    string value = p.Text; // a typed value has no SelectedItem (was a NullReferenceException)
+                    string value = p.Text;
                     int pos = value.IndexOf(" ");
                     if(pos>0) value = value.Substring(0,pos);
                     vehicle.Set(pname, value);

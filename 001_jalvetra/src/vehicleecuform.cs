@@ -64,7 +64,7 @@ namespace jalvetra
             AddOkAction((id) =>
             {
                 SaveModel();
-                SaveVehicle(); // writes the choice to user.vehicles (it was never saved)
+                SaveVehicle();
                 SelectCurrentVehicleAndReconnect();
                 DialogResult = DialogResult.OK;
             });

@@ -36,13 +36,12 @@ namespace jalvetra.all
 		
 		public virtual string StoreState()
 		{
-			// Mended: culture-invariant, so a comma decimal separator no longer breaks the restore.
 			return Value.ToString(UC.DNF);
 		}
 		
 		public virtual void RestoreState(string raw)
 		{
-			// Throws if raw is not a number; mended: read culture-invariant, as StoreState writes it.
+			// Throws if raw is not a number in the invariant format StoreState writes.
 			Value = double.Parse(raw, UC.DNF);
 			// Stamped with now, so a restored total counts as fresh.
 			TimeStamp = DateTimeMs.Now;

@@ -256,7 +256,6 @@ namespace H.Templates
                   textWriter.WriteLine("");
                   textWriter.Write("                  </ul>");
                   textWriter.Write("\n");
-                  // Mended: a second "</ul>" was written here, closing the dropdown list twice.
                   textWriter.WriteLine("");
                   textWriter.Write("                </div>");
                 }
