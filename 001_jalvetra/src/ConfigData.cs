@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Xml.Linq;
@@ -146,12 +145,12 @@ namespace jalvetra
         internal double GetDouble(string key)
         {
             string value = this[key];
-            return value == null ? 0 : double.Parse(value, CultureInfo.InvariantCulture);
+            return value == null ? 0 : double.Parse(value, UC.DNF);
         }
 
         internal void SetDouble(string key, double value)
         {
-            this[key] = value.ToString(CultureInfo.InvariantCulture);
+            this[key] = value.ToString(UC.DNF);
         }
 
         /// <summary>Writes every profile kept in file (a name in the files folder) back to it.</summary>

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Xml.Linq;
@@ -43,14 +42,14 @@ namespace jalvetra
 
         static double Number(IDictionary<string, string> row, string key)
         {
-            return double.Parse(row[key], CultureInfo.InvariantCulture);
+            return double.Parse(row[key], UC.DNF);
         }
 
         // The fuel of the last n fuelings up to i over the distance since the fueling before them.
         static string Economy(List<IDictionary<string, string>> rows, int i, int n)
         {
             double fuel = Enumerable.Range(i - n + 1, n).Sum(k => Number(rows[k], "fuel-amount"));
-            return (fuel * 100 / (Number(rows[i], "odometer") - Number(rows[i - n], "odometer"))).ToString(CultureInfo.InvariantCulture);
+            return (fuel * 100 / (Number(rows[i], "odometer") - Number(rows[i - n], "odometer"))).ToString(UC.DNF);
         }
     }
 }

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Globalization;
 using System.IO;
 using System.Linq;
 
@@ -29,7 +28,7 @@ namespace jalvetra
         {
             var list = counters.ToList();
             long end = list.Max(c => c.TimeStamp);
-            File.AppendAllLines(PathOf(TripsFile), list.Select(c => end + "/" + c.ID + "=" + c.Value.ToString(CultureInfo.InvariantCulture)));
+            File.AppendAllLines(PathOf(TripsFile), list.Select(c => end + "/" + c.ID + "=" + c.Value.ToString(UC.DNF)));
             foreach (var c in list.OfType<IAggregatorSensor>())
                 c.Reset();
         }
@@ -43,11 +42,11 @@ namespace jalvetra
                 {
                     int slash = line.IndexOf('/'), eq = line.LastIndexOf('=');
                     if (slash < 0 || eq < slash) continue;
-                    long end = long.Parse(line.Substring(0, slash), CultureInfo.InvariantCulture);
+                    long end = long.Parse(line.Substring(0, slash), UC.DNF);
                     if (!trips.ContainsKey(end)) trips[end] = new Dictionary<string, double>();
                     // Trips ending in the same millisecond count together.
                     string id = line.Substring(slash + 1, eq - slash - 1);
-                    trips[end][id] = trips[end].GetValueOrDefault(id) + double.Parse(line.Substring(eq + 1), CultureInfo.InvariantCulture);
+                    trips[end][id] = trips[end].GetValueOrDefault(id) + double.Parse(line.Substring(eq + 1), UC.DNF);
                 }
             return trips;
         }
