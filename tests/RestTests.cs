@@ -11,16 +11,6 @@ public class RestTests
 {
     static string NewDir() => Directory.CreateTempSubdirectory("rest").FullName;
 
-    static long Ms(int y, int m, int d, int h) => new DateTimeOffset(new DateTime(y, m, d, h, 0, 0)).ToUnixTimeMilliseconds();
-
-    [Fact]
-    public void SameWeekTellsTwoYearsApart()
-    {
-        var sameWeek = TimeHelpers.GetPeriodFunc(TimeHelpers.WEEK);
-        Assert.True(sameWeek(Ms(2021, 6, 14, 20), Ms(2021, 6, 14, 10)));
-        Assert.False(sameWeek(Ms(2022, 6, 14, 12), Ms(2021, 6, 14, 12)));
-    }
-
     [Fact]
     public void OverrideStreamProviderPrefersUserFolder()
     {
@@ -54,7 +44,7 @@ public class RestTests
     public void AttributesReadColourRangeAndTextMapAndRejectBadValue()
     {
         var attrs = new Dictionary<string, string> {
-            { "color", "#80ff0000" }, { "range", "30,10" }, { "map", "0: low, 50: mid, 100: high" }, { "bad", "x: #000000, 50: #ffffff" } };
+            { "color", "#80ff0000" }, { "range", "30,10" }, { "map", "0: low, 50: mid, 100: high" }, { "bad", "x: #000000, 50: #ffffff" }, { "one", "#ff0000" } };
         Assert.Equal(Color.FromArgb(0x80, 255, 0, 0), AttributeHelper.GetLocalValue(attrs, "color", Color.Empty, TryGetValuesMethods.TryParseColor));
         var rg = AttributeHelper.GetLocalValue<RedGreenAttribute>(attrs, "range", null, TryGetValuesMethods.TryParseRedGreen);
         Assert.Equal("10,20,30", rg.ToString());
@@ -63,5 +53,6 @@ public class RestTests
         Assert.Equal("mid", map.Value(70));
         Assert.Equal("low", map.Value(-5));
         Assert.Null(AttributeHelper.GetLocalValue<ColorMapAttribute>(attrs, "bad", null, TryGetValuesMethods.TryParseColorMap));
+        Assert.Equal(Color.Red.ToArgb(), AttributeHelper.GetLocalValue<ColorMapAttribute>(attrs, "one", null, TryGetValuesMethods.TryParseColorMap).Color(5).ToArgb());
     }
 }

@@ -94,8 +94,8 @@ namespace jalvetra
 						// The model is saved and the vehicle reloaded before the migration runs,
 						// so the migration works against the new dual-fuel configuration.
 						SaveModel();
-						if (!saved) return; // mended: a format error keeps the form open, nothing reloaded
-						JALVETRAFactory.config.Save(); // mended: the capacity SaveModel set was never written
+						JALVETRAFactory.config.Vehicle = currentVehicle.Name;
+						JALVETRAFactory.config.Save(); // writes the profile and the tank capacity SaveModel set
 						JALVETRAFactory.ReloadVehicle();
 						switch (migrationForm.MigrationKind)
 						{
@@ -125,7 +125,6 @@ namespace jalvetra
 					if (res == DialogResult.OK)
 					{
 						SaveModel();
-						if (!saved) return; // mended: a format error keeps the form open
 						SelectCurrentVehicleAndReconnect();
 						this.DialogResult = DialogResult.OK;
 					}
@@ -134,7 +133,6 @@ namespace jalvetra
 			else
 			{
 				SaveModel();
-				if (!saved) return; // mended: a format error keeps the form open
 				SelectCurrentVehicleAndReconnect();
 				this.DialogResult = DialogResult.OK;
 			}
@@ -209,8 +207,6 @@ namespace jalvetra
 
 		protected override void SaveModel()
 		{
-			saved = true;
-			string oldType = JALVETRAFactory.config.CurrentVehicle.GetOrDefault("fuel-tank-config", null);
 			try
 			{
 				string _type = FuelTypeConfig.Petrol.ToString();
@@ -238,10 +234,6 @@ namespace jalvetra
 				// Any parse failure stops the save before the trigger and base parameters are
 				// written. Fuel-tank-config may already have been changed by then.
 				System.Windows.Forms.MessageBox.Show(JALVETRAFactory.t("bad-format"), JALVETRAFactory.t("Error"));
-				// Mended: the fuel type goes back and the callers stop (before, they reconnected and
-				// closed with OK, and a retry after the error no longer offered the migration).
-				JALVETRAFactory.config.CurrentVehicle.Parameters["fuel-tank-config"] = oldType;
-				saved = false;
 				return;
 			}			
 
@@ -253,11 +245,10 @@ namespace jalvetra
 				currentVehicle.Parameters["gas-trigger"] = TriggerOptions[trigidx];
 
 			base.SaveModel();
-			ConfigData.SaveUserVehicles();
+			SaveVehicle();
 		} // SaveModel
 
 		List<Control> sec_controls = new List<Control>();
-		bool saved; // whether the last SaveModel got through
 
 		TextBox ftank_tb;
 		TextBox ftank_tb_sec;
