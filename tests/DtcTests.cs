@@ -39,6 +39,8 @@ public class DtcTests
         const string reply = "58030133E0017121030001AA";
         Assert.Equal(new[] { "P0133 MIL ", "P0171 Saved " }, Read(registry, "Hyundai_Tuscani.MIL", reply));
         Assert.Equal(new[] { "P0300 Pending " }, Read(registry, "Hyundai_Tuscani.PMIL", reply));
+        // The same layout on the plain reader, Renault's 17FF00: one code, 01 18 and its status.
+        Assert.Equal(new[] { "P0118 MIL Renault_01_10104" }, Read(Activate("renault_01_10104_7e0_7e8.ecuxml"), "Renault_01_10104.01.1.MIL", "57010118E0"));
         // HFM: the last record of the first frame (0200) was dropped by the old loop bound.
         Assert.Equal(new[] { "HFM-133 Saved mbhfm", "HFM-171 Saved mbhfm", "HFM-200 Saved mbhfm", "HFM-300 Saved mbhfm" },
             Read(Activate("MB_HFM.ecuxml"), "MB_HFM.OBD2.MIL", "47013301710200470300"));

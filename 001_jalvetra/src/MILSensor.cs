@@ -98,6 +98,12 @@ namespace jalvetra
         /// <summary>Adds the codes of the reply whose marker is at i (the reply's end when it has none).</summary>
         protected virtual void ReadCodes(List<MILCode> list, int i)
         {
+            // A KWP status reply (services 17, 18): its count and 3-byte records, read as LengthMILSensor reads them.
+            if (RawReplyMarker == 0x57 || RawReplyMarker == 0x58)
+            {
+                new LengthMILSensor { RawCommand = RawCommand, MILGroup = MILGroup, dataraw = dataraw }.ReadCodes(list, i);
+                return;
+            }
             i += RawCommandLength;
             while (i < dataraw.Length - 1)
             {
