@@ -58,6 +58,30 @@ public class LiveTests
     }
 
     [Fact]
+    public void BuiltInProfileReadsAdapterVoltageAndSavedPowerSettingsDriveEnginePower()
+    {
+        Environment.SetEnvironmentVariable("ELM327_TABLE", Data("live/builtin.table"));
+        var log = new StringWriter();
+        TextWriter err = Console.Error;
+        Console.SetError(log);
+        Android.App.AndroidHost host;
+        try { host = StartHome(); }
+        finally { Console.SetError(err); }
+        Assert.DoesNotContain("No sensor class", log.ToString());
+        var r = JALVETRAFactory.Registry;
+        r.AddListener("ELM.Voltage", s => { }, 0);
+        // Saved before the engine starts: EnginePower follows Speed (60 kph) with weight 1300.
+        Commands(host, "click PowerSettings", "type weightText 1300", "click Save");
+        JALVETRAFactory.config.Port = "bt://00:1D:A5:00:03:27/OBDII";
+        host.Command("broadcast lorvolia.HomeActivity.START");
+        WaitFor(() => r.Sensor("ELM.Voltage").Valid && r.Sensor("EnginePower").Valid);
+        JALVETRAFactory.ReloadVehicle();
+        End(host);
+        Assert.Equal(12.6, r.Sensor("ELM.Voltage").Value);
+        Assert.Equal(6.185, r.Sensor("EnginePower").Value, 3);
+    }
+
+    [Fact]
     public void UnpairedPortWaitsInState3BeforeRetrying()
     {
         var states = new List<int>();

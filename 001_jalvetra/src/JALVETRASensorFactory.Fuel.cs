@@ -14,14 +14,16 @@ namespace jalvetra
     /// </summary>
     public static partial class JALVETRASensorFactory
     {
-        /// <summary>Adds the common sensors to the registry the vehicle load builds, with their kept states.</summary>
+        /// <summary>Adds the common sensors to the registry the vehicle load builds, with their kept states; EnginePower follows Speed.</summary>
         public static void AddCommonSensors(SensorRegistry registry)
         {
-            var added = new List<Sensor> { new CollectedSensor("Common.FuelConsumed_tank", null), new CollectedSensor("Common.DistanceRun_fueling", "Common.Distance") };
+            var power = new PowerSensor();
+            var added = new List<Sensor> { power, new CollectedSensor("Common.FuelConsumed_tank", null), new CollectedSensor("Common.DistanceRun_fueling", "Common.Distance") };
             if (JALVETRAFactory.config.CurrentVehicle.DoubleFueled)
                 added.Add(new CollectedSensor("Common.FuelConsumed_tank_secondary", null));
             added.AddRange(TripCounters());
             foreach (var s in added) registry.Add(s);
+            power.ReloadParameters();
             if (JALVETRAFactory.config.Folder != null) TripStats.RestoreCounters(added);
             StartCounting(registry, added);
         }

@@ -133,7 +133,8 @@ namespace jalvetra
                 }
                 text = Send(sensor.Request);
             }
-            byte[] reply = ParseReply(text, sensor.Request);
+            // An AT request (the adapter's own reading, ELMSensors) gets its text reply as is.
+            byte[] reply = sensor.Request.StartsWith("AT") ? Encoding.ASCII.GetBytes(text.Trim()) : ParseReply(text, sensor.Request);
             if (reply == null)
             {
                 ErrorCount++;

@@ -448,8 +448,7 @@ namespace jalvetra
                 vehicle.Set(MaxSpeed, t_MaxSpeed.Text);
                 vehicle.Set(PassportPower, t_PassportPower.Text);
                 JALVETRAFactory.SaveVehicleData();
-                // A vehicle without the EnginePower sensor has nothing to reload (was a NullReferenceException).
-                ((JALVETRAFactory.Registry.Sensor("EnginePower") as PowerSensor))?.ReloadParameters();
+                ((JALVETRAFactory.Registry.Sensor("EnginePower") as PowerSensor)).ReloadParameters();
                 DialogResult = DialogResult.OK; 
             });
             AddCancelAction();                                 
