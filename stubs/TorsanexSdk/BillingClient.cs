@@ -33,7 +33,8 @@ namespace TorsanexSdk
         }
     }
 
-    // The client behind the TorsaNexBillingClient interface.
+    // The client behind the TorsaNexBillingClient interface (a Java object of that interface).
+    [JavaClass("ru/torsanex/sdk/billingclient/TorsaNexBillingClient")]
     sealed class BillingClient
     {
         readonly object logger;

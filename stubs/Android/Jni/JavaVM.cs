@@ -2,7 +2,8 @@
 // references, one managed peer per handle), Java classes found by JNI name among C# classes marked
 // [JavaClass] in the calling binding's referenced assemblies (its "class path"), and calls
 // dispatched by member name and JNI signature. Java strings, lists and maps are C# strings,
-// List<object> and Dictionary<object, object>; a C# peer created with new is its own Java object.
+// List<object> and Dictionary<object, object>; a C# peer created with new is its own Java object,
+// whose Java methods are the natives its interfaces' [Register] connectors give.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -69,6 +70,7 @@ namespace Jni
         static readonly Dictionary<string, JavaClass> classes = new Dictionary<string, JavaClass>();
         static readonly Dictionary<string, Type> classPath = new Dictionary<string, Type>();
         static readonly HashSet<Assembly> scanned = new HashSet<Assembly>();
+        static readonly Dictionary<Type, Dictionary<string, Delegate>> natives = new Dictionary<Type, Dictionary<string, Delegate>>();
         static long lastHandle = 0x1000;
 
         internal static IntPtr NewRef(object java)
@@ -83,6 +85,8 @@ namespace Jni
                     handles[java] = handle;
                     objects[handle] = java;
                     refs[handle] = 0;
+                    if (java is IJavaObject)
+                        RegisterNatives(java.GetType());
                 }
                 refs[handle]++;
                 return handle;
@@ -132,8 +136,8 @@ namespace Jni
         }
 
         // The peer of a Java object: the one already bound to its handle, or a new one made through
-        // the (IntPtr, JniHandleOwnership) constructor of the type, of the interface's invoker
-        // (named in its [Register]) or, with no invoker, of a generic InterfaceInvoker.
+        // the (IntPtr, JniHandleOwnership) constructor of the type or of the interface's invoker
+        // (named in its [Register]).
         internal static object GetObject(IntPtr handle, JniHandleOwnership transfer, Type type)
         {
             if (handle == IntPtr.Zero)
@@ -152,12 +156,7 @@ namespace Jni
                     string invoker = type.GetCustomAttribute<RegisterAttribute>()?.Connector;
                     peerType = string.IsNullOrEmpty(invoker) ? null : type.Assembly.GetType(invoker);
                     if (peerType == null)
-                    {
-                        var proxy = (InterfaceInvoker)DispatchProxy.Create(type, typeof(InterfaceInvoker));
-                        proxy.handle = handle;
-                        Bind((IJavaObject)proxy, handle, transfer);
-                        return proxy;
-                    }
+                        throw new TypeLoadException("No invoker " + invoker + " for interface " + type.FullName);
                 }
                 return Activator.CreateInstance(peerType, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { handle, transfer }, null);
             }
@@ -233,20 +232,47 @@ namespace Jni
             return CallOn(type, target, name, values);
         }
 
-        // A virtual call from Java-side code: on a C# peer that is its own Java object, the method
-        // whose [Register] has this name and signature; otherwise the Java-side class's method.
+        // The Java class of a C# peer (its callable wrapper) is loaded with its first object: each
+        // interface method whose [Register] names a connector "GetXHandler:Invoker, Assembly" is
+        // registered as the native that handler returns.
+        static void RegisterNatives(Type type)
+        {
+            if (natives.ContainsKey(type))
+                return;
+            var methods = new Dictionary<string, Delegate>();
+            foreach (MethodInfo method in type.GetInterfaces().SelectMany(t => t.GetMethods()))
+            {
+                var register = method.GetCustomAttribute<RegisterAttribute>();
+                if (string.IsNullOrEmpty(register?.Connector))
+                    continue;
+                string[] connector = register.Connector.Split(':', 2);
+                MethodInfo handler = Type.GetType(connector[1], true).GetMethod(connector[0], BindingFlags.Static | BindingFlags.NonPublic);
+                methods[register.Name + register.Signature] = (Delegate)handler.Invoke(null, null);
+            }
+            natives[type] = methods;
+        }
+
+        // A virtual call from Java-side code: on a C# peer that is its own Java object, the native
+        // registered for this name and signature, given the JNIEnv*, the object and the arguments
+        // as local references; otherwise the Java-side class's method.
         public static object CallMethod(object target, string name, string signature, params object[] args)
         {
             if (target is IJavaObject peer)
             {
-                MethodInfo method = new[] { peer.GetType() }.Concat(peer.GetType().GetInterfaces())
-                    .SelectMany(t => t.GetMethods(BindingFlags.Instance | Members))
-                    .FirstOrDefault(m => m.GetCustomAttribute<RegisterAttribute>() is RegisterAttribute r && r.Name == name && r.Signature == signature);
-                if (method == null)
+                Delegate native;
+                lock (gate)
+                    natives[peer.GetType()].TryGetValue(name + signature, out native);
+                if (native == null)
                     throw new MissingMethodException("java.lang.AbstractMethodError: " + name + signature);
-                ParameterInfo[] parameters = method.GetParameters();
-                object[] values = args.Select((a, i) => FromJava(a, parameters[i].ParameterType)).ToArray();
-                return ToJava(Call(method, peer, values));
+                object[] locals = args.Prepend(target).Select(a => (object)NewRef(a)).Prepend(IntPtr.Zero).ToArray();
+                object result = Call(native.Method, native.Target, locals);
+                foreach (IntPtr local in locals.Skip(1))
+                    DeleteRef(local);
+                if (!(result is IntPtr handle))
+                    return null;
+                object java = Deref(handle);
+                DeleteRef(handle);
+                return java;
             }
             if (target == null)
                 throw new NullReferenceException("java.lang.NullPointerException: " + name);
@@ -341,28 +367,6 @@ namespace Jni
         internal static bool IsInstanceOf(object java, string className)
         {
             return className == "java/lang/Object" || ClassNameOf(java) == className || JavaNames(java.GetType()).Contains(className);
-        }
-    }
-
-    // The generic invoker of a Java interface whose binding has no invoker class: each call goes
-    // by the method's [Register] name and signature to the Java-side object.
-    class InterfaceInvoker : DispatchProxy
-    {
-        internal IntPtr handle;
-
-        protected override object Invoke(MethodInfo method, object[] args)
-        {
-            if (method.Name == "get_Handle")
-                return handle;
-            if (method.Name == "Dispose")
-            {
-                JavaVM.Unbind((IJavaObject)this);
-                handle = IntPtr.Zero;
-                return null;
-            }
-            var register = method.GetCustomAttribute<RegisterAttribute>();
-            object result = JavaVM.CallMethod(JavaVM.Deref(handle), register.Name, register.Signature, args.Select(JavaVM.ToJava).ToArray());
-            return method.ReturnType == typeof(void) ? null : JavaVM.FromJava(result, method.ReturnType);
         }
     }
 }

@@ -60,6 +60,11 @@ namespace Android.Runtime
         {
             l = value == null ? IntPtr.Zero : value.Handle;
         }
+
+        public JValue(IntPtr value)
+        {
+            l = value;
+        }
     }
 
     public static class JNIEnv
@@ -127,11 +132,33 @@ namespace Android.Runtime
 
         public static unsafe void CallVoidMethod(IntPtr handle, IntPtr method, JValue* args)
         {
+            CallMethod(handle, method, args);
+        }
+
+        public static unsafe IntPtr CallObjectMethod(IntPtr handle, IntPtr method)
+        {
+            return CallObjectMethod(handle, method, null);
+        }
+
+        // The result is a new local reference.
+        public static unsafe IntPtr CallObjectMethod(IntPtr handle, IntPtr method, JValue* args)
+        {
+            return JavaVM.NewRef(CallMethod(handle, method, args));
+        }
+
+        static unsafe object CallMethod(IntPtr handle, IntPtr method, JValue* args)
+        {
             var m = (JavaMethod)JavaVM.Deref(method);
             var values = new object[JavaVM.ParameterTypes(m.Signature).Count];
             for (int i = 0; i < values.Length; i++)
                 values[i] = JavaVM.Deref(args[i].l);
-            JavaVM.CallMethod(JavaVM.Deref(handle), m.Name, m.Signature, values);
+            return JavaVM.CallMethod(JavaVM.Deref(handle), m.Name, m.Signature, values);
+        }
+
+        // A new local reference to the peer's Java object (zero for null).
+        public static IntPtr ToLocalJniHandle(IJavaObject value)
+        {
+            return value == null ? IntPtr.Zero : JavaVM.NewRef(JavaVM.Deref(value.Handle));
         }
     }
 
