@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using Android.App;
 using Kotlin.Jvm.Functions;
 using RU.Torsanex.Sdk.Billingclient;
+using RU.Torsanex.Sdk.Billingclient.Domain.Model;
 using RU.Torsanex.Sdk.Billingclient.Model.Purchase;
 using RU.Torsanex.Sdk.Billingclient.Provider.Logger;
 using Xunit;
@@ -20,8 +21,13 @@ public class BillingTests
         public void W(Java.Lang.Throwable e, IFunction0 message) => Lines.Add("w " + message.Invoke());
     }
 
-    static ITorsaNexBillingClient Create(Logs logs = null) =>
-        TorsaNexBillingClientFactory.Instance.Create(new Application(), "1234", "jalvetra", null, logs, true);
+    class Token : Java.Lang.Object, ISuperAppTokenProvider
+    {
+        public SuperAppToken Provide() => new SuperAppToken("token", 42);
+    }
+
+    static ITorsaNexBillingClient Create(Logs logs = null, Token token = null) =>
+        TorsaNexBillingClientFactory.Instance.Create(new Application(), "1234", "jalvetra", token, logs, true);
 
     [Fact]
     public void ClientListsProductsAskedForAndPurchases()
@@ -49,7 +55,9 @@ public class BillingTests
     public void CallersLoggerReceivesTheSdkLog()
     {
         var logs = new Logs();
-        Create(logs).Purchases.PurchaseProduct("fuel");
-        Assert.Equal(new[] { "tag TorsaNexBilling", "i client created for application 1234", "i purchase 1 of fuel: CREATED" }, logs.Lines);
+        var client = Create(logs, new Token());
+        client.Purchases.PurchaseProduct("fuel");
+        client.OnNewIntent(new Android.Content.Intent("jalvetra://payment"));
+        Assert.Equal(new[] { "tag TorsaNexBilling", "i client created for application 1234", "i purchase 1 of fuel: CREATED", "d onNewIntent: no payment reported" }, logs.Lines);
     }
 }
