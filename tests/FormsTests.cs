@@ -14,7 +14,7 @@ public class FormsTests
         typeof(OnStartModule).GetField("doneGoSettings", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, false);
         AndroidHost host = NewHost();
         host.Start(typeof(HomeActivity));
-        Assert.Contains("--- dialog: goto-settings ---", host.Screen());
+        Assert.Contains("--- dialog: Adapter port ---\nNo adapter port is set.", host.Screen());
         host.Command("dialog Yes");
         Assert.Contains("TextView PortSettingsForm", host.Screen());
         End(host);

@@ -1,3 +1,7 @@
+using System;
+using System.IO;
+using System.Linq;
+
 namespace jalvetra
 {
     /// <summary>
@@ -10,10 +14,12 @@ namespace jalvetra
         public static readonly UnitsConverter uConverter = new UnitsConverter();
         public static readonly bool PlatformWindows = false;
 
-        /// <summary>Loads the settings and profiles from the app's files folder.</summary>
+        /// <summary>Loads the settings and profiles from the app's files folder, and the texts the app ships (assets/texts.txt).</summary>
         public static void Init(string filesDir)
         {
             config = new ConfigData(filesDir);
+            foreach (string[] text in File.ReadAllLines(Path.Combine(AppContext.BaseDirectory, "assets", "texts.txt")).Select(l => l.Split('=', 2)))
+                locale.Add(text[0], text[1]);
         }
 
         /// <summary>Writes the active profile, with its parameters, to the file it comes from.</summary>
