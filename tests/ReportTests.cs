@@ -131,4 +131,22 @@ public class ReportTests
         Assert.Equal(100 + km, JALVETRAFactory.Registry.Sensor("DistanceRun_fueling").Value, 9);
         Assert.Equal(0, JALVETRAFactory.Registry.Sensor("DistanceRun").Value);
     }
+
+    [Fact]
+    public void StopKeepsTheTripAndTheTripAfterStartCountsAtTheSameSpeed()
+    {
+        AndroidHost host = StartCar("nissan_at_kwp.ecuxml", "port=bt://00:1D:A5:00:03:27/OBDII\n");
+        for (int trip = 1; trip <= 2; trip++)
+        {
+            if (trip == 2) host.Command("broadcast lorvolia.HomeActivity.START");
+            for (int i = 0; i < 250 && !JALVETRAFactory.Registry.Sensor("Speed").Valid; i++) Thread.Sleep(20);
+            Thread.Sleep(500);
+            host.Command("broadcast lorvolia.HomeActivity.STOP");
+            string[] trips = File.ReadAllLines(Path.Combine(host.Application.FilesDir.Path, "trips.cfg"));
+            Assert.Equal(trip, trips.Length);
+            // 180 kph for about 0.5 s.
+            Assert.True(double.Parse(trips.Last().Split('=')[1], CultureInfo.InvariantCulture) > 180 * 0.4 / 3600);
+        }
+        End(host);
+    }
 }

@@ -49,10 +49,11 @@ public class Rest2Tests
         Assert.Empty(JALVETRAFactory.Engines);
         host.Command("broadcast android.intent.action.ACTION_POWER_CONNECTED");
         Assert.Contains("broadcast lorvolia.HomeActivity.START to lorvolia.HomeActivity+EngineReceiver", host.Screen());
-        Assert.True(JALVETRAFactory.Engines.Single().active);
+        Engine engine = JALVETRAFactory.Engines.Single();
+        Assert.True(engine.active);
         host.Command("broadcast android.intent.action.ACTION_POWER_DISCONNECTED");
         Assert.Contains("broadcast lorvolia.HomeActivity.STOP to lorvolia.HomeActivity+EngineReceiver", host.Screen());
-        Assert.False(JALVETRAFactory.Engines.Single().active);
+        Assert.False(engine.active);
         End(host);
         host.Command("broadcast lorvolia.HomeActivity.START");
         Assert.Contains("START: no receiver", host.Screen());

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Runtime.CompilerServices;
 using Android.App;
@@ -24,6 +25,19 @@ static class Shared
         while (host.Screen().Contains("[Yes] [No]"))
             host.Command("dialog No");
         return host;
+    }
+
+    // Behind the licence on the profile "Car" (its ECU sensors and the common ones) with these
+    // settings, the adapter answering tests/data/trips/adapter.table.
+    public static AndroidHost StartCar(string ecu, string settings)
+    {
+        AndroidHost host = NewHost();
+        string dir = host.Application.FilesDir.Path;
+        File.WriteAllText(Path.Combine(dir, "user.vehicles"), "<vehicles><vehicle name='Car'><sensor>ecuxml://" + ecu + "</sensor>" +
+            "<sensor>jalvetra.CommonSensors</sensor></vehicle></vehicles>");
+        File.WriteAllText(Path.Combine(dir, "settings.cfg"), "vehicle=Car\n" + settings);
+        Environment.SetEnvironmentVariable("ELM327_TABLE", Data("trips/adapter.table"));
+        return StartHome(host);
     }
 
     public static void Commands(AndroidHost host, params string[] lines)

@@ -83,7 +83,7 @@ namespace jalvetra
             ActivateEngines();
         }
 
-        static void StopEngines()
+        public static void StopEngines()
         {
             foreach (var e in Engines) e.Deactivate();
             if (Engines.Count > 0) JALVETRASensorFactory.EndTrip(Registry);

@@ -64,6 +64,8 @@ namespace jalvetra
             if (speed != null) registry.TriggerListenersForced(speed);
             // The time until the next trip's first reading is not run.
             distance.TimeStamp = 0;
+            // The speed holds no more: the next trip's first reading is a change to its listeners.
+            (speed as CoreSensor)?.SetNoReply();
             if (run.Value > 0) TripStats.EndTrip(new[] { run });
             TripStats.SaveCounters(registry.Sensors);
         }

@@ -57,7 +57,7 @@ namespace lorvolia
                 if (intent.Action == "lorvolia.HomeActivity.START")
                     JALVETRAFactory.ActivateEngines();
                 else
-                    JALVETRAFactory.Engines.ForEach(e => e.Deactivate());
+                    JALVETRAFactory.StopEngines();
             }
         }
     }
