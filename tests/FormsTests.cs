@@ -1,5 +1,6 @@
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using Android.App;
 using jalvetra;
 using lorvolia;
@@ -76,5 +77,24 @@ public class FormsTests
         ConfigVehicleData v = JALVETRAFactory.config.CurrentVehicle;
         Assert.Equal("2.06", v.Parameters["wheel-circumference"]);
         Assert.Equal("1300", v.Parameters["weight"]);
+    }
+
+    [Fact]
+    public void MissingTripIsAskedOnTheRegistryAPortChangeBuildsAndADeclineIsKept()
+    {
+        AndroidHost host = StartCar("ford_can.ecuxml", "last-fueling-odometer=10000\n");
+        Commands(host, "click PortSettings", "click PortText", "dialog OBDII", "click OK");
+        Engine engine = JALVETRAFactory.Engines.Single();
+        for (int i = 0; i < 250 && !JALVETRAFactory.Registry.Sensor("ECUOdometer").Valid; i++) Thread.Sleep(20);
+        // The gap of 500 km is offered once the link is lost; STOP (on battery) ends the engine.
+        engine.stream.Close();
+        for (int i = 0; i < 250 && engine.StateCode != 3; i++) Thread.Sleep(20);
+        host.Command("broadcast lorvolia.HomeActivity.STOP");
+        Assert.Contains("EditText OdometerText: \"10500\"", host.Screen());
+        host.Command("back");
+        End(host);
+
+        JALVETRAFactory.Init(host.Application.FilesDir.Path);
+        Assert.Equal("true", JALVETRAFactory.config["form-save-no-missing-trip"]);
     }
 }

@@ -55,7 +55,14 @@ namespace jalvetra
             }
             TheForm.Show();
             Engine.StateChanged += StateChange;
+            JALVETRAFactory.VehicleReloaded += Reattach;
             modules.ForEach(m => m.Attach(this));
+        }
+
+        // A reloaded vehicle has a new registry: the modules follow that one.
+        void Reattach()
+        {
+            modules.ForEach(m => { m.Detach(); m.Attach(this); });
         }
 
         public Form TheForm { get; private set; }
@@ -124,6 +131,7 @@ namespace jalvetra
         public void Detach()
         {
             Engine.StateChanged -= StateChange;
+            JALVETRAFactory.VehicleReloaded -= Reattach;
             modules.ForEach(m => m.Detach());
         }
     }

@@ -13,6 +13,8 @@ namespace jalvetra
         public static readonly ConnectionFactory ConnectionFactory = new ConnectionFactory();
         /// <summary>The running engines (the OBD2 engine once ActivateEngines found a port, the TPMS one).</summary>
         public static readonly List<Engine> Engines = new List<Engine>();
+        /// <summary>Raised once ReloadVehicle has made the new registry the active one.</summary>
+        public static event Action VehicleReloaded;
 
         /// <summary>
         /// Stops the engines and builds the registry anew from the active profile's sensor list:
@@ -52,6 +54,7 @@ namespace jalvetra
                     for (int w = 0; w < 4; w++) registry.Add(new NarutoTireSensor("TireSensor" + new[] { "LF", "RF", "LR", "RR" }[w], "NarutoTPMS", w));
             }
             Registry = registry;
+            VehicleReloaded?.Invoke();
         }
 
         /// <summary>

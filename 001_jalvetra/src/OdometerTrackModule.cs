@@ -110,6 +110,7 @@ namespace jalvetra
 							// Any answer but OK stores this flag. From then on the guard above
 							// stops all future missing-trip prompts.
 							JALVETRAFactory.config["form-save-no-missing-trip"] ="true";
+							JALVETRAFactory.config.Save();
 						}
 
 					});
