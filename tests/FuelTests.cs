@@ -41,6 +41,7 @@ public class FuelTests
         Assert.Equal(0, Value("FuelConsumed_tank_secondary"));
         JALVETRAFactory.ReloadVehicle();
         Assert.Equal(0, Value("FuelConsumed_tank_secondary"));
+        End(host);
     }
 
     [Fact]
@@ -57,6 +58,7 @@ public class FuelTests
             Assert.Equal(52.4, JALVETRAFactory.config.FuelPrice);
             Assert.Equal(24.9, JALVETRAFactory.config.FuelPrice_Secondary);
             Assert.Equal("GBP", JALVETRAFactory.config.FuelCurrency);
+            End(host);
         }
         finally { CultureInfo.CurrentCulture = culture; }
     }
@@ -71,6 +73,7 @@ public class FuelTests
         JALVETRAFactory.ReloadVehicle();
         Assert.Equal(37.854, JALVETRAFactory.config.FuelTankCapacity, 3);
         Assert.Equal(7.5708, Value("FuelConsumed_tank"), 4);
+        End(host);
     }
 
     [Fact]
@@ -90,5 +93,6 @@ public class FuelTests
         Assert.Equal(0, JALVETRAFactory.config.FuelTankCapacity);
         Assert.Equal(12.5, Value("FuelConsumed_tank"));
         Assert.DoesNotContain("PetrolLPG", File.ReadAllText(Path.Combine(host.Application.FilesDir.Path, "user.vehicles")));
+        End(host);
     }
 }

@@ -130,6 +130,7 @@ public class ReportTests
         // Kept in counters.cfg and restored: the distance since fueling ran on, the trip's began anew.
         Assert.Equal(100 + km, JALVETRAFactory.Registry.Sensor("DistanceRun_fueling").Value, 9);
         Assert.Equal(0, JALVETRAFactory.Registry.Sensor("DistanceRun").Value);
+        End(host);
     }
 
     [Fact]
