@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.Linq;
 using System.Net;
 
@@ -29,7 +28,7 @@ namespace jalvetra
         /// <summary>The counter by ID holding the value given (a number or its invariant text).</summary>
         public Sensor get_sensor(string key, object value)
         {
-            return new Sensor { ID = key, Name = key.Substring(key.LastIndexOf('.') + 1), Valid = true, Value = Convert.ToDouble(value, CultureInfo.InvariantCulture) };
+            return new Sensor { ID = key, Name = key.Substring(key.LastIndexOf('.') + 1), Valid = true, Value = Convert.ToDouble(value, UC.DNF) };
         }
 
         public string format_value(Sensor sensor)
@@ -39,7 +38,7 @@ namespace jalvetra
 
         public string to_g(object value)
         {
-            return Convert.ToDouble(value, CultureInfo.InvariantCulture).ToString("G", CultureInfo.InvariantCulture);
+            return Convert.ToDouble(value, UC.DNF).ToString("G", UC.DNF);
         }
 
         /// <summary>The map's area for a period: "bbox=" its south-west and north-east corners.</summary>
@@ -76,7 +75,7 @@ namespace jalvetra
         {
             string raw = Helpers.GetOrDefault(row, ev) ?? "";
             return raw != "" && FuelingNumbers.Contains(ev)
-                ? double.Parse(raw, CultureInfo.InvariantCulture).ToString2DNF()
+                ? double.Parse(raw, UC.DNF).ToString2DNF()
                 : WebUtility.HtmlEncode(raw);
         }
     }
