@@ -1,5 +1,5 @@
 // Stand-in for Android.Runtime, the Xamarin.Android side of the JVM bridge that bindings call
-// (Register, JNIEnv, JValue, JavaList/JavaDictionary, the marshal delegate): there is no JVM, so
+// (Register, JNIEnv, JValue, JavaList/JavaDictionary): there is no JVM, so
 // each call goes to the bridge's handle table and dispatcher (Jni.JavaVM).
 using System;
 using System.Collections;
@@ -199,6 +199,3 @@ namespace Android.Runtime
         }
     }
 }
-
-// The marshal delegate for a Java callback (JNIEnv*, jobject, jobject, jobject) -> void.
-public delegate void _JniMarshal_PPLL_V(IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1);
