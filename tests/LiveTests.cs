@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -76,6 +77,31 @@ public class LiveTests
         Assert.Equal(new[] { 80, 60, 0.0 }, names.Select(n => Value(r.Sensor(n))));
         ((CoreSensor)r.Sensor("OBD2.RPM")).SetReply(new byte[] { 0x41, 0x0C, 0x1F, 0x40 });
         Assert.Equal(2000, Value(r.Sensor("RPM")));
+    }
+
+    [Fact]
+    public void CutsPatchSpeedReadsTheDefinitionsSpeedAndTheTripAndEnginePowerFollowIt()
+    {
+        // The ECU screen's list with "Cut bad sensor values" ticked: the patch's Speed reads
+        // Common.Speed, the standard Speed added before the common sensors.
+        Profile(JALVETRAFactory.ConnectionFactory.GetAvailablePorts().Single(p => p.Name == "OBDII").Uri,
+            "jalvetra.OBD2Sensors jalvetra.ELMSensors jalvetra.CommonSensors ecuxml://ecu/_cuts.ecuxml");
+        Environment.SetEnvironmentVariable("ELM327_TABLE", Data("live/cuts.table"));
+        var r = JALVETRAFactory.Registry;
+        long start = DateTimeMs.Now;
+        JALVETRAFactory.ActivateEngines();
+        WaitFor(() => r.Sensor("Speed").Valid);
+        Thread.Sleep(500);
+        Assert.Equal("Patches.Speed", r.Sensor("Speed").ID);
+        Assert.Equal(50, Value(r.Sensor("Speed")));
+        JALVETRAFactory.ReloadVehicle();
+        double km = double.Parse(File.ReadAllLines(Path.Combine(JALVETRAFactory.config.Folder, "trips.cfg")).Single().Split('=')[1], CultureInfo.InvariantCulture);
+        Assert.InRange(km, 50 * 0.4 / 3600, 50.0 * (DateTimeMs.Now - start) / 3600000);
+
+        // 240 kph is above cuthigh 220: Speed and the EnginePower that follows it read 0.
+        r = JALVETRAFactory.Registry;
+        ((CoreSensor)r.Sensor("OBD2.Speed")).SetReply(new byte[] { 0x41, 0x0D, 0xF0 });
+        Assert.Equal(new[] { 240, 0, 0.0 }, new[] { "Common.Speed", "Speed", "EnginePower" }.Select(n => Value(r.Sensor(n))));
     }
 
     [Fact]

@@ -52,6 +52,7 @@ namespace jalvetra
                 // The external receiver's wheels (TPMSEngine "naruto"), in the order LF, RF, LR, RR.
                 if (vehicle.TPMSEngine == "naruto")
                     for (int w = 0; w < 4; w++) registry.Add(new NarutoTireSensor("TireSensor" + new[] { "LF", "RF", "LR", "RR" }[w], "NarutoTPMS", w));
+                JALVETRASensorFactory.StartCounting(registry);
             }
             Registry = registry;
             VehicleReloaded?.Invoke();

@@ -14,18 +14,15 @@ namespace jalvetra
     /// </summary>
     public static partial class JALVETRASensorFactory
     {
-        /// <summary>Adds the common sensors to the registry the vehicle load builds, with their kept states; EnginePower follows Speed.</summary>
+        /// <summary>Adds the common sensors to the registry the vehicle load builds, with their kept states.</summary>
         public static void AddCommonSensors(SensorRegistry registry)
         {
-            var power = new PowerSensor();
-            var added = new List<Sensor> { power, new CollectedSensor("Common.FuelConsumed_tank", null), new CollectedSensor("Common.DistanceRun_fueling", "Common.Distance") };
+            var added = new List<Sensor> { CommonSpeed(registry), new PowerSensor(), new CollectedSensor("Common.FuelConsumed_tank", null), new CollectedSensor("Common.DistanceRun_fueling", "Common.Distance") };
             if (JALVETRAFactory.config.CurrentVehicle.DoubleFueled)
                 added.Add(new CollectedSensor("Common.FuelConsumed_tank_secondary", null));
             added.AddRange(TripCounters());
             foreach (var s in added) registry.Add(s);
-            power.ReloadParameters();
             if (JALVETRAFactory.config.Folder != null) TripStats.RestoreCounters(added);
-            StartCounting(registry, added);
         }
 
         /// <summary>The single tank's consumption stays with the primary fuel; the secondary tank starts from zero.</summary>

@@ -5,8 +5,9 @@ using jalvetra.all;
 namespace jalvetra
 {
     /// <summary>
-    /// The trip part of the app's own sensors: Common.Distance, the km run between two readings
-    /// of the vehicle's speed (the definitions' "Speed", in kph), collected into the trip's
+    /// The trip part of the app's own sensors: Common.Speed, the definitions' "Speed" that the
+    /// patches read as their base; Common.Distance, the km run between two readings of "Speed" as
+    /// the whole profile gives it (patches included, in kph), collected into the trip's
     /// distance Common.DistanceRun (the reports' trips) and the distance since the last fueling.
     /// The registry passes each derived sensor its parent's readings; the trip ends when the
     /// engine stops or loses the link, and is then kept by TripStats.
@@ -14,6 +15,17 @@ namespace jalvetra
     public static partial class JALVETRASensorFactory
     {
         const string SpeedSensor = "Speed";
+
+        /// <summary>
+        /// Common.Speed: the sensor named Speed when the common sensors are added, i.e. the speed as
+        /// the definitions read it; invalid when there is none, or when that one reads Common.Speed.
+        /// </summary>
+        static Sensor CommonSpeed(SensorRegistry registry)
+        {
+            Sensor speed = registry.Sensor(SpeedSensor);
+            if ((speed as CoreSensor)?.Element?.basename == "Common.Speed") speed = null;
+            return new CoreSensor { ID = "Common.Speed", Name = "Common.Speed", Units = speed?.Units, Element = speed == null ? null : new ECUXMLParameterElement { id = SpeedSensor, basename = speed.ID } };
+        }
 
         /// <summary>Common.Distance and the trip's distance it feeds.</summary>
         static IEnumerable<Sensor> TripCounters()
@@ -31,12 +43,14 @@ namespace jalvetra
         }
 
         /// <summary>
-        /// Feeds each derived sensor its parent's valid readings, then passes its new value on;
-        /// an engine that loses its link ends the trip.
+        /// Once the whole profile is in the registry: EnginePower follows its "Speed", and each
+        /// derived sensor is fed its parent's valid readings, then passes its new value on; an
+        /// engine that loses its link ends the trip.
         /// </summary>
-        static void StartCounting(SensorRegistry registry, IEnumerable<Sensor> added)
+        public static void StartCounting(SensorRegistry registry)
         {
-            foreach (var d in added.OfType<DerivedSensor>().Where(d => d.ParentSensor != null))
+            (registry.Sensor("EnginePower") as PowerSensor)?.ReloadParameters();
+            foreach (var d in registry.Sensors.OfType<DerivedSensor>().Where(d => d.ParentSensor != null))
                 registry.AddListener(d.ParentSensor, p =>
                 {
                     if (!p.Valid) return;
