@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
-using System.Threading;
 using jalvetra;
 using Xunit;
 using static Shared;
@@ -41,16 +40,16 @@ public class DtcTests
         Assert.Equal(new[] { "P0300 Pending " }, Read(registry, "Hyundai_Tuscani.PMIL", reply));
         // The same layout on the plain reader, Renault's 17FF00: one code, 01 18 and its status.
         Assert.Equal(new[] { "P0118 MIL Renault_01_10104" }, Read(Activate("renault_01_10104_7e0_7e8.ecuxml"), "Renault_01_10104.01.1.MIL", "57010118E0"));
-        // HFM: the last record of the first frame (0200) was dropped by the old loop bound.
+        // HFM: every record of the first frame is read, its last (0200) included.
         Assert.Equal(new[] { "HFM-133 Saved mbhfm", "HFM-171 Saved mbhfm", "HFM-200 Saved mbhfm", "HFM-300 Saved mbhfm" },
             Read(Activate("MB_HFM.ecuxml"), "MB_HFM.OBD2.MIL", "47013301710200470300"));
     }
 
     [Fact]
-    public void ShippedDescriptionsGiveEveryMeaningOfARepeatedCode()
+    public void DescriptionFileGivesEveryMeaningOfARepeatedCode()
     {
         var result = new Dictionary<string, List<string>>();
-        using (var db = File.OpenRead(Path.Combine(AppContext.BaseDirectory, "assets", "dtc.txt")))
+        using (var db = File.OpenRead(Data("dtc/dtc.txt")))
             Assert.True(DTCTools.Decode(db, result, new[] { "P0500", "P0133", "P9999" }));
         Assert.Equal(new[] { "Vehicle Speed Sensor Malfunction", "Vehicle Speed Sensor \"A\"" }, result["P0500"]);
         Assert.Single(result["P0133"]);
@@ -87,7 +86,7 @@ public class DtcTests
         var link = new Sent();
         var engine = new OBD2Engine { Registry = r, url = "bt://00:1D:A5:00:03:27/OBDII", stream = link };
         engine.Activate();
-        for (int i = 0; i < 250 && link.Count("1800FF00") < 3; i++) Thread.Sleep(20);
+        WaitFor(() => link.Count("1800FF00") >= 3);
         Assert.True(engine.Request(clear));
         engine.Deactivate();
         Assert.Equal(new[] { "P0A80 MIL iMiEV", "P0AFA Saved iMiEV" }, mil.MILCodes.Select(c => c.Value + " " + c.State + " " + c.Group));

@@ -1,6 +1,5 @@
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using Android.App;
 using jalvetra;
 using lorvolia;
@@ -85,10 +84,10 @@ public class FormsTests
         AndroidHost host = StartCar("ford_can.ecuxml", "last-fueling-odometer=10000\n");
         Commands(host, "click PortSettings", "click PortText", "dialog OBDII", "click OK");
         Engine engine = JALVETRAFactory.Engines.Single();
-        for (int i = 0; i < 250 && !JALVETRAFactory.Registry.Sensor("ECUOdometer").Valid; i++) Thread.Sleep(20);
+        WaitFor(() => JALVETRAFactory.Registry.Sensor("ECUOdometer").Valid);
         // The gap of 500 km is offered once the link is lost; STOP (on battery) ends the engine.
         engine.stream.Close();
-        for (int i = 0; i < 250 && engine.StateCode != 3; i++) Thread.Sleep(20);
+        WaitFor(() => engine.StateCode == 3);
         host.Command("broadcast lorvolia.HomeActivity.STOP");
         Assert.Contains("EditText OdometerText: \"10500\"", host.Screen());
         host.Command("back");

@@ -25,11 +25,6 @@ public class LiveTests
         JALVETRAFactory.ReloadVehicle();
     }
 
-    static void WaitFor(Func<bool> done)
-    {
-        for (int i = 0; i < 250 && !done(); i++) Thread.Sleep(20);
-    }
-
     [Fact]
     public void EngineShowsDecodedValuesOfBothDefinitions()
     {
@@ -42,13 +37,13 @@ public class LiveTests
         foreach (var n in names) r.AddListener(r.Sensor(n), s => { });
         JALVETRAFactory.ActivateEngines();
         var engine = (OBD2Engine)JALVETRAFactory.Engines.Single();
-        WaitFor(() => engine.ErrorCount > 2 && r.Sensor("EPS_BatteryVoltage").Valid);
+        WaitFor(() => r.Sensor("BMU_Temperature01").TimeStamp > 0 && r.Sensor("EPS_BatteryVoltage").Valid);
         JALVETRAFactory.ReloadVehicle();
 
         // iMiEV_T_BMU Core2101 on 761: "61 01 C8 BE .. .. .. .. .. .. 0C E4": 200*0.5-5, 3300*0.1.
         Assert.Equal(new[] { 95.0 }, seen);
         Assert.Equal(330, r.Sensor("BMU_VoltageTotal").Value, 9);
-        // Core2103 gets NO DATA: invalid, counted, the engine stays connected.
+        // Core2103 gets NO DATA: invalid, the engine stays connected.
         Assert.False(r.Sensor("BMU_Temperature01").Valid);
         Assert.Equal(1, engine.StateCode);
         // The power steering's Core2101 on 7D4: 0x0D80/256, signed 0xF6*0.1, signed 0xFF38*0.1,

@@ -103,20 +103,14 @@ public class ReportTests
         // An earlier test's engine would save its registry's counters into this test's folder.
         JALVETRAFactory.Engines.ForEach(e => e.Deactivate());
         JALVETRAFactory.Engines.Clear();
-        AndroidHost host = NewHost();
+        AndroidHost host = StartCar("nissan_at_kwp.ecuxml", "", "Common.DistanceRun_fueling=100");
         string dir = host.Application.FilesDir.Path;
-        File.WriteAllText(Path.Combine(dir, "user.vehicles"), "<vehicles><vehicle name='Car'><sensor>ecuxml://nissan_at_kwp.ecuxml</sensor>" +
-            "<sensor>jalvetra.CommonSensors</sensor></vehicle></vehicles>");
-        File.WriteAllText(Path.Combine(dir, "settings.cfg"), "vehicle=Car\n");
-        File.WriteAllText(Path.Combine(dir, "counters.cfg"), "Common.DistanceRun_fueling=100");
-        Environment.SetEnvironmentVariable("ELM327_TABLE", Data("trips/adapter.table"));
-        StartHome(host);
         // The engine is started outside the host's UI work, which would count its loop as busy.
         JALVETRAFactory.config.Port = "bt://00:1D:A5:00:03:27/OBDII";
         long start = DateTimeMs.Now;
         using (ExecutionContext.SuppressFlow())
             JALVETRAFactory.ActivateEngines();
-        for (int i = 0; i < 250 && !JALVETRAFactory.Registry.Sensor("Speed").Valid; i++) Thread.Sleep(20);
+        WaitFor(() => JALVETRAFactory.Registry.Sensor("Speed").Valid);
         Thread.Sleep(500);
         JALVETRAFactory.ReloadVehicle();
         host.Command("click GenerateStats");
@@ -140,7 +134,7 @@ public class ReportTests
         for (int trip = 1; trip <= 2; trip++)
         {
             if (trip == 2) host.Command("broadcast lorvolia.HomeActivity.START");
-            for (int i = 0; i < 250 && !JALVETRAFactory.Registry.Sensor("Speed").Valid; i++) Thread.Sleep(20);
+            WaitFor(() => JALVETRAFactory.Registry.Sensor("Speed").Valid);
             Thread.Sleep(500);
             host.Command("broadcast lorvolia.HomeActivity.STOP");
             string[] trips = File.ReadAllLines(Path.Combine(host.Application.FilesDir.Path, "trips.cfg"));

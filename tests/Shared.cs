@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Runtime.CompilerServices;
+using System.Threading;
 using Android.App;
 using lorvolia;
 using Xunit;
@@ -28,14 +29,15 @@ static class Shared
     }
 
     // Behind the licence on the profile "Car" (its ECU sensors and the common ones) with these
-    // settings, the adapter answering tests/data/trips/adapter.table.
-    public static AndroidHost StartCar(string ecu, string settings)
+    // settings and kept counters, the adapter answering tests/data/trips/adapter.table.
+    public static AndroidHost StartCar(string ecu, string settings, string counters = "")
     {
         AndroidHost host = NewHost();
         string dir = host.Application.FilesDir.Path;
         File.WriteAllText(Path.Combine(dir, "user.vehicles"), "<vehicles><vehicle name='Car'><sensor>ecuxml://" + ecu + "</sensor>" +
             "<sensor>jalvetra.CommonSensors</sensor></vehicle></vehicles>");
         File.WriteAllText(Path.Combine(dir, "settings.cfg"), "vehicle=Car\n" + settings);
+        File.WriteAllText(Path.Combine(dir, "counters.cfg"), counters);
         Environment.SetEnvironmentVariable("ELM327_TABLE", Data("trips/adapter.table"));
         return StartHome(host);
     }
@@ -51,6 +53,12 @@ static class Shared
     {
         while (host.Top != null)
             host.Command("back");
+    }
+
+    /// <summary>Waits until done, at most 5 s.</summary>
+    public static void WaitFor(Func<bool> done)
+    {
+        for (int i = 0; i < 250 && !done(); i++) Thread.Sleep(20);
     }
 
     // A file under tests/data.

@@ -26,7 +26,7 @@ public class TpmsTests
         var r = JALVETRAFactory.Registry;
         var wheels = WheelNames.Select(n => (NarutoTireSensor)r.Sensor(n)).ToArray();
         foreach (var w in wheels) r.AddListener(w, s => { });
-        for (int i = 0; i < 250 && !wheels.All(w => w.Valid); i++) Thread.Sleep(20);
+        WaitFor(() => wheels.All(w => w.Valid));
         JALVETRAFactory.ReloadVehicle();
         return wheels;
     }

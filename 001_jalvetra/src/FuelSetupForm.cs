@@ -95,7 +95,7 @@ namespace jalvetra
 						// so the migration works against the new dual-fuel configuration.
 						SaveModel();
 						JALVETRAFactory.config.Vehicle = currentVehicle.Name;
-						JALVETRAFactory.config.Save(); // writes the profile and the tank capacity SaveModel set
+						JALVETRAFactory.config.Save(); // keeps the chosen profile and the tank capacity SaveModel set
 						JALVETRAFactory.ReloadVehicle();
 						switch (migrationForm.MigrationKind)
 						{

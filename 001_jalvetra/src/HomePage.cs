@@ -21,7 +21,7 @@ namespace jalvetra
     /// </summary>
     public class HomePage
     {
-        /// <summary>The screen of each action id. A part that brings a screen adds its line here.</summary>
+        /// <summary>The screen of each action id.</summary>
         static readonly Dictionary<string, Action<Form>> Actions = new Dictionary<string, Action<Form>>
         {
             ["VehicleSelect"] = home => new VehicleSelectForm(home).ShowDialog(null),

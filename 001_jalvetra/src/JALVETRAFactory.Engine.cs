@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace jalvetra
 {
@@ -85,6 +86,13 @@ namespace jalvetra
         {
             ReloadVehicle();
             ActivateEngines();
+        }
+
+        /// <summary>Starts the active vehicle's counters from zero and keeps those states in place of the old ones.</summary>
+        public static void DropSensorStorage()
+        {
+            foreach (var c in Registry.Sensors.OfType<IAggregatorSensor>()) c.Reset();
+            TripStats.SaveCounters(Registry.Sensors);
         }
 
         public static void StopEngines()

@@ -65,7 +65,7 @@ namespace jalvetra
 
         public Label AddLabel(string id)
         {
-            var l = new Label { Name = id, Text = id == "" ? "" : t(id) };
+            var l = new Label { Name = id };
             Controls.Add(l);
             return l;
         }
@@ -73,7 +73,6 @@ namespace jalvetra
         T AddInput<T>(string id, T input) where T : Control
         {
             AddLabel(id);
-            input.Name = GetTBId(id);
             Controls.Add(input);
             return input;
         }

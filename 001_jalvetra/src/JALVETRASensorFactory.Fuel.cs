@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Linq;
 using jalvetra.all;
 
 namespace jalvetra
@@ -9,7 +8,7 @@ namespace jalvetra
     /// filled (FuelConsumed_tank, FuelConsumed_tank_secondary for a dual-fuel vehicle) and the
     /// distance run since the last fueling (DistanceRun_fueling). They are counters kept in
     /// counters.cfg (TripStats), so calibration and migration survive a restart. The distance is
-    /// collected from Common.Distance (the trip part); no sensor gives the fuel of a reading yet,
+    /// collected from Common.Distance (the trip part); no sensor gives the fuel of a reading,
     /// so only calibration and migration set the fuel counters.
     /// </summary>
     public static partial class JALVETRASensorFactory
@@ -65,16 +64,6 @@ namespace jalvetra
             s.TimeStamp = DateTimeMs.Now;
             TripStats.SaveCounters(registry.Sensors);
             registry.TriggerListenersForced(s);
-        }
-    }
-
-    public static partial class JALVETRAFactory
-    {
-        /// <summary>Starts the active vehicle's counters from zero and keeps those states in place of the old ones.</summary>
-        public static void DropSensorStorage()
-        {
-            foreach (var c in Registry.Sensors.OfType<IAggregatorSensor>()) c.Reset();
-            TripStats.SaveCounters(Registry.Sensors);
         }
     }
 }

@@ -24,7 +24,7 @@ namespace jalvetra
         {
             Sensor speed = registry.Sensor(SpeedSensor);
             if ((speed as CoreSensor)?.Element?.basename == "Common.Speed") speed = null;
-            return new CoreSensor { ID = "Common.Speed", Name = "Common.Speed", Units = speed?.Units, Element = speed == null ? null : new ECUXMLParameterElement { id = SpeedSensor, basename = speed.ID } };
+            return new CoreSensor { ID = "Common.Speed", Name = "Common.Speed", Element = speed == null ? null : new ECUXMLParameterElement { basename = speed.ID } };
         }
 
         /// <summary>Common.Distance and the trip's distance it feeds.</summary>

@@ -98,10 +98,10 @@ namespace jalvetra
         /// <summary>Adds the codes of the reply whose marker is at i (the reply's end when it has none).</summary>
         protected virtual void ReadCodes(List<MILCode> list, int i)
         {
-            // A KWP status reply (services 17, 18): its count and 3-byte records, read as LengthMILSensor reads them.
+            // A KWP status reply (services 17, 18): its count and 3-byte records.
             if (RawReplyMarker == 0x57 || RawReplyMarker == 0x58)
             {
-                new LengthMILSensor { RawCommand = RawCommand, MILGroup = MILGroup, dataraw = dataraw }.ReadCodes(list, i);
+                ReadCounted(list, i);
                 return;
             }
             i += RawCommandLength;
@@ -116,6 +116,34 @@ namespace jalvetra
                     continue;
                 list.Add(new MILCode { Value = SAECode(code0, code1), State = CodeState, Group = MILGroup });
             }
+        }
+
+        /// <summary>
+        /// Reads as many codes as the count byte after the marker at i says: two SAE code bytes
+        /// each, followed by a status byte on the KWP status services 17 and 18.
+        /// </summary>
+        protected void ReadCounted(List<MILCode> list, int i)
+        {
+            int count = i + 1 < dataraw.Length ? dataraw[i + 1] : 0;
+            int size = RecordSize;
+            for (i += 2; count > 0 && i + size <= dataraw.Length; count--, i += size)
+            {
+                string state = CodeStateAt(i);
+                if (state != null)
+                    list.Add(new MILCode { Value = SAECode(dataraw[i], dataraw[i + 1]), State = state, Group = MILGroup });
+            }
+        }
+
+        /// <summary>Bytes per code: 3 when a status byte follows the code.</summary>
+        protected virtual int RecordSize
+        {
+            get { return RawReplyMarker == 0x57 || RawReplyMarker == 0x58 ? 3 : 2; }
+        }
+
+        /// <summary>State of the code whose record starts at i; null leaves the code out.</summary>
+        protected virtual string CodeStateAt(int i)
+        {
+            return CodeState;
         }
 
         /// <summary>Two code bytes as SAE J2012 text: 0x01, 0x33 gives P0133.</summary>

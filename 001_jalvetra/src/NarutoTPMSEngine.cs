@@ -40,7 +40,7 @@ namespace jalvetra
         {
             base.Deactivate();
             // Waits up to 10 × 50 ms for the worker loop to leave; base.Deactivate cleared active,
-            // which ends it (no Thread.Abort on .NET 10).
+            // which ends it.
             int tryCount = 10;
             while (thread_active && tryCount > 0)
             {

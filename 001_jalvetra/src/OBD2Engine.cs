@@ -13,16 +13,14 @@ namespace jalvetra
     /// request under its definition's header commands (StandardHeader for raw requests,
     /// OBD2Header for OBD2 ones, the first one the profile's definitions name when its own has
     /// none, as jalvetra.OBD2Sensors; an element's own header as ATSH). A reply that carries no data
-    /// (NO DATA, ?, CAN ERROR, a negative 7F reply) is counted in ErrorCount and leaves the sensor
-    /// invalid; no answer within ResponseTimeout drops the link (state 3) and reconnects.
+    /// (NO DATA, ?, CAN ERROR, a negative 7F reply) leaves the sensor invalid; no answer within
+    /// ResponseTimeout drops the link (state 3) and reconnects.
     /// </summary>
     public class OBD2Engine : Engine
     {
         /// <summary>The vehicle's init commands ("ATSP6; ATAL; ATSH7E0; ATST32;"), ';' between them.</summary>
         public string Init;
         public int ResponseTimeout = 5000;
-        /// <summary>Replies that gave no value.</summary>
-        public int ErrorCount;
 
         private Thread worker;
         private readonly object io = new object();
@@ -139,7 +137,6 @@ namespace jalvetra
             byte[] reply = sensor.Request.StartsWith("AT") ? Encoding.ASCII.GetBytes(text.Trim()) : ParseReply(text, sensor.Request);
             if (reply == null)
             {
-                ErrorCount++;
                 Logger.trace("OBD2Engine", sensor.ID + ": " + text.Trim());
                 sensor.SetNoReply();
                 return false;

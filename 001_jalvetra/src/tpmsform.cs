@@ -71,8 +71,7 @@ namespace jalvetra
 
             if (SearchThread != null)
             {
-                // No Thread.Abort on .NET 10: clearing the field ends the discovery loop.
-                SearchThread = null;
+                SearchThread.Abort(); SearchThread = null;
             }
 
             SearchThread = new Thread(() => {

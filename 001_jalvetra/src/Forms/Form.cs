@@ -40,7 +40,7 @@ namespace System.Windows.Forms
             get { lock (shown) return shown.LastOrDefault()?.layout; }
         }
 
-        /// <summary>The activity the form is shown in; by default the one of the form on top.</summary>
+        /// <summary>The activity the form is shown in.</summary>
         public Activity Activity { get; set; }
 
         public ControlCollection Controls { get; private set; }
@@ -83,8 +83,6 @@ namespace System.Windows.Forms
 
         void Display()
         {
-            if (Activity == null)
-                Activity = CurrentView?.Context as Activity;
             Activity.RunOnUiThread(() => Activity.SetContentView(Layout()));
         }
 

@@ -77,7 +77,7 @@ namespace lorvolia
             s.OutputStream.Flush();
         }
 
-        /// <summary>The URL of a device; uri is its address or a URL whose name and pin this one keeps unless given.</summary>
+        /// <summary>The URL of a device; uri is its address or a URL whose name this one keeps unless given.</summary>
         public static string ConstructUrl(string uri, string name, string pin)
         {
             string[] u = ParseUrl(uri);

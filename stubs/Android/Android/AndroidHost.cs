@@ -129,7 +129,7 @@ namespace Android.App
                         Note("no dialog button " + arg);
                     else
                     {
-                        button.Value.handler?.Invoke(dialog, new DialogClickEventArgs(button.Value.which));
+                        button.Value.handler?.Invoke(dialog, new DialogClickEventArgs());
                         dialog.Dismiss();
                     }
                     break;

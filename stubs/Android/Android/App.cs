@@ -102,8 +102,8 @@ namespace Android.App
     {
         internal readonly Context owner;
         internal string title, message;
-        internal readonly List<(int which, string text, EventHandler<DialogClickEventArgs> handler)> buttons =
-            new List<(int, string, EventHandler<DialogClickEventArgs>)>();
+        internal readonly List<(string text, EventHandler<DialogClickEventArgs> handler)> buttons =
+            new List<(string, EventHandler<DialogClickEventArgs>)>();
 
         AlertDialog(Context owner)
         {
@@ -162,13 +162,13 @@ namespace Android.App
 
             public Builder SetPositiveButton(int textId, EventHandler<DialogClickEventArgs> handler)
             {
-                dialog.buttons.Add((-1, Text(textId), handler));
+                dialog.buttons.Add((Text(textId), handler));
                 return this;
             }
 
             public Builder SetNegativeButton(int textId, EventHandler<DialogClickEventArgs> handler)
             {
-                dialog.buttons.Add((-2, Text(textId), handler));
+                dialog.buttons.Add((Text(textId), handler));
                 return this;
             }
 

@@ -101,7 +101,6 @@ namespace Android.Content
 
         internal Type Component;
         internal Android.Net.Uri Data;
-        internal string Package;
 
         public Intent(Context packageContext, Type type)
         {
@@ -143,7 +142,6 @@ namespace Android.Content
 
         public Intent SetPackage(string packageName)
         {
-            Package = packageName;
             return this;
         }
 
@@ -187,12 +185,6 @@ namespace Android.Content
 
     public class DialogClickEventArgs : EventArgs
     {
-        public DialogClickEventArgs(int which)
-        {
-            Which = which;
-        }
-
-        public int Which { get; }
     }
 
     public interface ISharedPreferences

@@ -79,12 +79,8 @@ namespace Android.Widget
         {
             AlertDialog list = new AlertDialog.Builder(Context).Create();
             list.title = ContentDescription;
-            string[] items = new List<string>(Items).ToArray();
-            for (int i = 0; i < items.Length; i++)
-            {
-                string item = items[i];
-                list.buttons.Add((i, item, (o, e) => Text = item));
-            }
+            foreach (string item in new List<string>(Items))
+                list.buttons.Add((item, (o, e) => Text = item));
             list.Show();
         }
     }

@@ -117,7 +117,7 @@ namespace Elm327
                 case "L0": case "L1": linefeeds = a[1] == '1'; return new[] { "OK" };
                 case "S0": case "S1": spaces = a[1] == '1'; return new[] { "OK" };
                 case "DP": return new[] { Protocols[protocol] };
-                case "RV": return new[] { Lookup("ATRV") ?? "0.0V" };
+                case "RV": return new[] { Lookup("ATRV") ?? "?" };
             }
             if ((a.StartsWith("SP") || a.StartsWith("TP")) && a.Length >= 3)
             {
