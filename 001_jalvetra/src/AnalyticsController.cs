@@ -54,7 +54,7 @@ namespace jalvetra {
             var filesToZip = new List<string>();
             var compressResult = CompressFiles(filesToZip, zipArchive);
 
-            return zipArchive;
+            return compressResult ? zipArchive : null;
         }
 
         public string PrepareAnalytics() {
@@ -63,7 +63,7 @@ namespace jalvetra {
             var filesToZip = new List<string>();
             var compressResult = CompressFiles(filesToZip, zipArchive);
 
-            return zipArchive;
+            return compressResult ? zipArchive : null;
         }
     }
 }
