@@ -82,6 +82,8 @@ public class FuelTests
         AndroidHost host = Home("Petrol");
         Commands(host, "click FuelSetup", "type fuelTypeConfigurationText PetrolLPG", "type fuelTankCapacityText 5x", "click Save", "type MigrationText MigrateSecondary", "click Migrate");
         Assert.Contains("--- dialog: Error ---", host.Screen());
+        // The form stays open with the capacity to correct; no migration ran.
+        Assert.Contains("fuelTankCapacityText", host.Screen());
         Assert.DoesNotContain("PetrolLPG", File.ReadAllText(Path.Combine(host.Application.FilesDir.Path, "user.vehicles")));
         End(host);
     }

@@ -77,6 +77,8 @@ namespace jalvetra
 
         private void HandleOkAction(string obj)
 		{
+			if (!TankInputValid())
+				return;
 			// Falls back to the first config name when nothing is selected, so a cleared combo box
 			// still resolves to a fuel type instead of indexing with -1.
 			string rawtype = ConfigVehicleData.FuelTypeConfigNames[0];
@@ -137,6 +139,22 @@ namespace jalvetra
 				this.DialogResult = DialogResult.OK;
 			}
 		} // HandleOkAction
+
+		private bool TankInputValid()
+		{
+			try
+			{
+				double.Parse(ftank_tb.Text, UnitsConverter.DefaultNumberFormat);
+				if (JALVETRAFactory.config.CurrentVehicle.DoubleFueled)
+					double.Parse(ftank_tb_sec.Text, UnitsConverter.DefaultNumberFormat);
+				return true;
+			}
+			catch (System.Exception)
+			{
+				System.Windows.Forms.MessageBox.Show(JALVETRAFactory.t("bad-format"), JALVETRAFactory.t("Error"));
+				return false;
+			}
+		}
 
 		private void Trigger_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
