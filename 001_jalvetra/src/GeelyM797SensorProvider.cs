@@ -239,7 +239,7 @@ namespace jalvetra {
             {
                 id = "Oxygen_b1s1",
                 basenamedata = "Core2101",
-                eval = "(get(88)*0.78125-100)",
+                eval = "(get(85)*0.0196)",
                 langs = new Dictionary<string, string[]> { { "", new string[3] } },
                 units = "volts",
             };
@@ -257,7 +257,7 @@ namespace jalvetra {
             {
                 id = "LTFT1",
                 basenamedata = "Core2101",
-                eval = "(get(85)*0.0196)",
+                eval = "(get(88)*0.78125-100)",
                 langs = new Dictionary<string, string[]> { { "", new string[3] } },
                 units = "percent",
             };
