@@ -283,8 +283,8 @@ namespace jalvetra
                 replyoffset = 0, text_len = 0, command_length = -1, scale = 1.0, offset = 0.0, bit = -1, bitwidth = -1
             };
             Result.Add(element);
-            // This word at offset 18 is not divided, unlike the speed at 16, so a raw value of
-            // 6000 reads as 6000.
+            // This word at offset 18 is divided by 100, like the speed at 16, so a raw value of
+            // 6000 reads as 60.
             element = new ECUXMLParameterElement()
             {
                 id = "EPS_FilteredVehicleSpeed",
@@ -296,7 +296,7 @@ namespace jalvetra
                 {
                     { "ru", new String[] { "Отфильтрованная скорость (EPS)", null, null }},
                 },
-                eval = "get_word(18)",
+                eval = "get_word(18)/100",
                 replyoffset = 0, text_len = 0, command_length = -1, scale = 1.0, offset = 0.0, bit = -1, bitwidth = -1
             };
             Result.Add(element);
