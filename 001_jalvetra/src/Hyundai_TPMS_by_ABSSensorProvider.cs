@@ -161,7 +161,7 @@ namespace jalvetra
                 command = 0,
                 mode = 0,
                 basenamedata = "Core22C104",
-                eval = "get_word(5)",
+                eval = "get(5)",
                 langs = new Dictionary<string, string[]> { { "ru", new string[] { "Индекс предупреждения", "Индекс предупреждения", null } } },
                 replyoffset = 0,
                 text_len = 0,
@@ -172,7 +172,7 @@ namespace jalvetra
                 bit = -1,
                 bitwidth = -1,
             };
-            // get_word reads two bytes starting at offset 5 of the reply.
+            // Reads a single byte at offset 5 of the reply.
             parameters.Add(parameter);
 
             // SetCount
@@ -193,8 +193,7 @@ namespace jalvetra
                 bit = -1,
                 bitwidth = -1,
             };
-            // Two bytes starting at offset 6, which overlaps the second byte of WarningIndex at
-            // 5..6. Moving either offset shifts both values.
+            // Two bytes starting at offset 6, directly after the WarningIndex byte at 5.
             parameters.Add(parameter);
 
             // OdometerForLatestDeflation
