@@ -106,10 +106,11 @@ namespace jalvetra
             }
 
             // A header found too late to hold a full 8-byte message, or no header at all (i ends
-            // at buffer_pos-1), clears the whole buffer.
+            // at buffer_pos-1), keeps only the bytes from i onward for the next read.
             if (i > buffer_pos - MessageLength)
             {
-                buffer_pos = 0;
+                Array.Copy(buffer, i, buffer, 0, buffer_pos - i);
+                buffer_pos -= i;
                 return false;
             }
             
