@@ -1873,7 +1873,7 @@ namespace jalvetra
                 id = "BATT_ASIC_4",
                 command = 0,
                 mode = 0,
-                rawcommand = "22EE5D",
+                rawcommand = "22EE5E",
                 eval = "get_word(1)*0.1",
                 langs = new Dictionary<string, string[]>() {
                     { "ru", new string[3]{ "Напр. модуля 4", "Напряжение модуля 4", null } } },
