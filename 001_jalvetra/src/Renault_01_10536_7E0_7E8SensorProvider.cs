@@ -5410,7 +5410,7 @@ namespace jalvetra
 
                 scale = 1,
                 offset = 0,
-                bit = 4,
+                bit = 5,
                 bitwidth = -1,
             };
             //next
