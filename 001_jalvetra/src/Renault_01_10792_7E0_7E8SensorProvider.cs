@@ -1030,8 +1030,7 @@ namespace jalvetra
             };
             // Pedal voltage 1 entry added.
             elementsList.Add(tempElement);
-            // Byte 11 of 21A2, the same byte and formula as Voltage_measured_throttle_track_2
-            // further down.
+            // Byte 11 of 21A2, on the same 20/1023 volt scale as track 1.
             tempElement = new ECUXMLParameterElement()
             {
                 id = "Pedal_potentiometer_track_2_voltage",
@@ -2057,15 +2056,14 @@ namespace jalvetra
             };
             // Throttle voltage 1 entry added.
             elementsList.Add(tempElement);
-            // Byte 11 with the same formula as Pedal_potentiometer_track_2_voltage, so the two
-            // sensors always show equal values.
+            // Byte 7, next to track 1's byte 6, with the same volt formula as track 1.
             tempElement = new ECUXMLParameterElement()
             {
                 id = "Voltage_measured_throttle_track_2",
                 command = 0,
                 mode = 0,
                 basenamedata = "Core_01_21A2",
-                eval = "(1.0*(20*get(11)))/1023",
+                eval = "(1.0*(20*get(7)))/1023",
                 langs = new Dictionary<string, string[]>
                 {
                     [""] = new string[]
