@@ -195,8 +195,8 @@ namespace jalvetra
 			parameter.id = "Battery_voltage_after_rest";
 			parameter.command = 0;
 			parameter.mode = 0;
-			// This element reads the computed voltage through basename, not the raw reply. Its bit
-			// 2 with bitwidth 6 is applied on top of that value.
+			// This element reads the computed voltage through basename, not the raw reply. No bit
+			// selection is applied on top of that value.
 			parameter.basename = "ParameterCore_20_2107_0";
 			parameter.langs = new Dictionary<string, string[]>() {
 			            { "", new[]{"Battery voltage after rest", null, null} }
@@ -209,8 +209,8 @@ namespace jalvetra
 			parameter.value = "1";
 			parameter.scale = 1;
 			parameter.offset = 0;
-			parameter.bit = 2;
-			parameter.bitwidth = 6;
+			parameter.bit = -1;
+			parameter.bitwidth = -1;
 			elements.Add(parameter);
 			
 			parameter = new ECUXMLParameterElement(); 
