@@ -501,7 +501,7 @@ namespace jalvetra
                     { "en", new string[]{ "Front Speed","Front Speed",null} },
                     { "ru", new string[]{ "Скорость перед","Скорость перед",null} },
                 },
-                eval = "get_word(18)/10",
+                eval = "get_word(16)/10",
                 replyoffset = 0x0,
                 text_len = 0x0,
                 command_length = -1,
