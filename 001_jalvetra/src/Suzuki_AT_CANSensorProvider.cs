@@ -100,7 +100,7 @@ namespace jalvetra
 				mode = 0,
 				clazz = "KWPMILSensor",
 				rawcommand ="1800FF00",
-				milgroup = "TPMS_Suzuki",
+				milgroup = "AT_Suzuki",
 				replyoffset = 0,
 				text_len = 0,
 				command_length = -1,
