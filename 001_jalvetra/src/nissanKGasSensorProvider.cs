@@ -167,7 +167,7 @@ namespace jalvetra
             // equals the scale.
             parameterElem = new ECUXMLParameterElement { id ="RPM", command =0,  mode =0, rawcommand="2212010401", langs = new Dictionary<String, string[]> { { "", new string[3] } }, replyoffset =1, text_len =0, command_length =-1, units ="rpm", word ="12.5", scale =12.5f, offset =0.0f, bit =-1, bitwidth =-1 };
             parameterElems.Add(parameterElem);
-            parameterElem = new ECUXMLParameterElement { id ="DistanceMIL", command =0,  mode =0, rawcommand="2112030401", langs = new Dictionary<String, string[]> { { "", new string[3] } }, replyoffset =1, text_len =0, command_length =-1, units ="km", word ="1", scale =1.0f, offset =0.0f, bit =-1, bitwidth =-1 };
+            parameterElem = new ECUXMLParameterElement { id ="DistanceMIL", command =0,  mode =0, rawcommand="2212030401", langs = new Dictionary<String, string[]> { { "", new string[3] } }, replyoffset =1, text_len =0, command_length =-1, units ="km", word ="1", scale =1.0f, offset =0.0f, bit =-1, bitwidth =-1 };
             parameterElems.Add(parameterElem);
             parameterElem = new ECUXMLParameterElement { id ="InjectorPulseWidth", command =0,  mode =0, rawcommand="2212060401", langs = new Dictionary<String, string[]> { { "", new string[3] } }, replyoffset =1, text_len =0, command_length =-1, units ="ms", word ="0.01", scale =0.01, offset =0.0f, bit =-1, bitwidth =-1 };
             parameterElems.Add(parameterElem);
