@@ -535,7 +535,7 @@ command_length = 2, value = "2",
                 command = 0,
                 mode = 0,
                 basenameraw = "Core2101",
-                eval = "get(56)*2.55",
+                eval = "get(56)/2.55",
                 langs = new Dictionary<string, string[]> {
                     { "", new string[3]}
                 },
