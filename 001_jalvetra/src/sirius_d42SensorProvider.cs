@@ -913,7 +913,7 @@ namespace jalvetra
 
 			el = new ECUXMLParameterElement
 			{
-				id = "Core0C",
+				id = "Core210C",
 				command = 0x0,
 				mode = 0x0,
 				rawcommand = "210C",
@@ -1022,7 +1022,7 @@ namespace jalvetra
 
 			el = new ECUXMLParameterElement
 			{
-				id = "CoreD",
+				id = "Core210D",
 				command = 0x0,
 				mode = 0x0,
 				rawcommand = "210D",
