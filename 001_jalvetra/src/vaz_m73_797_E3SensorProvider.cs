@@ -114,7 +114,7 @@ namespace jalvetra
 				value = "0",
 				scale = 0,
 				offset = (0),
-				bit = (1),
+				bit = (0),
 				bitwidth = (-1),
 			});
 
@@ -319,8 +319,8 @@ namespace jalvetra
 			});
 			// Worked scalings: RPMXX raw 80 gives 80 × 10 = 800 rpm. Oxygen_b1s2 raw 100 gives 100
 			// × 0.00521 − 0.2 = 0.321 V. RoughRoad word 32768 gives 32768 × 0.00019073486328125 −
-			// 6.25 = 0 g, the midpoint of a 16-bit range. "Mode4.0" and "Mode4.1" both select bit
-			// 1.
+			// 6.25 = 0 g, the midpoint of a 16-bit range. "Mode4.0" selects bit 0 and "Mode4.1"
+			// selects bit 1.
 			return list;
 		}
 
