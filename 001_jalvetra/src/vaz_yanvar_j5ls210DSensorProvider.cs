@@ -179,6 +179,7 @@ namespace jalvetra
                 id = "SSMxx",
                 command = 0,
                 mode = 0,
+                basenamedata = "Core210D",
                 eval = "get(16)",
                 langs = new Dictionary<string, string[]> { ["ru"] = new string[3] { "Жел.пол. Рхх", "Желаемое положение регулятора холостого хода (шагов)", null } },
                 replyoffset = 0,
