@@ -169,7 +169,7 @@ namespace jalvetra
                 command = 0,
                 mode = 0,
                 basenamedata = "Core22C104",
-                eval = "get_word(5)",
+                eval = "get(5)",
                 langs = new Dictionary<string, string[]>
                 {
                     { "ru", new[] { "Индекс предупреждения", "Индекс предупреждения", null } }
