@@ -1054,8 +1054,7 @@ namespace jalvetra
             //next
 
             allpe.Add(pe01_id00);
-            // Byte 11 scaled by 20/1023 volts. Voltage_measured_throttle_track_2 reads the same
-            // byte with the same formula.
+            // Byte 11 scaled by 20/1023 volts.
             pe01_id00 = new ECUXMLParameterElement()
             {
                 id = "Pedal_potentiometer_track_2_voltage",
@@ -2093,7 +2092,7 @@ namespace jalvetra
                 command = 0,
                 mode = 0,
                 basenamedata = "Core_01_21A2",
-                eval = "(1.0*(20*get(11)))/1023",
+                eval = "(1.0*(20*get(7)))/1023",
                 langs = new Dictionary<string, string[]> {
                     {
                         "", new string[]{ 
