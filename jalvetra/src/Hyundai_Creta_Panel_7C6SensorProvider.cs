@@ -55,30 +55,30 @@ namespace jalvetra
 			List<ECUXMLParameterElement> l = new List<ECUXMLParameterElement>();
 
 			ECUXMLParameterElement e = new ECUXMLParameterElement { id = "HyundaiGroup",
-				command = (byte)0x00, mode = (byte)0x00, replyoffset = 0, text_len = 0, command_length = -1, scale = 1.0, offset = 0.0, bit = -1, bitwidth = -1};
+				command = 0x00, mode = 0x00, replyoffset = 0, text_len = 0, command_length = -1, scale = 1.0, offset = 0.0, bit = -1, bitwidth = -1};
 			l.Add(e);
 
 			e = new ECUXMLParameterElement { id = "ClearDTC",
-				command = (byte)0x00, mode = (byte)0x00, rawcommand = "14FFFFFF", replyoffset = 0, text_len = 0,
+				command = 0x00, mode = 0x00, rawcommand = "14FFFFFF", replyoffset = 0, text_len = 0,
 				command_length = -1, scale = 1.0, offset = 0.0, bit = -1, bitwidth = -1 };
 			l.Add(e);
 
 			e = new ECUXMLParameterElement { id = "MIL",
-				command = (byte)0x00, mode = (byte)0x00, clazz = "HyundaiTPMSMILSensor", rawcommand = "190208", replyoffset = 0, text_len = 0,
+				command = 0x00, mode = 0x00, clazz = "HyundaiTPMSMILSensor", rawcommand = "190208", replyoffset = 0, text_len = 0,
 				command_length = -1, milgroup = "Creta_Panel", scale = 1.0, offset = 0.0, bit = -1, bitwidth = -1 };
 			l.Add(e);
 
 			// The raw request 22B002 is the data block. ECUFuelInTank, P_Voltage and ECU_Odometer
 			// read from it by this id, so renaming it means updating them too.
 			e = new ECUXMLParameterElement { id = "Core22B002",
-				command = (byte)0x00, mode = (byte)0x00, rawcommand = "22B002", replyoffset = 0, text_len = 0,
+				command = 0x00, mode = 0x00, rawcommand = "22B002", replyoffset = 0, text_len = 0,
 				command_length = 3, value = "3", scale = 1.0, offset = 0.0, bit = -1, bitwidth = -1 };
 			l.Add(e);
 
 			// The formula scales the raw byte linearly by 55/107. For example, a byte of 107 gives
 			// 55 liters and 0 gives 0. One byte caps the result near 131 liters.
 			e = new ECUXMLParameterElement { id = "ECUFuelInTank",
-				command = (byte)0x00, mode = (byte)0x00, basenamedata = "Core22B002", eval = "get(4)*55/107",
+				command = 0x00, mode = 0x00, basenamedata = "Core22B002", eval = "get(4)*55/107",
 				langs = new Dictionary<string, string[]> {
 					{ "", new string[] { null, null, null } }
 				},
@@ -86,7 +86,7 @@ namespace jalvetra
 			l.Add(e);
 
 			// This averages ECUFuelInTank by naming it as basename, so that id must stay in step.
-			e = new ECUXMLParameterElement { id = "Avg_ECUFuelLevel", command = (byte)0x00, mode = 0, basename = "ECUFuelInTank", is_average = true,
+			e = new ECUXMLParameterElement { id = "Avg_ECUFuelLevel", command = 0x00, mode = 0, basename = "ECUFuelInTank", is_average = true,
 				langs = new Dictionary<string, string[]> { { "ru", new string[] { "Уровень топлива (ЭБУ, сред.)", "Уровень топлива с приборной панели усредненный", null } } },
 				replyoffset = 0, text_len = 15, command_length = -1, units="liters", scale = 1.0, offset = 0.0, bit = -1, bitwidth = -1 };
 			l.Add(e);
@@ -94,7 +94,7 @@ namespace jalvetra
 			// The factor 0.078125 is 1/12.8. For example, a byte of 160 gives 12.5 volts, and the
 			// maximum of 255 gives about 19.9 volts.
 			e = new ECUXMLParameterElement { id = "P_Voltage",
-				command = (byte)0x00, mode = (byte)0x00, basenamedata = "Core22B002", eval = "get(5)*0.078125",
+				command = 0x00, mode = 0x00, basenamedata = "Core22B002", eval = "get(5)*0.078125",
 				langs = new Dictionary<string, string[]> { { "ru", new string[] { "Напряжение ПП", "Напряжение приборной панели", null } } },
 				replyoffset = 0, text_len = 0, command_length = -1, units="volts", scale = 1.0, offset = 0.0, bit = -1, bitwidth = -1 };
 			l.Add(e);
@@ -102,7 +102,7 @@ namespace jalvetra
 			// Bytes 6, 7 and 8 form a 24-bit big-endian value. For example, 01 02 03 gives
 			// 65536+512+3 = 66051 km. The maximum is 16777215.
 			e = new ECUXMLParameterElement { id = "ECU_Odometer",
-				command = (byte)0x00, mode = (byte)0x00, basenamedata = "Core22B002", eval = "get(6)*65536+get(7)*256+get(8)",
+				command = 0x00, mode = 0x00, basenamedata = "Core22B002", eval = "get(6)*65536+get(7)*256+get(8)",
 				langs = new Dictionary<string, string[]> {
 					{ "", new string[] { null, null, null } }
 				},

@@ -51,28 +51,28 @@ namespace jalvetra
 			List<ECUXMLParameterElement> l = new List<ECUXMLParameterElement>();
 
 			ECUXMLParameterElement e = new ECUXMLParameterElement { id = "HyundaiGroup",
-				command = (byte)0x00, mode = (byte)0x00, replyoffset = 0, text_len = 0, command_length = -1, scale = 1.0, offset = 0.0, bit = -1, bitwidth = -1};
+				command = 0x00, mode = 0x00, replyoffset = 0, text_len = 0, command_length = -1, scale = 1.0, offset = 0.0, bit = -1, bitwidth = -1};
 			l.Add(e);
 
 			e = new ECUXMLParameterElement { id = "ClearDTC",
-				command = (byte)0x00, mode = (byte)0x00, rawcommand = "14FFFFFF", replyoffset = 0, text_len = 0,
+				command = 0x00, mode = 0x00, rawcommand = "14FFFFFF", replyoffset = 0, text_len = 0,
 				command_length = -1, scale = 1.0, offset = 0.0, bit = -1, bitwidth = -1 };
 			l.Add(e);
 
 			e = new ECUXMLParameterElement { id = "MIL",
-				command = (byte)0x00, mode = (byte)0x00, clazz = "HyundaiTPMSMILSensor", rawcommand = "190208", replyoffset = 0, text_len = 0,
+				command = 0x00, mode = 0x00, clazz = "HyundaiTPMSMILSensor", rawcommand = "190208", replyoffset = 0, text_len = 0,
 				command_length = -1, milgroup = "SmartJB", scale = 1.0, offset = 0.0, bit = -1, bitwidth = -1 };
 			l.Add(e);
 
 			// The 22BC03 reply feeds Doors and every per-door sensor by this id.
 			e = new ECUXMLParameterElement { id = "Core22BC03",
-				command = (byte)0x00, mode = (byte)0x00, rawcommand = "22BC03", replyoffset = 0, text_len = 0,
+				command = 0x00, mode = 0x00, rawcommand = "22BC03", replyoffset = 0, text_len = 0,
 				command_length = 3, value = "3", scale = 1.0, offset = 0.0, bit = -1, bitwidth = -1 };
 			l.Add(e);
 
 			// This is the whole byte 4 unmasked, so it holds every door bit at once.
 			e = new ECUXMLParameterElement { id = "Doors",
-				command = (byte)0x00, mode = (byte)0x00, basenamedata = "Core22BC03", eval = "get(4)",
+				command = 0x00, mode = 0x00, basenamedata = "Core22BC03", eval = "get(4)",
 				langs = new Dictionary<string, string[]> {
 					{ "", new string[] { null, null, null } }
 				},
@@ -83,35 +83,35 @@ namespace jalvetra
 			// front right is 4, rear right is 2, rear left is 0 and RD is 7. Changing replyoffset
 			// here without changing Doors would split them.
 			e = new ECUXMLParameterElement { id = "DoorFL",
-				command = (byte)0x00, mode = (byte)0x00, basenamedata = "Core22BC03",
+				command = 0x00, mode = 0x00, basenamedata = "Core22BC03",
 				langs = new Dictionary<string, string[]> {
 					{ "", new string[] { null, null, null } }
 				},
 				replyoffset = 4, text_len = 0, command_length = -1, units="", value = "1", scale = 1.0, offset = 0.0, bit = 5, bitwidth = -1 };
 			l.Add(e);
 			e = new ECUXMLParameterElement { id = "DoorFR",
-				command = (byte)0x00, mode = (byte)0x00, basenamedata = "Core22BC03",
+				command = 0x00, mode = 0x00, basenamedata = "Core22BC03",
 				langs = new Dictionary<string, string[]> {
 					{ "", new string[] { null, null, null } }
 				},
 				replyoffset = 4, text_len = 0, command_length = -1, units="", value = "1", scale = 1.0, offset = 0.0, bit = 4, bitwidth = -1 };
 			l.Add(e);
 			e = new ECUXMLParameterElement { id = "DoorRR",
-				command = (byte)0x00, mode = (byte)0x00, basenamedata = "Core22BC03",
+				command = 0x00, mode = 0x00, basenamedata = "Core22BC03",
 				langs = new Dictionary<string, string[]> {
 					{ "", new string[] { null, null, null } }
 				},
 				replyoffset = 4, text_len = 0, command_length = -1, units="", value = "1", scale = 1.0, offset = 0.0, bit = 2, bitwidth = -1 };
 			l.Add(e);
 			e = new ECUXMLParameterElement { id = "DoorRL",
-				command = (byte)0x00, mode = (byte)0x00, basenamedata = "Core22BC03",
+				command = 0x00, mode = 0x00, basenamedata = "Core22BC03",
 				langs = new Dictionary<string, string[]> {
 					{ "", new string[] { null, null, null } }
 				},
 				replyoffset = 4, text_len = 0, command_length = -1, units="", value = "1", scale = 1.0, offset = 0.0, bit = 0, bitwidth = -1 };
 			l.Add(e);
 			e = new ECUXMLParameterElement { id = "DoorRD",
-				command = (byte)0x00, mode = (byte)0x00, basenamedata = "Core22BC03",
+				command = 0x00, mode = 0x00, basenamedata = "Core22BC03",
 				langs = new Dictionary<string, string[]> {
 					{ "", new string[] { null, null, null } }
 				},

@@ -62,7 +62,7 @@ namespace jalvetra
 				
             //Hyundai Group Definition
 			ee = new ECUXMLParameterElement()
-            { id = "HyundaiGroup", command = (byte)0, mode = 0, replyoffset = 0, text_len = 0, command_length = -1, scale = 1.0, offset = 0, bit = -1, bitwidth = -1
+            { id = "HyundaiGroup", command = 0, mode = 0, replyoffset = 0, text_len = 0, command_length = -1, scale = 1.0, offset = 0, bit = -1, bitwidth = -1
                     };
             ees.Add(ee);
 
@@ -70,7 +70,7 @@ namespace jalvetra
             // Sends the raw KWP request 14FF00; it carries no reply offset or scale because it is
             // used as a command, not a reading.
             ee = new ECUXMLParameterElement()
-            { id = "ClearDTC", command = (byte)0, mode = 0, rawcommand = "14FF00", replyoffset = 0, text_len = 0, command_length = -1, scale = 1.0, offset = 0, bit = -1, bitwidth = -1
+            { id = "ClearDTC", command = 0, mode = 0, rawcommand = "14FF00", replyoffset = 0, text_len = 0, command_length = -1, scale = 1.0, offset = 0, bit = -1, bitwidth = -1
                     };
             ees.Add(ee);
 

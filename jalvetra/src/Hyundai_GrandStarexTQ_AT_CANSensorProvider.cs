@@ -54,7 +54,7 @@ namespace jalvetra
             // The AT prefix keeps these ids apart from same-named commands registered by other
             // providers.
             ee = new ECUXMLParameterElement()
-            { id = "AT.ClearDTC", command = (byte)0, mode = 0, rawcommand = "14FF00", replyoffset = 0, text_len = 0, command_length = -1, scale = 1.0, offset = 0, bit = -1, bitwidth = -1
+            { id = "AT.ClearDTC", command = 0, mode = 0, rawcommand = "14FF00", replyoffset = 0, text_len = 0, command_length = -1, scale = 1.0, offset = 0, bit = -1, bitwidth = -1
                     };
             ees.Add(ee);
 
@@ -66,13 +66,13 @@ namespace jalvetra
             
             // Adaptation reset sends 30DA00 and reports the first reply byte through get(0).
             ee = new ECUXMLParameterElement()
-            { id = "ResetAdaptationAT", command = (byte)0, mode = 0, rawcommand = "30DA00", eval = "get(0)", replyoffset = 0, text_len = 0, command_length = -1, scale = 1.0, offset = 0, bit = -1, bitwidth = -1
+            { id = "ResetAdaptationAT", command = 0, mode = 0, rawcommand = "30DA00", eval = "get(0)", replyoffset = 0, text_len = 0, command_length = -1, scale = 1.0, offset = 0, bit = -1, bitwidth = -1
                     };
             ees.Add(ee);
 			
             //Hyundai Group Definition
 			ee = new ECUXMLParameterElement()
-            { id = "HyundaiGroup", command = (byte)0, mode = 0, replyoffset = 0, text_len = 0, command_length = -1, scale = 1.0, offset = 0, bit = -1, bitwidth = -1
+            { id = "HyundaiGroup", command = 0, mode = 0, replyoffset = 0, text_len = 0, command_length = -1, scale = 1.0, offset = 0, bit = -1, bitwidth = -1
                     };
             ees.Add(ee);
             // The single 21A0 request supplies every Core21A0 sensor; it must be added before

@@ -116,7 +116,7 @@ namespace jalvetra {
                 id = "ClutchPositionCurrent", command = 0, mode = 0,
                 basenamedata = "Core21A7", eval = "get_word(8)*0.00390625",
                 langs = new Dictionary<string, string[]>() {
-					{ "ru", new string[]{"Пол. сцепл.(тек.)","Положение сцепления (текущее)",(string)null} }
+					{ "ru", new string[]{"Пол. сцепл.(тек.)","Положение сцепления (текущее)",null} }
 				},
                 replyoffset = 0, text_len = 0, command_length = -1, units = "mm", scale = 1.0, offset = 0.0, bit = -1, bitwidth = -1
             };
@@ -126,7 +126,7 @@ namespace jalvetra {
                 id = "ShiftPositionCurrent", command = 0, mode = 0,
                 basenamedata = "Core21A7", eval = "get_word(10)*0.00390625",
                 langs = new Dictionary<string, string[]>() {
-					{ "ru", new string[]{"Пол. перекл. (тек.)","Положение переключения (текущее)",(string)null} }
+					{ "ru", new string[]{"Пол. перекл. (тек.)","Положение переключения (текущее)",null} }
 				},
                 replyoffset = 0, text_len = 0, command_length = -1, units = "mm", scale = 1.0, offset = 0.0, bit = -1, bitwidth = -1
             };
@@ -136,7 +136,7 @@ namespace jalvetra {
                 id = "SelectPositionCurrent", command = 0, mode = 0,
                 basenamedata = "Core21A7", eval = "get_word(12)*0.00390625",
                 langs = new Dictionary<string, string[]>() {
-					{ "ru", new string[]{"Пол. выбора (тек.)","Положение выбора (текущее)",(string)null} }
+					{ "ru", new string[]{"Пол. выбора (тек.)","Положение выбора (текущее)",null} }
 				},
                 replyoffset = 0, text_len = 0, command_length = -1, units = "mm", scale = 1.0, offset = 0.0, bit = -1, bitwidth = -1
             };
@@ -146,7 +146,7 @@ namespace jalvetra {
                 id = "SelectorPositionECU", command = 0, mode = 0,
                 basenamedata = "Core21A7", eval = "get(14)",
                 langs = new Dictionary<string, string[]>() {
-					{ "ru", new string[]{"Рычаг КПП","Выключатель рычага селектора",(string)null} }
+					{ "ru", new string[]{"Рычаг КПП","Выключатель рычага селектора",null} }
 				},
                 replyoffset = 0, text_len = 0, command_length = -1, scale = 1.0, offset = 0.0, bit = -1, bitwidth = -1
             };
@@ -211,7 +211,7 @@ namespace jalvetra {
                 id = "ShiftPositionECUTarget", command = 0, mode = 0,
                 basenamedata = "Core21A8", eval = "get(1)",
                 langs = new Dictionary<string, string[]>() {
-					{ "ru", new string[]{"Передача (цел.)","Передача (целевая)",(string)null} }
+					{ "ru", new string[]{"Передача (цел.)","Передача (целевая)",null} }
 				},
                 replyoffset = 0, text_len = 0, command_length = -1, scale = 1.0, offset = 0.0, bit = -1, bitwidth = -1
             };
@@ -221,7 +221,7 @@ namespace jalvetra {
                 id = "ClutchPositionTarget", command = 0, mode = 0,
                 basenamedata = "Core21A8", eval = "get_word(2)*0.00390625",
                 langs = new Dictionary<string, string[]>() {
-					{ "ru", new string[]{"Пол. сцепл.(цел.)","Положение сцепления (целевое)",(string)null} }
+					{ "ru", new string[]{"Пол. сцепл.(цел.)","Положение сцепления (целевое)",null} }
 				},
                 replyoffset = 0, text_len = 0, command_length = -1, units = "mm", scale = 1.0, offset = 0.0, bit = -1, bitwidth = -1
             };
@@ -231,7 +231,7 @@ namespace jalvetra {
                 id = "ShiftPositionTarget", command = 0, mode = 0,
                 basenamedata = "Core21A8", eval = "get_word(4)*0.00390625",
                 langs = new Dictionary<string, string[]>() {
-					{ "ru", new string[]{"Пол. перекл. (цел.)","Положение переключения (целевое)",(string)null} }
+					{ "ru", new string[]{"Пол. перекл. (цел.)","Положение переключения (целевое)",null} }
 				},
                 replyoffset = 0, text_len = 0, command_length = -1, units = "mm", scale = 1.0, offset = 0.0, bit = -1, bitwidth = -1
             };
@@ -241,7 +241,7 @@ namespace jalvetra {
                 id = "SelectPositionTarget", command = 0, mode = 0,
                 basenamedata = "Core21A8", eval = "get_word(6)*0.00390625",
                 langs = new Dictionary<string, string[]>() {
-					{ "ru", new string[]{"Пол. выбора (цел.)","Положение выбора (целевое)",(string)null} }
+					{ "ru", new string[]{"Пол. выбора (цел.)","Положение выбора (целевое)",null} }
 				},
                 replyoffset = 0, text_len = 0, command_length = -1, units = "mm", scale = 1.0, offset = 0.0, bit = -1, bitwidth = -1
             };
@@ -253,7 +253,7 @@ namespace jalvetra {
                 id = "ClutchMotorCurrentRequest", command = 0, mode = 0,
                 basenamedata = "Core21A8", eval = "get(8)/2-50",
                 langs = new Dictionary<string, string[]>() {
-					{ "ru", new string[]{"Ток актуат.сцеп.(запр.)","Ток актуатора сцепления (запрошенный)",(string)null} }
+					{ "ru", new string[]{"Ток актуат.сцеп.(запр.)","Ток актуатора сцепления (запрошенный)",null} }
 				},
                 replyoffset = 0, text_len = 0, command_length = -1, units = "A", scale = 1.0, offset = 0.0, bit = -1, bitwidth = -1
             };
@@ -263,7 +263,7 @@ namespace jalvetra {
                 id = "ShiftMotorCurrentRequest", command = 0, mode = 0,
                 basenamedata = "Core21A8", eval = "get(9)/2-50",
                 langs = new Dictionary<string, string[]>() {
-					{ "ru", new string[]{"Ток мотора перекл. пер.(запр.)","Ток мотора переключения передачи (запрошенный)",(string)null} }
+					{ "ru", new string[]{"Ток мотора перекл. пер.(запр.)","Ток мотора переключения передачи (запрошенный)",null} }
 				},
                 replyoffset = 0, text_len = 0, command_length = -1, units = "A", scale = 1.0, offset = 0.0, bit = -1, bitwidth = -1
             };
@@ -273,7 +273,7 @@ namespace jalvetra {
                 id = "SelectMotorCurrentRequest", command = 0, mode = 0,
                 basenamedata = "Core21A8", eval = "get(10)/2-50",
                 langs = new Dictionary<string, string[]>() {
-					{ "ru", new string[]{"Ток мотора выбора пер.(запр.)","Ток мотора выбора передачи(запрошенный)",(string)null} }
+					{ "ru", new string[]{"Ток мотора выбора пер.(запр.)","Ток мотора выбора передачи(запрошенный)",null} }
 				},
                 replyoffset = 0, text_len = 0, command_length = -1, units = "A", scale = 1.0, offset = 0.0, bit = -1, bitwidth = -1
             };
@@ -287,7 +287,7 @@ namespace jalvetra {
                 id = "ClutchMotorCurrentMMT", command = 0, mode = 0,
                 basenamedata = "Core21A8", eval = "get(11)/2-50",
                 langs = new Dictionary<string, string[]>() {
-					{ "ru", new string[]{"Ток актуат.сцеп.(ММТ)","Ток актуат.сцеп.(ММТ)",(string)null} }
+					{ "ru", new string[]{"Ток актуат.сцеп.(ММТ)","Ток актуат.сцеп.(ММТ)",null} }
 				},
                 replyoffset = 0, text_len = 0, command_length = -1, units = "A", scale = 1.0, offset = 0.0, bit = -1, bitwidth = -1
             };
@@ -297,7 +297,7 @@ namespace jalvetra {
                 id = "ShiftMotorCurrentMMT", command = 0, mode = 0,
                 basenamedata = "Core21A8", eval = "get(12)/2-50",
                 langs = new Dictionary<string, string[]>() {
-					{ "ru", new string[]{"Ток мотора перекл. пер.(ММТ)","Ток мотора переключения передачи (ММТ)",(string)null} }
+					{ "ru", new string[]{"Ток мотора перекл. пер.(ММТ)","Ток мотора переключения передачи (ММТ)",null} }
 				},
                 replyoffset = 0, text_len = 0, command_length = -1, units = "A", scale = 1.0, offset = 0.0, bit = -1, bitwidth = -1
             };
@@ -307,7 +307,7 @@ namespace jalvetra {
                 id = "SelectMotorCurrentMMT", command = 0, mode = 0,
                 basenamedata = "Core21A8", eval = "get(13)/2-50",
                 langs = new Dictionary<string, string[]>() {
-					{ "ru", new string[]{"Ток мотора выбора пер.(ММТ)","Ток мотора выбора передачи (ММТ)",(string)null} }
+					{ "ru", new string[]{"Ток мотора выбора пер.(ММТ)","Ток мотора выбора передачи (ММТ)",null} }
 				},
                 replyoffset = 0, text_len = 0, command_length = -1, units = "A", scale = 1.0, offset = 0.0, bit = -1, bitwidth = -1
             };
@@ -328,7 +328,7 @@ namespace jalvetra {
                 id = "ClutchTouchPosition", command = 0, mode = 0,
                 basenamedata = "Core21A9", eval = "get_word(0)*0.00390625",
                 langs = new Dictionary<string, string[]>() {
-					{ "ru", new string[]{"Пол. касания сцепл.","Положение касания сцепления",(string)null} }
+					{ "ru", new string[]{"Пол. касания сцепл.","Положение касания сцепления",null} }
 				},
                 replyoffset = 0, text_len = 0, command_length = -1, units = "mm", scale = 1.0, offset = 0.0, bit = -1, bitwidth = -1
             };
@@ -338,7 +338,7 @@ namespace jalvetra {
                 id = "ClutchClampPosition", command = 0, mode = 0,
                 basenamedata = "Core21A9", eval = "get_word(2)*0.00390625",
                 langs = new Dictionary<string, string[]>() {
-					{ "ru", new string[]{"Пол. зажима сцепл.","Положение зажима сцепления",(string)null} }
+					{ "ru", new string[]{"Пол. зажима сцепл.","Положение зажима сцепления",null} }
 				},
                 replyoffset = 0, text_len = 0, command_length = -1, units = "mm", scale = 1.0, offset = 0.0, bit = -1, bitwidth = -1
             };
@@ -357,7 +357,7 @@ namespace jalvetra {
                 id = "WarmUpCycleClearedDTC", command = 0, mode = 0,
                 basenamedata = "Core2130", eval = "get(0)",
                 langs = new Dictionary<string, string[]>() {
-					{ "ru", new string[]{"Цикл нагрева после удал.DTC","Цикл нагрева после удаления DTC",(string)null} }
+					{ "ru", new string[]{"Цикл нагрева после удал.DTC","Цикл нагрева после удаления DTC",null} }
 				},
                 replyoffset = 0, text_len = 0, command_length = -1, units = "", scale = 1.0, offset = 0.0, bit = -1, bitwidth = -1
             };
@@ -377,7 +377,7 @@ namespace jalvetra {
                 id = "MMT_CoolantTemp", command = 0, mode = 0,
                 basenamedata = "Core2105", eval = "get(0)-40",
                 langs = new Dictionary<string, string[]>() {
-					{ "ru", new string[]{"Темп.антиф.(ММТ)","Температура антифриза (с ЭБУ ММТ)",(string)null} }
+					{ "ru", new string[]{"Темп.антиф.(ММТ)","Температура антифриза (с ЭБУ ММТ)",null} }
 				},
                 replyoffset = 0, text_len = 0, command_length = -1, units = "celsius", scale = 1.0, offset = 0.0, bit = -1, bitwidth = -1
             };

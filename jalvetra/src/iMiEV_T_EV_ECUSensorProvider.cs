@@ -61,13 +61,13 @@ namespace jalvetra
 		id = "MitsubishiGroup",
 		command = 0,
 		mode = 0,
-		replyoffset = (int)0,
-		text_len = (int)0,
-		command_length = (int)-1,
-		scale = (double)1,
-		offset = (double)0,
-		bit = (int)-1,
-		bitwidth = (int)-1,
+		replyoffset = 0,
+		text_len = 0,
+		command_length = -1,
+		scale = 1,
+		offset = 0,
+		bit = -1,
+		bitwidth = -1,
 	};
 	result.Add(item);
 	// ClearDTC has no eval and no langs. It only sends its raw command.
@@ -77,13 +77,13 @@ namespace jalvetra
 		command = 0,
 		mode = 0,
 		rawcommand = ("14FF00"),
-		replyoffset = (int)0,
-		text_len = (int)0,
-		command_length = (int)-1,
-		scale = (double)1,
-		offset = (double)0,
-		bit = (int)-1,
-		bitwidth = (int)-1,
+		replyoffset = 0,
+		text_len = 0,
+		command_length = -1,
+		scale = 1,
+		offset = 0,
+		bit = -1,
+		bitwidth = -1,
 	};
 	result.Add(item);
 	item = new ECUXMLParameterElement()
@@ -93,14 +93,14 @@ namespace jalvetra
 		mode = 0,
 		clazz = ("KWPMILSensor"),
 		rawcommand = ("1800FF00"),
-		replyoffset = (int)0,
-		text_len = (int)0,
-		command_length = (int)-1,
+		replyoffset = 0,
+		text_len = 0,
+		command_length = -1,
 		milgroup = ("iMiEV"),
-		scale = (double)1,
-		offset = (double)0,
-		bit = (int)-1,
-		bitwidth = (int)-1,
+		scale = 1,
+		offset = 0,
+		bit = -1,
+		bitwidth = -1,
 	};
 	result.Add(item);
 	// The pump ON and OFF entries differ only in the last byte of the raw command, 01 or 00.
@@ -112,13 +112,13 @@ namespace jalvetra
 		clazz = ("jalvetra.InvokeMechanismSensor"),
 		rawcommand = ("30180701"),
 		eval = ("get(0)"),
-		replyoffset = (int)0,
-		text_len = (int)0,
-		command_length = (int)-1,
-		scale = (double)1,
-		offset = (double)0,
-		bit = (int)-1,
-		bitwidth = (int)-1,
+		replyoffset = 0,
+		text_len = 0,
+		command_length = -1,
+		scale = 1,
+		offset = 0,
+		bit = -1,
+		bitwidth = -1,
 	};
 	result.Add(item);
 	item = new ECUXMLParameterElement()
@@ -129,13 +129,13 @@ namespace jalvetra
 		clazz = ("jalvetra.InvokeMechanismSensor"),
 		rawcommand = ("30180700"),
 		eval = ("get(0)"),
-		replyoffset = (int)0,
-		text_len = (int)0,
-		command_length = (int)-1,
-		scale = (double)1,
-		offset = (double)0,
-		bit = (int)-1,
-		bitwidth = (int)-1,
+		replyoffset = 0,
+		text_len = 0,
+		command_length = -1,
+		scale = 1,
+		offset = 0,
+		bit = -1,
+		bitwidth = -1,
 	};
 	result.Add(item);
 	// Core2120 sends raw request 2120 and holds the reply bytes. The derived entries that follow
@@ -146,14 +146,14 @@ namespace jalvetra
 		command = 0,
 		mode = 0,
 		rawcommand = ("2120"),
-		replyoffset = (int)0,
-		text_len = (int)0,
-		command_length = (int)2,
+		replyoffset = 0,
+		text_len = 0,
+		command_length = 2,
 		value = ("2"),
-		scale = (double)1,
-		offset = (double)0,
-		bit = (int)-1,
-		bitwidth = (int)-1,
+		scale = 1,
+		offset = 0,
+		bit = -1,
+		bitwidth = -1,
 	};
 	result.Add(item);
 	item = new ECUXMLParameterElement()
@@ -167,14 +167,14 @@ namespace jalvetra
 		{
 			{ "ru", new string[] { "Режим EV sub 1", "Режим EV sub 1", (null) } },
 		},
-		replyoffset = (int)0,
-		text_len = (int)0,
-		command_length = (int)-1,
+		replyoffset = 0,
+		text_len = 0,
+		command_length = -1,
 		units = (""),
-		scale = (double)1,
-		offset = (double)0,
-		bit = (int)-1,
-		bitwidth = (int)-1,
+		scale = 1,
+		offset = 0,
+		bit = -1,
+		bitwidth = -1,
 	};
 	result.Add(item);
 	item = new ECUXMLParameterElement()
@@ -188,14 +188,14 @@ namespace jalvetra
 		{
 			{ "ru", new string[] { "Режим EV sub 2", "Режим EV sub 2", (null) } },
 		},
-		replyoffset = (int)0,
-		text_len = (int)0,
-		command_length = (int)-1,
+		replyoffset = 0,
+		text_len = 0,
+		command_length = -1,
 		units = (""),
-		scale = (double)1,
-		offset = (double)0,
-		bit = (int)-1,
-		bitwidth = (int)-1,
+		scale = 1,
+		offset = 0,
+		bit = -1,
+		bitwidth = -1,
 	};
 	result.Add(item);
 	// Half a unit per count. A raw byte of 100 reads as 50 Nm.
@@ -210,14 +210,14 @@ namespace jalvetra
 		{
 			{ "ru", new string[] { "Торм. момент", "Тормозной момент", (null) } },
 		},
-		replyoffset = (int)0,
-		text_len = (int)0,
-		command_length = (int)-1,
+		replyoffset = 0,
+		text_len = 0,
+		command_length = -1,
 		units = ("Nm"),
-		scale = (double)1,
-		offset = (double)0,
-		bit = (int)-1,
-		bitwidth = (int)-1,
+		scale = 1,
+		offset = 0,
+		bit = -1,
+		bitwidth = -1,
 	};
 	result.Add(item);
 	// Tenths of a volt. A raw byte of 138 reads as 13.8 volts.
@@ -232,14 +232,14 @@ namespace jalvetra
 		{
 			{ "", new string[] { (null), (null), (null) } },
 		},
-		replyoffset = (int)0,
-		text_len = (int)0,
-		command_length = (int)-1,
+		replyoffset = 0,
+		text_len = 0,
+		command_length = -1,
 		units = ("volts"),
-		scale = (double)1,
-		offset = (double)0,
-		bit = (int)-1,
-		bitwidth = (int)-1,
+		scale = 1,
+		offset = 0,
+		bit = -1,
+		bitwidth = -1,
 	};
 	result.Add(item);
 	item = new ECUXMLParameterElement()
@@ -248,14 +248,14 @@ namespace jalvetra
 		command = 0,
 		mode = 0,
 		rawcommand = ("2121"),
-		replyoffset = (int)0,
-		text_len = (int)0,
-		command_length = (int)2,
+		replyoffset = 0,
+		text_len = 0,
+		command_length = 2,
 		value = ("2"),
-		scale = (double)1,
-		offset = (double)0,
-		bit = (int)-1,
-		bitwidth = (int)-1,
+		scale = 1,
+		offset = 0,
+		bit = -1,
+		bitwidth = -1,
 	};
 	result.Add(item);
 	// Two units per count, offset by 200. Raw 100 gives 0 Nm and raw 150 gives 100 Nm, so values
@@ -271,14 +271,14 @@ namespace jalvetra
 		{
 			{ "ru", new string[] { "Крут. момент", "Крутящий момент EV", (null) } },
 		},
-		replyoffset = (int)0,
-		text_len = (int)0,
-		command_length = (int)-1,
+		replyoffset = 0,
+		text_len = 0,
+		command_length = -1,
 		units = ("Nm"),
-		scale = (double)1,
-		offset = (double)0,
-		bit = (int)-1,
-		bitwidth = (int)-1,
+		scale = 1,
+		offset = 0,
+		bit = -1,
+		bitwidth = -1,
 	};
 	result.Add(item);
 	item = new ECUXMLParameterElement()
@@ -287,14 +287,14 @@ namespace jalvetra
 		command = 0,
 		mode = 0,
 		rawcommand = ("2122"),
-		replyoffset = (int)0,
-		text_len = (int)0,
-		command_length = (int)2,
+		replyoffset = 0,
+		text_len = 0,
+		command_length = 2,
 		value = ("2"),
-		scale = (double)1,
-		offset = (double)0,
-		bit = (int)-1,
-		bitwidth = (int)-1,
+		scale = 1,
+		offset = 0,
+		bit = -1,
+		bitwidth = -1,
 	};
 	result.Add(item);
 	// A 16-bit word read from offset 6 and offset by 10000. A word of 10000 is 0 rpm and 11500 is
@@ -310,14 +310,14 @@ namespace jalvetra
 		{
 			{ "", new string[] { (null), (null), (null) } },
 		},
-		replyoffset = (int)0,
-		text_len = (int)0,
-		command_length = (int)-1,
+		replyoffset = 0,
+		text_len = 0,
+		command_length = -1,
 		units = ("rpm"),
-		scale = (double)1,
-		offset = (double)0,
-		bit = (int)-1,
-		bitwidth = (int)-1,
+		scale = 1,
+		offset = 0,
+		bit = -1,
+		bitwidth = -1,
 	};
 	result.Add(item);
 	item = new ECUXMLParameterElement()
@@ -331,14 +331,14 @@ namespace jalvetra
 		{
 			{ "ru", new string[] { "Скорость (EV)", "Скорость с блока EV", (null) } },
 		},
-		replyoffset = (int)0,
-		text_len = (int)0,
-		command_length = (int)-1,
+		replyoffset = 0,
+		text_len = 0,
+		command_length = -1,
 		units = ("kph"),
-		scale = (double)1,
-		offset = (double)0,
-		bit = (int)-1,
-		bitwidth = (int)-1,
+		scale = 1,
+		offset = 0,
+		bit = -1,
+		bitwidth = -1,
 	};
 	result.Add(item);
 	item = new ECUXMLParameterElement()
@@ -347,14 +347,14 @@ namespace jalvetra
 		command = 0,
 		mode = 0,
 		rawcommand = ("2124"),
-		replyoffset = (int)0,
-		text_len = (int)0,
-		command_length = (int)2,
+		replyoffset = 0,
+		text_len = 0,
+		command_length = 2,
 		value = ("2"),
-		scale = (double)1,
-		offset = (double)0,
-		bit = (int)-1,
-		bitwidth = (int)-1,
+		scale = 1,
+		offset = 0,
+		bit = -1,
+		bitwidth = -1,
 	};
 	result.Add(item);
 	// Half a percent per count. Raw 180 reads as 90 percent.
@@ -369,14 +369,14 @@ namespace jalvetra
 		{
 			{ "ru", new string[] { "Сос. зарядки", "Состояние зарядки (значение регулировки)", (null) } },
 		},
-		replyoffset = (int)0,
-		text_len = (int)0,
-		command_length = (int)-1,
+		replyoffset = 0,
+		text_len = 0,
+		command_length = -1,
 		units = ("percent"),
-		scale = (double)1,
-		offset = (double)0,
-		bit = (int)-1,
-		bitwidth = (int)-1,
+		scale = 1,
+		offset = 0,
+		bit = -1,
+		bitwidth = -1,
 	};
 	result.Add(item);
 	// Two volts per count. Raw 170 reads as 340 v.
@@ -391,14 +391,14 @@ namespace jalvetra
 		{
 			{ "ru", new string[] { "Общее напряжение", "Общее напряжение EV", (null) } },
 		},
-		replyoffset = (int)0,
-		text_len = (int)0,
-		command_length = (int)-1,
+		replyoffset = 0,
+		text_len = 0,
+		command_length = -1,
 		units = ("v"),
-		scale = (double)1,
-		offset = (double)0,
-		bit = (int)-1,
-		bitwidth = (int)-1,
+		scale = 1,
+		offset = 0,
+		bit = -1,
+		bitwidth = -1,
 	};
 	result.Add(item);
 	item = new ECUXMLParameterElement()
@@ -412,14 +412,14 @@ namespace jalvetra
 		{
 			{ "ru", new string[] { "Напр.конденсатора", "Напряжение конденсатора", (null) } },
 		},
-		replyoffset = (int)0,
-		text_len = (int)0,
-		command_length = (int)-1,
+		replyoffset = 0,
+		text_len = 0,
+		command_length = -1,
 		units = ("v"),
-		scale = (double)1,
-		offset = (double)0,
-		bit = (int)-1,
-		bitwidth = (int)-1,
+		scale = 1,
+		offset = 0,
+		bit = -1,
+		bitwidth = -1,
 	};
 	result.Add(item);
 	// Forty is subtracted to allow readings below zero. Raw 65 gives 25 celsius and raw 0 gives
@@ -435,14 +435,14 @@ namespace jalvetra
 		{
 			{ "", new string[] { (null), (null), (null) } },
 		},
-		replyoffset = (int)0,
-		text_len = (int)0,
-		command_length = (int)-1,
+		replyoffset = 0,
+		text_len = 0,
+		command_length = -1,
 		units = ("celsius"),
-		scale = (double)1,
-		offset = (double)0,
-		bit = (int)-1,
-		bitwidth = (int)-1,
+		scale = 1,
+		offset = 0,
+		bit = -1,
+		bitwidth = -1,
 	};
 	result.Add(item);
 	// Fifty rpm per count. Raw 40 gives 2000 rpm.
@@ -457,14 +457,14 @@ namespace jalvetra
 		{
 			{ "ru", new string[] { "Об.вод. помпы", "Число оборотов водяной помпы", (null) } },
 		},
-		replyoffset = (int)0,
-		text_len = (int)0,
-		command_length = (int)-1,
+		replyoffset = 0,
+		text_len = 0,
+		command_length = -1,
 		units = ("rpm"),
-		scale = (double)1,
-		offset = (double)0,
-		bit = (int)-1,
-		bitwidth = (int)-1,
+		scale = 1,
+		offset = 0,
+		bit = -1,
+		bitwidth = -1,
 	};
 	result.Add(item);
 	return result;

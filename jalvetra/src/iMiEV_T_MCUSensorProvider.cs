@@ -59,13 +59,13 @@ namespace jalvetra
 		id = "MitsubishiGroup",
 		command = 0,
 		mode = 0,
-		replyoffset = (int)0,
-		text_len = (int)0,
-		command_length = (int)-1,
-		scale = (double)1,
-		offset = (double)0,
-		bit = (int)-1,
-		bitwidth = (int)-1,
+		replyoffset = 0,
+		text_len = 0,
+		command_length = -1,
+		scale = 1,
+		offset = 0,
+		bit = -1,
+		bitwidth = -1,
 	};
 	result.Add(item);
 	item = new ECUXMLParameterElement()
@@ -74,13 +74,13 @@ namespace jalvetra
 		command = 0,
 		mode = 0,
 		rawcommand = ("14FF00"),
-		replyoffset = (int)0,
-		text_len = (int)0,
-		command_length = (int)-1,
-		scale = (double)1,
-		offset = (double)0,
-		bit = (int)-1,
-		bitwidth = (int)-1,
+		replyoffset = 0,
+		text_len = 0,
+		command_length = -1,
+		scale = 1,
+		offset = 0,
+		bit = -1,
+		bitwidth = -1,
 	};
 	result.Add(item);
 	item = new ECUXMLParameterElement()
@@ -90,14 +90,14 @@ namespace jalvetra
 		mode = 0,
 		clazz = ("KWPMILSensor"),
 		rawcommand = ("1800FF00"),
-		replyoffset = (int)0,
-		text_len = (int)0,
-		command_length = (int)-1,
+		replyoffset = 0,
+		text_len = 0,
+		command_length = -1,
 		milgroup = ("iMiEV"),
-		scale = (double)1,
-		offset = (double)0,
-		bit = (int)-1,
-		bitwidth = (int)-1,
+		scale = 1,
+		offset = 0,
+		bit = -1,
+		bitwidth = -1,
 	};
 	result.Add(item);
 	item = new ECUXMLParameterElement()
@@ -106,14 +106,14 @@ namespace jalvetra
 		command = 0,
 		mode = 0,
 		rawcommand = ("2101"),
-		replyoffset = (int)0,
-		text_len = (int)0,
-		command_length = (int)2,
+		replyoffset = 0,
+		text_len = 0,
+		command_length = 2,
 		value = ("2"),
-		scale = (double)1,
-		offset = (double)0,
-		bit = (int)-1,
-		bitwidth = (int)-1,
+		scale = 1,
+		offset = 0,
+		bit = -1,
+		bitwidth = -1,
 	};
 	result.Add(item);
 	// This entry holds the raw byte at offset 1 of the 2101 reply. MCU_RegenerationLimit is built
@@ -129,14 +129,14 @@ namespace jalvetra
 		{
 			{ "ru", new string[] { "Огран. реген. база", "Ограничение регенерации", (null) } },
 		},
-		replyoffset = (int)0,
-		text_len = (int)0,
-		command_length = (int)-1,
+		replyoffset = 0,
+		text_len = 0,
+		command_length = -1,
 		units = (""),
-		scale = (double)1,
-		offset = (double)0,
-		bit = (int)-1,
-		bitwidth = (int)-1,
+		scale = 1,
+		offset = 0,
+		bit = -1,
+		bitwidth = -1,
 	};
 	result.Add(item);
 	// This entry uses basename, not basenamedata, with bit 6, so it takes bit 6 of
@@ -151,15 +151,15 @@ namespace jalvetra
 		{
 			{ "ru", new string[] { "Огран. реген.", "Ограничение регенерации", (null) } },
 		},
-		replyoffset = (int)0,
-		text_len = (int)0,
-		command_length = (int)-1,
+		replyoffset = 0,
+		text_len = 0,
+		command_length = -1,
 		units = (""),
 		value = ("1"),
-		scale = (double)1,
-		offset = (double)0,
-		bit = (int)6,
-		bitwidth = (int)-1,
+		scale = 1,
+		offset = 0,
+		bit = 6,
+		bitwidth = -1,
 	};
 	result.Add(item);
 	item = new ECUXMLParameterElement()
@@ -168,14 +168,14 @@ namespace jalvetra
 		command = 0,
 		mode = 0,
 		rawcommand = ("2102"),
-		replyoffset = (int)0,
-		text_len = (int)0,
-		command_length = (int)2,
+		replyoffset = 0,
+		text_len = 0,
+		command_length = 2,
 		value = ("2"),
-		scale = (double)1,
-		offset = (double)0,
-		bit = (int)-1,
-		bitwidth = (int)-1,
+		scale = 1,
+		offset = 0,
+		bit = -1,
+		bitwidth = -1,
 	};
 	result.Add(item);
 	// The russian langs array leaves the long name null, and AddLocale receives that null.
@@ -190,14 +190,14 @@ namespace jalvetra
 		{
 			{ "ru", new string[] { "HW ворота база", (null), (null) } },
 		},
-		replyoffset = (int)0,
-		text_len = (int)0,
-		command_length = (int)-1,
+		replyoffset = 0,
+		text_len = 0,
+		command_length = -1,
 		units = (""),
-		scale = (double)1,
-		offset = (double)0,
-		bit = (int)-1,
-		bitwidth = (int)-1,
+		scale = 1,
+		offset = 0,
+		bit = -1,
+		bitwidth = -1,
 	};
 	result.Add(item);
 	// Bit 6 of MCU_CoreHWGate, taken the same way as MCU_RegenerationLimit.
@@ -211,15 +211,15 @@ namespace jalvetra
 		{
 			{ "ru", new string[] { "HW ворота", "HW ворота", (null) } },
 		},
-		replyoffset = (int)0,
-		text_len = (int)0,
-		command_length = (int)-1,
+		replyoffset = 0,
+		text_len = 0,
+		command_length = -1,
 		units = (""),
 		value = ("1"),
-		scale = (double)1,
-		offset = (double)0,
-		bit = (int)6,
-		bitwidth = (int)-1,
+		scale = 1,
+		offset = 0,
+		bit = 6,
+		bitwidth = -1,
 	};
 	result.Add(item);
 	item = new ECUXMLParameterElement()
@@ -228,14 +228,14 @@ namespace jalvetra
 		command = 0,
 		mode = 0,
 		rawcommand = ("2103"),
-		replyoffset = (int)0,
-		text_len = (int)0,
-		command_length = (int)2,
+		replyoffset = 0,
+		text_len = 0,
+		command_length = 2,
 		value = ("2"),
-		scale = (double)1,
-		offset = (double)0,
-		bit = (int)-1,
-		bitwidth = (int)-1,
+		scale = 1,
+		offset = 0,
+		bit = -1,
+		bitwidth = -1,
 	};
 	result.Add(item);
 	// A 16-bit word offset by 1000, so current can be signed. A word of 1000 reads as 0 A and 1250
@@ -251,14 +251,14 @@ namespace jalvetra
 		{
 			{ "ru", new string[] { "Ток мотора", "Ток мотора", (null) } },
 		},
-		replyoffset = (int)0,
-		text_len = (int)0,
-		command_length = (int)-1,
+		replyoffset = 0,
+		text_len = 0,
+		command_length = -1,
 		units = ("A"),
-		scale = (double)1,
-		offset = (double)0,
-		bit = (int)-1,
-		bitwidth = (int)-1,
+		scale = 1,
+		offset = 0,
+		bit = -1,
+		bitwidth = -1,
 	};
 	result.Add(item);
 	// Starts at offset 2, so the two current words sit side by side in bytes 0 to 3.
@@ -273,14 +273,14 @@ namespace jalvetra
 		{
 			{ "ru", new string[] { "Ток мотора2", "Ток мотора2", (null) } },
 		},
-		replyoffset = (int)0,
-		text_len = (int)0,
-		command_length = (int)-1,
+		replyoffset = 0,
+		text_len = 0,
+		command_length = -1,
 		units = ("A"),
-		scale = (double)1,
-		offset = (double)0,
-		bit = (int)-1,
-		bitwidth = (int)-1,
+		scale = 1,
+		offset = 0,
+		bit = -1,
+		bitwidth = -1,
 	};
 	result.Add(item);
 	// The temperature bytes at offsets 6 to 12 all use raw minus 40. Raw 90 reads as 50 celsius.
@@ -295,14 +295,14 @@ namespace jalvetra
 		{
 			{ "ru", new string[] { "Темп. IGBT1", "Температура IGBT1", (null) } },
 		},
-		replyoffset = (int)0,
-		text_len = (int)0,
-		command_length = (int)-1,
+		replyoffset = 0,
+		text_len = 0,
+		command_length = -1,
 		units = ("celsius"),
-		scale = (double)1,
-		offset = (double)0,
-		bit = (int)-1,
-		bitwidth = (int)-1,
+		scale = 1,
+		offset = 0,
+		bit = -1,
+		bitwidth = -1,
 	};
 	result.Add(item);
 	item = new ECUXMLParameterElement()
@@ -316,14 +316,14 @@ namespace jalvetra
 		{
 			{ "ru", new string[] { "Темп. IGBT2", "Температура IGBT2", (null) } },
 		},
-		replyoffset = (int)0,
-		text_len = (int)0,
-		command_length = (int)-1,
+		replyoffset = 0,
+		text_len = 0,
+		command_length = -1,
 		units = ("celsius"),
-		scale = (double)1,
-		offset = (double)0,
-		bit = (int)-1,
-		bitwidth = (int)-1,
+		scale = 1,
+		offset = 0,
+		bit = -1,
+		bitwidth = -1,
 	};
 	result.Add(item);
 	item = new ECUXMLParameterElement()
@@ -337,14 +337,14 @@ namespace jalvetra
 		{
 			{ "ru", new string[] { "Темп. кат.(U)", "Температура катушки (U)", (null) } },
 		},
-		replyoffset = (int)0,
-		text_len = (int)0,
-		command_length = (int)-1,
+		replyoffset = 0,
+		text_len = 0,
+		command_length = -1,
 		units = ("celsius"),
-		scale = (double)1,
-		offset = (double)0,
-		bit = (int)-1,
-		bitwidth = (int)-1,
+		scale = 1,
+		offset = 0,
+		bit = -1,
+		bitwidth = -1,
 	};
 	result.Add(item);
 	item = new ECUXMLParameterElement()
@@ -358,14 +358,14 @@ namespace jalvetra
 		{
 			{ "ru", new string[] { "Темп. кат.(V)", "Температура катушки (V)", (null) } },
 		},
-		replyoffset = (int)0,
-		text_len = (int)0,
-		command_length = (int)-1,
+		replyoffset = 0,
+		text_len = 0,
+		command_length = -1,
 		units = ("celsius"),
-		scale = (double)1,
-		offset = (double)0,
-		bit = (int)-1,
-		bitwidth = (int)-1,
+		scale = 1,
+		offset = 0,
+		bit = -1,
+		bitwidth = -1,
 	};
 	result.Add(item);
 	item = new ECUXMLParameterElement()
@@ -379,14 +379,14 @@ namespace jalvetra
 		{
 			{ "ru", new string[] { "Темп. кат.(W)", "Температура катушки (W)", (null) } },
 		},
-		replyoffset = (int)0,
-		text_len = (int)0,
-		command_length = (int)-1,
+		replyoffset = 0,
+		text_len = 0,
+		command_length = -1,
 		units = ("celsius"),
-		scale = (double)1,
-		offset = (double)0,
-		bit = (int)-1,
-		bitwidth = (int)-1,
+		scale = 1,
+		offset = 0,
+		bit = -1,
+		bitwidth = -1,
 	};
 	result.Add(item);
 	item = new ECUXMLParameterElement()
@@ -400,14 +400,14 @@ namespace jalvetra
 		{
 			{ "ru", new string[] { "Темп. CPU", "Температура CPU", (null) } },
 		},
-		replyoffset = (int)0,
-		text_len = (int)0,
-		command_length = (int)-1,
+		replyoffset = 0,
+		text_len = 0,
+		command_length = -1,
 		units = ("celsius"),
-		scale = (double)1,
-		offset = (double)0,
-		bit = (int)-1,
-		bitwidth = (int)-1,
+		scale = 1,
+		offset = 0,
+		bit = -1,
+		bitwidth = -1,
 	};
 	result.Add(item);
 	item = new ECUXMLParameterElement()
@@ -421,14 +421,14 @@ namespace jalvetra
 		{
 			{ "ru", new string[] { "Расч. темп. IGBT", "Расчетная температура IGBT", (null) } },
 		},
-		replyoffset = (int)0,
-		text_len = (int)0,
-		command_length = (int)-1,
+		replyoffset = 0,
+		text_len = 0,
+		command_length = -1,
 		units = ("celsius"),
-		scale = (double)1,
-		offset = (double)0,
-		bit = (int)-1,
-		bitwidth = (int)-1,
+		scale = 1,
+		offset = 0,
+		bit = -1,
+		bitwidth = -1,
 	};
 	result.Add(item);
 	item = new ECUXMLParameterElement()
@@ -437,14 +437,14 @@ namespace jalvetra
 		command = 0,
 		mode = 0,
 		rawcommand = ("2120"),
-		replyoffset = (int)0,
-		text_len = (int)0,
-		command_length = (int)2,
+		replyoffset = 0,
+		text_len = 0,
+		command_length = 2,
 		value = ("2"),
-		scale = (double)1,
-		offset = (double)0,
-		bit = (int)-1,
-		bitwidth = (int)-1,
+		scale = 1,
+		offset = 0,
+		bit = -1,
+		bitwidth = -1,
 	};
 	result.Add(item);
 	// The word is scaled down before the offset. A word of 2000 gives 2000/10-200 = 0 Nm, and 3500
@@ -460,14 +460,14 @@ namespace jalvetra
 		{
 			{ "ru", new string[] { "Крут. момент", "Крутящий момент", (null) } },
 		},
-		replyoffset = (int)0,
-		text_len = (int)0,
-		command_length = (int)-1,
+		replyoffset = 0,
+		text_len = 0,
+		command_length = -1,
 		units = ("Nm"),
-		scale = (double)1,
-		offset = (double)0,
-		bit = (int)-1,
-		bitwidth = (int)-1,
+		scale = 1,
+		offset = 0,
+		bit = -1,
+		bitwidth = -1,
 	};
 	result.Add(item);
 	// A word at offset 2, offset by 10000. A word of 13000 is 3000 rpm and a word below 10000 is
@@ -483,14 +483,14 @@ namespace jalvetra
 		{
 			{ "ru", new string[] { "Об.мотора (MCU)", "Число оборотов мотора", (null) } },
 		},
-		replyoffset = (int)0,
-		text_len = (int)0,
-		command_length = (int)-1,
+		replyoffset = 0,
+		text_len = 0,
+		command_length = -1,
 		units = ("rpm"),
-		scale = (double)1,
-		offset = (double)0,
-		bit = (int)-1,
-		bitwidth = (int)-1,
+		scale = 1,
+		offset = 0,
+		bit = -1,
+		bitwidth = -1,
 	};
 	result.Add(item);
 	item = new ECUXMLParameterElement()
@@ -504,14 +504,14 @@ namespace jalvetra
 		{
 			{ "ru", new string[] { "Напр.конденсатора", "Напряжение конденсатора", (null) } },
 		},
-		replyoffset = (int)0,
-		text_len = (int)0,
-		command_length = (int)-1,
+		replyoffset = 0,
+		text_len = 0,
+		command_length = -1,
 		units = ("v"),
-		scale = (double)1,
-		offset = (double)0,
-		bit = (int)-1,
-		bitwidth = (int)-1,
+		scale = 1,
+		offset = 0,
+		bit = -1,
+		bitwidth = -1,
 	};
 	result.Add(item);
 	// The word starts at offset 5, so it shares byte 5 with no other entry here but overlaps any
@@ -527,14 +527,14 @@ namespace jalvetra
 		{
 			{ "ru", new string[] { "Нач.пол. фазы", "Начальное положение фазы", (null) } },
 		},
-		replyoffset = (int)0,
-		text_len = (int)0,
-		command_length = (int)-1,
+		replyoffset = 0,
+		text_len = 0,
+		command_length = -1,
 		units = (""),
-		scale = (double)1,
-		offset = (double)0,
-		bit = (int)-1,
-		bitwidth = (int)-1,
+		scale = 1,
+		offset = 0,
+		bit = -1,
+		bitwidth = -1,
 	};
 	result.Add(item);
 	item = new ECUXMLParameterElement()
@@ -543,14 +543,14 @@ namespace jalvetra
 		command = 0,
 		mode = 0,
 		rawcommand = ("2122"),
-		replyoffset = (int)0,
-		text_len = (int)0,
-		command_length = (int)2,
+		replyoffset = 0,
+		text_len = 0,
+		command_length = 2,
 		value = ("2"),
-		scale = (double)1,
-		offset = (double)0,
-		bit = (int)-1,
-		bitwidth = (int)-1,
+		scale = 1,
+		offset = 0,
+		bit = -1,
+		bitwidth = -1,
 	};
 	result.Add(item);
 	// The raw word is shown with no scaling and labeled in hours.
@@ -565,14 +565,14 @@ namespace jalvetra
 		{
 			{ "ru", new string[] { "Время работы", "Время работы", (null) } },
 		},
-		replyoffset = (int)0,
-		text_len = (int)0,
-		command_length = (int)-1,
+		replyoffset = 0,
+		text_len = 0,
+		command_length = -1,
 		units = ("h"),
-		scale = (double)1,
-		offset = (double)0,
-		bit = (int)-1,
-		bitwidth = (int)-1,
+		scale = 1,
+		offset = 0,
+		bit = -1,
+		bitwidth = -1,
 	};
 	result.Add(item);
 	return result;

@@ -162,7 +162,7 @@ namespace jalvetra
 				units = "celsius",
 				value = " 0.75 ",
 				scale = 0.75,
-				offset = (double)-48.75,
+				offset = -48.75,
 				bit = -1,
 				bitwidth = -1,
 			};
@@ -183,7 +183,7 @@ namespace jalvetra
 				units = "celsius",
 				value = " 0.75 ",
 				scale = 0.75,
-				offset = (double)-48.75,
+				offset = -48.75,
 				bit = -1,
 				bitwidth = -1,
 			};
@@ -204,7 +204,7 @@ namespace jalvetra
 				units = "percent",
 				value = " 0.392 ",
 				scale = 0.392,
-				offset = (double)0,
+				offset = 0,
 				bit = -1,
 				bitwidth = -1,
 			};
@@ -224,7 +224,7 @@ namespace jalvetra
 				units = "V",
 				value = " 0.1125 ",
 				scale = 0.1125,
-				offset = (double)0,
+				offset = 0,
 				bit = -1,
 				bitwidth = -1,
 			};
@@ -243,7 +243,7 @@ namespace jalvetra
 				units = "kph",
 				value = " 1 ",
 				scale = 1.0,
-				offset = (double)0,
+				offset = 0,
 				bit = -1,
 				bitwidth = -1,
 			};
@@ -264,7 +264,7 @@ namespace jalvetra
 				units = "rpm",
 				word = " 1 ",
 				scale = 1.0,
-				offset = (double)0,
+				offset = 0,
 				bit = -1,
 				bitwidth = -1,
 			};
@@ -284,7 +284,7 @@ namespace jalvetra
 				units = "kpa",
 				value = " 0.465 ",
 				scale = 0.465,
-				offset = (double)0,
+				offset = 0,
 				bit = -1,
 				bitwidth = -1,
 			};
@@ -304,7 +304,7 @@ namespace jalvetra
 				units = "kpa",
 				value = " 0.465 ",
 				scale = 0.465,
-				offset = (double)0,
+				offset = 0,
 				bit = -1,
 				bitwidth = -1,
 			};
@@ -327,7 +327,7 @@ namespace jalvetra
 				units = "mg/t",
 				word = "0.0212766",
 				scale = 0.0212766,
-				offset = (double)0,
+				offset = 0,
 				bit = -1,
 				bitwidth = -1,
 			};
@@ -349,7 +349,7 @@ namespace jalvetra
 				units = "ms",
 				word = "0.016",
 				scale = 0.016,
-				offset = (double)0,
+				offset = 0,
 				bit = -1,
 				bitwidth = -1,
 			};
@@ -369,7 +369,7 @@ namespace jalvetra
 				units = "ms",
 				word = "0.004",
 				scale = 0.004,
-				offset = (double)0,
+				offset = 0,
 				bit = -1,
 				bitwidth = -1,
 			};
@@ -391,7 +391,7 @@ namespace jalvetra
                 word = "0.004",
 				signed = true,
 				scale = 0.004,
-				offset = (double)0,
+				offset = 0,
 				bit = -1,
 				bitwidth = -1,
 			};
@@ -412,7 +412,7 @@ namespace jalvetra
 				command_length = -1,
 				value = "1",
 				scale = 1.0,
-				offset = (double)0,
+				offset = 0,
 				bit = -1,
 				bitwidth = -1,
 			};
@@ -431,7 +431,7 @@ namespace jalvetra
 				units = "",
 				value = "1",
 				scale = 1.0,
-				offset = (double)0,
+				offset = 0,
 				bit = -1,
 				bitwidth = -1,
 			};
@@ -453,7 +453,7 @@ namespace jalvetra
 				units = "percent",
 				value = "0.39215",
 				scale = 0.39215,
-				offset = (double)0,
+				offset = 0,
 				bit = -1,
 				bitwidth = -1,
 			};
@@ -473,7 +473,7 @@ namespace jalvetra
 				units = "percent",
 				value = "0.39215",
 				scale = 0.39215,
-				offset = (double)0,
+				offset = 0,
 				bit = -1,
 				bitwidth = -1,
 			};
@@ -493,7 +493,7 @@ namespace jalvetra
 				units = "percent",
 				value = " 0.39215 ",
 				scale = 0.39215,
-				offset = (double)0,
+				offset = 0,
 				bit = -1,
 				bitwidth = -1,
 			};
@@ -513,7 +513,7 @@ namespace jalvetra
 				units = "kpa",
 				value = " 12.15 ",
 				scale = 12.15,
-				offset = (double)0,
+				offset = 0,
 				bit = -1,
 				bitwidth = -1,
 			};
@@ -532,7 +532,7 @@ namespace jalvetra
 				units = "",
 				value = " 1 ",
 				scale = 1.0,
-				offset = (double)0,
+				offset = 0,
 				bit = -1,
 				bitwidth = -1,
 			};
@@ -551,7 +551,7 @@ namespace jalvetra
 				units = "",
 				value = " 1 ",
 				scale = 1.0,
-				offset = (double)0,
+				offset = 0,
 				bit = -1,
 				bitwidth = -1,
 			};
@@ -572,7 +572,7 @@ namespace jalvetra
 				command_length = 2,
 				value = "2",
 				scale = 1.0,
-				offset = (double)0,
+				offset = 0,
 				bit = -1,
 				bitwidth = -1,
 			};
@@ -595,7 +595,7 @@ namespace jalvetra
 				units = "km",
 				dword = "0.1",
 				scale = 0.1,
-				offset = (double)0,
+				offset = 0,
 				bit = -1,
 				bitwidth = -1,
 			};
@@ -613,7 +613,7 @@ namespace jalvetra
 				command_length = 2,
 				value = "2",
 				scale = 1.0,
-				offset = (double)0,
+				offset = 0,
 				bit = -1,
 				bitwidth = -1,
 			};
@@ -636,7 +636,7 @@ namespace jalvetra
 				units = "V",
 				word = "0.00487804878",
 				scale = 0.00487804878,
-				offset = (double)0,
+				offset = 0,
 				bit = -1,
 				bitwidth = -1,
 			};
@@ -661,7 +661,7 @@ namespace jalvetra
 				units = "",
 				word = "1",
 				scale = 1.0,
-				offset = (double)0,
+				offset = 0,
 				bit = -1,
 				bitwidth = -1,
 			};
@@ -681,7 +681,7 @@ namespace jalvetra
 				command_length = 2,
 				value = "2",
 				scale = 1.0,
-				offset = (double)0,
+				offset = 0,
 				bit = -1,
 				bitwidth = -1,
 			};
@@ -705,7 +705,7 @@ namespace jalvetra
 				units = "0ff/On",
 				value = "1",
 				scale = 1.0,
-				offset = (double)0,
+				offset = 0,
 				bit = 0,
 				bitwidth = -1,
 			};
@@ -727,7 +727,7 @@ namespace jalvetra
 				units = "0ff/On",
 				value = "1",
 				scale = 1.0,
-				offset = (double)0,
+				offset = 0,
 				bit = 0,
 				bitwidth = -1,
 			};
@@ -749,7 +749,7 @@ namespace jalvetra
 				units = "No/Yes",
 				value = "1",
 				scale = 1.0,
-				offset = (double)0,
+				offset = 0,
 				bit = 0,
 				bitwidth = -1,
 			};
@@ -772,7 +772,7 @@ namespace jalvetra
 				units = "No/Yes",
 				value = "1",
 				scale = 1.0,
-				offset = (double)0,
+				offset = 0,
 				bit = 0,
 				bitwidth = -1,
 			};
@@ -794,7 +794,7 @@ namespace jalvetra
 				units = "No/Yes",
 				value = "1",
 				scale = 1.0,
-				offset = (double)0,
+				offset = 0,
 				bit = 0,
 				bitwidth = -1,
 			};
@@ -816,7 +816,7 @@ namespace jalvetra
 				units = "No/Yes",
 				value = "1",
 				scale = 1.0,
-				offset = (double)0,
+				offset = 0,
 				bit = 0,
 				bitwidth = -1,
 			};
@@ -838,7 +838,7 @@ namespace jalvetra
 				units = "0ff/On",
 				value = "1",
 				scale = 1.0,
-				offset = (double)0,
+				offset = 0,
 				bit = 0,
 				bitwidth = -1,
 			};
@@ -860,7 +860,7 @@ namespace jalvetra
 				units = "0ff/On",
 				value = "1",
 				scale = 1.0,
-				offset = (double)0,
+				offset = 0,
 				bit = 0,
 				bitwidth = -1,
 			};
@@ -881,7 +881,7 @@ namespace jalvetra
 				units = "0ff/On",
 				value = "1",
 				scale = 1.0,
-				offset = (double)0,
+				offset = 0,
 				bit = 0,
 				bitwidth = -1,
 			};
@@ -904,7 +904,7 @@ namespace jalvetra
 				units = "kph",
 				value = "1",
 				scale = 1.0,
-				offset = (double)0,
+				offset = 0,
 				bit = -1,
 				bitwidth = -1,
 			};
@@ -922,7 +922,7 @@ namespace jalvetra
 				command_length = 2,
 				value = "2",
 				scale = 1.0,
-				offset = (double)0,
+				offset = 0,
 				bit = -1,
 				bitwidth = -1,
 			};
@@ -944,7 +944,7 @@ namespace jalvetra
 				units = "No/Yes",
 				value = "1",
 				scale = 1.0,
-				offset = (double)0,
+				offset = 0,
 				bit = 0,
 				bitwidth = -1,
 			};
@@ -966,7 +966,7 @@ namespace jalvetra
 				units = "No/Yes",
 				value = "1",
 				scale = 1.0,
-				offset = (double)0,
+				offset = 0,
 				bit = 0,
 				bitwidth = -1,
 			};
@@ -989,7 +989,7 @@ namespace jalvetra
 				units = "kph",
 				value = "1",
 				scale = 1.0,
-				offset = (double)0,
+				offset = 0,
 				bit = -1,
 				bitwidth = -1,
 			};
@@ -1012,7 +1012,7 @@ namespace jalvetra
 				command_length = -1,
 				value = "1",
 				scale = 1.0,
-				offset = (double)0,
+				offset = 0,
 				bit = -1,
 				bitwidth = -1,
 			};
@@ -1031,7 +1031,7 @@ namespace jalvetra
 				command_length = 2,
 				value = "2",
 				scale = 1.0,
-				offset = (double)0,
+				offset = 0,
 				bit = -1,
 				bitwidth = -1,
 			};
@@ -1053,7 +1053,7 @@ namespace jalvetra
 				units = "No/Yes",
 				value = "1",
 				scale = 1.0,
-				offset = (double)0,
+				offset = 0,
 				bit = 0,
 				bitwidth = -1,
 			};
@@ -1076,7 +1076,7 @@ namespace jalvetra
 				units = "rpm",
 				word = "1",
 				scale = 1.0,
-				offset = (double)0,
+				offset = 0,
 				bit = -1,
 				bitwidth = -1,
 			};
@@ -1100,7 +1100,7 @@ namespace jalvetra
 				units = "seconds",
 				dword = "0.1",
 				scale = 0.1,
-				offset = (double)0,
+				offset = 0,
 				bit = -1,
 				bitwidth = -1,
 			};
