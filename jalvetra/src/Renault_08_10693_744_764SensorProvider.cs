@@ -90,10 +90,10 @@ namespace jalvetra
                     mode = 0,
                     replyoffset = 0,
                     text_len = 0,
-                    command_length = (-1),
+                    command_length = -1,
                     scale = 1.0,
                     offset = 0.0,
-                    bit = (-1),
+                    bit = -1,
                     bitwidth = (-1)
                     };
                 elements.Add(p);
@@ -106,10 +106,10 @@ namespace jalvetra
                     rawcommand = "17FF00",
                     replyoffset = 0,
                     text_len = 0,
-                    command_length = (-1),
+                    command_length = -1,
                     scale = 1.0,
                     offset = 0.0,
-                    bit = (-1),
+                    bit = -1,
                     bitwidth = (-1)
                     };
                 elements.Add(p);
@@ -123,11 +123,11 @@ namespace jalvetra
                     rawcommand = "1902AF",
                     replyoffset = 0,
                     text_len = 0,
-                    command_length = (-1),
+                    command_length = -1,
                     milgroup = "Renault_08_10693",
                     scale = 1.0,
                     offset = 0.0,
-                    bit = (-1),
+                    bit = -1,
                     bitwidth = (-1)
                     };
                 elements.Add(p);
@@ -140,10 +140,10 @@ namespace jalvetra
                     rawcommand = "14FF00",
                     replyoffset = 0,
                     text_len = 0,
-                    command_length = (-1),
+                    command_length = -1,
                     scale = 1.0,
                     offset = 0.0,
-                    bit = (-1),
+                    bit = -1,
                     bitwidth = (-1)
                     };
                 elements.Add(p);
@@ -155,10 +155,10 @@ namespace jalvetra
                     rawcommand = "14FFFFFF",
                     replyoffset = 0,
                     text_len = 0,
-                    command_length = (-1),
+                    command_length = -1,
                     scale = 1.0,
                     offset = 0.0,
-                    bit = (-1),
+                    bit = -1,
                     bitwidth = (-1)
                     };
                 elements.Add(p);
@@ -176,11 +176,11 @@ namespace jalvetra
                     langs = { {"", new string[3]  } },
                     replyoffset = 0,
                     text_len = 0,
-                    command_length = (-1),
+                    command_length = -1,
                     units = "volts",
                     scale = 1.0,
                     offset = 0.0,
-                    bit = (-1),
+                    bit = -1,
                     bitwidth = (-1)
                     };
                 elements.Add(p);
@@ -197,11 +197,11 @@ namespace jalvetra
                               {"ru",  new string[] {"Температура  испарителя" , null , null}    }},
                     replyoffset = 0,
                     text_len = 0,
-                    command_length = (-1),
+                    command_length = -1,
                     units = "celsius",
                     scale = 1.0,
                     offset = 0.0,
-                    bit = (-1),
+                    bit = -1,
                     bitwidth = (-1)
                     };
                 elements.Add(p);
@@ -217,11 +217,11 @@ namespace jalvetra
                               {"ru", new string[] {"Наружная температура", null , null}}},
                     replyoffset = 0,
                     text_len = 0,
-                    command_length = (-1),
+                    command_length = -1,
                     units = "celsius",
                     scale = 1.0,
                     offset = 0.0,
-                    bit = (-1),
+                    bit = -1,
                     bitwidth = (-1)
                     };
                 elements.Add(p);
@@ -237,11 +237,11 @@ namespace jalvetra
                               {"ru", new string[] {"Установка pwm эл. вентилят. салона", null , null}}},
                     replyoffset = 0,
                     text_len = 0,
-                    command_length = (-1),
+                    command_length = -1,
                     units = "percent",
                     scale = 1.0,
                     offset = 0.0,
-                    bit = (-1),
+                    bit = -1,
                     bitwidth = (-1)
                     };
                 elements.Add(p);
@@ -256,11 +256,11 @@ namespace jalvetra
                               {"ru", new string[] {"Управление скоростью вентилятора", null , null}}},
                     replyoffset = 0,
                     text_len = 0,
-                    command_length = (-1),
+                    command_length = -1,
                     units = "volts",
                     scale = 1.0,
                     offset = 0.0,
-                    bit = (-1),
+                    bit = -1,
                     bitwidth = (-1)
                     };
                 elements.Add(p);
@@ -274,10 +274,10 @@ namespace jalvetra
 					eval = "get(6)",
                     replyoffset = 0,
                     text_len = 0,
-                    command_length = (-1),
+                    command_length = -1,
                     scale = 1.0,
                     offset = 0.0,
-                    bit = (-1),
+                    bit = -1,
                     bitwidth = (-1)
                     };
                 elements.Add(p);
@@ -293,12 +293,12 @@ namespace jalvetra
                               {"ru", new string[] {"Положение распределит. заслонки", null , null}}},  
                     replyoffset = 0,
                     text_len = 0,
-                    command_length = (-1),
+                    command_length = -1,
                     units = "percent",
                     value = "1",
                     scale = 1.0,
                     offset = 0.0,
-                    bit = (-1),
+                    bit = -1,
                     bitwidth = (7)
                     };
                 elements.Add(p);
@@ -311,10 +311,10 @@ namespace jalvetra
 					eval = "get(0)",
                     replyoffset = 0,
                     text_len = 0,
-                    command_length = (-1),
+                    command_length = -1,
                     scale = 1.0,
                     offset = 0.0,
-                    bit = (-1),
+                    bit = -1,
                     bitwidth = (-1)
                     };
                 elements.Add(p);
@@ -327,12 +327,12 @@ namespace jalvetra
                               {"ru", new string[] {"Зад полож э-дв прив засл распр воз поток", null , null}}}, 
                     replyoffset = 0,
                     text_len = 0,
-                    command_length = (-1),
+                    command_length = -1,
                     units = "percent",
                     value = "1",
                     scale = 1.0,
                     offset = 0.0,
-                    bit = (-1),
+                    bit = -1,
                     bitwidth = (7)
                     };
                 elements.Add(p);
@@ -345,10 +345,10 @@ namespace jalvetra
 					eval = "get(7)",
                     replyoffset = 0,
                     text_len = 0,
-                    command_length = (-1),
+                    command_length = -1,
                     scale = 1.0,
                     offset = 0.0,
-                    bit = (-1),
+                    bit = -1,
                     bitwidth = (-1)
                     };
                 elements.Add(p);
@@ -361,12 +361,12 @@ namespace jalvetra
                               {"ru", new string[] {"Положение левой смесит. заслонки" , null , null}}}, 
                     replyoffset = 0,
                     text_len = 0,
-                    command_length = (-1),
+                    command_length = -1,
                     units = "percent",
                     value = "1",
                     scale = 1.0,
                     offset = 0.0,
-                    bit = (-1),
+                    bit = -1,
                     bitwidth = (7)
                     };
                 elements.Add(p);
@@ -379,10 +379,10 @@ namespace jalvetra
 					eval = "get(1)",
                     replyoffset = 0,
                     text_len = 0,
-                    command_length = (-1),
+                    command_length = -1,
                     scale = 1.0,
                     offset = 0.0,
-                    bit = (-1),
+                    bit = -1,
                     bitwidth = (-1)
                     };
                 elements.Add(p);
@@ -395,12 +395,12 @@ namespace jalvetra
                               {"ru",  new string[] {"Задан пол эл/дв прив лев зас см возд пот", null , null}}},  
                     replyoffset = 0,
                     text_len = 0,
-                    command_length = (-1),
+                    command_length = -1,
                     units = "percent",
                     value = "1",
                     scale = 1.0,
                     offset = 0.0,
-                    bit = (-1),
+                    bit = -1,
                     bitwidth = (7)
                     };
                 elements.Add(p);
@@ -413,10 +413,10 @@ namespace jalvetra
 					eval = "get(10)",
                     replyoffset = 0,
                     text_len = 0,
-                    command_length = (-1),
+                    command_length = -1,
                     scale = 1.0,
                     offset = 0.0,
-                    bit = (-1),
+                    bit = -1,
                     bitwidth = (-1)
                     };
                 elements.Add(p);
@@ -429,12 +429,12 @@ namespace jalvetra
                               {"ru",  new string[] {"Положение правой смесит. заслонки", null , null}}},                       
                     replyoffset = 0,
                     text_len = 0,
-                    command_length = (-1),
+                    command_length = -1,
                     units = "percent",
                     value = "1",
                     scale = 1.0,
                     offset = 0.0,
-                    bit = (-1),
+                    bit = -1,
                     bitwidth = (7)
                     };
                 elements.Add(p);
@@ -447,10 +447,10 @@ namespace jalvetra
 					eval = "get(4)",
                     replyoffset = 0,
                     text_len = 0,
-                    command_length = (-1),
+                    command_length = -1,
                     scale = 1.0,
                     offset = 0.0,
-                    bit = (-1),
+                    bit = -1,
                     bitwidth = (-1)
                     };
                 elements.Add(p);
@@ -463,12 +463,12 @@ namespace jalvetra
                               {"ru",  new string[] {"Задан пол эл/дв прив пр засл см возд пот", null , null}}},
                     replyoffset = 0,
                     text_len = 0,
-                    command_length = (-1),
+                    command_length = -1,
                     units = "percent",
                     value = "1",
                     scale = 1.0,
                     offset = 0.0,
-                    bit = (-1),
+                    bit = -1,
                     bitwidth = (7)
                     };
                 elements.Add(p);
@@ -481,10 +481,10 @@ namespace jalvetra
 					eval = "get(9)",
                     replyoffset = 0,
                     text_len = 0,
-                    command_length = (-1),
+                    command_length = -1,
                     scale = 1.0,
                     offset = 0.0,
-                    bit = (-1),
+                    bit = -1,
                     bitwidth = (-1)
                     };
                 elements.Add(p);
@@ -497,12 +497,12 @@ namespace jalvetra
                               {"ru", new string[] {"Положение заслонки рециркуляции", null , null}}},
                     replyoffset = 0,
                     text_len = 0,
-                    command_length = (-1),
+                    command_length = -1,
                     units = "percent",
                     value = "1",
                     scale = 1.0,
                     offset = 0.0,
-                    bit = (-1),
+                    bit = -1,
                     bitwidth = (7)
                     };
                 elements.Add(p);
@@ -515,10 +515,10 @@ namespace jalvetra
 					eval = "get(3)",
                     replyoffset = 0,
                     text_len = 0,
-                    command_length = (-1),
+                    command_length = -1,
                     scale = 1.0,
                     offset = 0.0,
-                    bit = (-1),
+                    bit = -1,
                     bitwidth = (-1)
                     };
                 elements.Add(p);
@@ -531,12 +531,12 @@ namespace jalvetra
                               {"ru", new string[] {"Задан пол эл/дв прив засл рецирк воздуха", null , null}}},
                     replyoffset = 0,
                     text_len = 0,
-                    command_length = (-1),
+                    command_length = -1,
                     units = "percent",
                     value = "1",
                     scale = 1.0,
                     offset = 0.0,
-                    bit = (-1),
+                    bit = -1,
                     bitwidth = (7)
                     };
                 elements.Add(p);
@@ -550,10 +550,10 @@ namespace jalvetra
 					eval = "50*get(12)",
                     replyoffset = 0,
                     text_len = 0,
-                    command_length = (-1),
+                    command_length = -1,
                     scale = 1.0,
                     offset = 0.0,
-                    bit = (-1),
+                    bit = -1,
                     bitwidth = (-1)
                     };
                 elements.Add(p);
@@ -567,12 +567,12 @@ namespace jalvetra
                               {"ru", new string[] {"Левый датчик интенс. солн. освещения",  null , null}}},
                     replyoffset = 0,
                     text_len = 0,
-                    command_length = (-1),
+                    command_length = -1,
                     units = "W/mÂ²",
                     value = "1",
                     scale = 1.0,
                     offset = 0.0,
-                    bit = (-1),
+                    bit = -1,
                     bitwidth = (5)
                     };
                 elements.Add(p);
@@ -585,10 +585,10 @@ namespace jalvetra
 						eval = "50*get(13)",
                     replyoffset = 0,
                     text_len = 0,
-                    command_length = (-1),
+                    command_length = -1,
                     scale = 1.0,
                     offset = 0.0,
-                    bit = (-1),
+                    bit = -1,
                     bitwidth = (-1)
                     };
                 elements.Add(p);
@@ -601,12 +601,12 @@ namespace jalvetra
                               {"ru", new string[] {"Правый датчик интенс. солн. освещения",  null , null}}},
                     replyoffset = 0,
                     text_len = 0,
-                    command_length = (-1),
+                    command_length = -1,
                     units = "W/mÂ²",
                     value = "1",
                     scale = 1.0,
                     offset = 0.0,
-                    bit = (-1),
+                    bit = -1,
                     bitwidth = (5)
                     };
                 elements.Add(p);
@@ -622,11 +622,11 @@ namespace jalvetra
                               {"ru", new string[] {"Ночной уровень освещения", null , null}}},
                     replyoffset = 0,
                     text_len = 0,
-                    command_length = (-1),
+                    command_length = -1,
                     units = "percent",
                     scale = 1.0,
                     offset = 0.0,
-                    bit = (-1),
+                    bit = -1,
                     bitwidth = (-1)
                     };
                 elements.Add(p);
@@ -641,11 +641,11 @@ namespace jalvetra
                               {"ru", new string[] {"Влажность", null , null}}},
                     replyoffset = 0,
                     text_len = 0,
-                    command_length = (-1),
+                    command_length = -1,
                     units = "percent",
                     scale = 1.0,
                     offset = 0.0,
-                    bit = (-1),
+                    bit = -1,
                     bitwidth = (-1)
                     };
                 elements.Add(p);
@@ -660,11 +660,11 @@ namespace jalvetra
                               {"ru", new string[] {"Внутренняя температура", null , null}}},
                     replyoffset = 0,
                     text_len = 0,
-                    command_length = (-1),
+                    command_length = -1,
                     units = "celsius",
                     scale = 1.0,
                     offset = 0.0,
-                    bit = (-1),
+                    bit = -1,
                     bitwidth = (-1)
                     };
                 elements.Add(p);
@@ -681,11 +681,11 @@ namespace jalvetra
                               {"ru", new string[] {"Пробег а/м при последнем появл. неиспр.", null , null}}},
                     replyoffset = 0,
                     text_len = 0,
-                    command_length = (-1),
+                    command_length = -1,
                     units = "km",
                     scale = 1.0,
                     offset = 0.0,
-                    bit = (-1),
+                    bit = -1,
                     bitwidth = (-1)
                     };
                 elements.Add(p);
@@ -703,7 +703,7 @@ namespace jalvetra
                 value = "2", // this works like mode 2, PID 21. This means we compare only first 2 bytes against command
                 scale = 1.0,
                 offset = 0.0,
-                bit = (-1),
+                bit = -1,
                 bitwidth = (-1)
                     };
                 elements.Add(p);
@@ -718,7 +718,7 @@ namespace jalvetra
                 value = "2", // this works like mode 2, PID 21. This means we compare only first 2 bytes against command
                 scale = 1.0,
                 offset = 0.0,
-                bit = (-1),
+                bit = -1,
                 bitwidth = (-1)
                     };
                 elements.Add(p);
@@ -734,7 +734,7 @@ namespace jalvetra
                 value = "3", // this works like mode 19, PID 06FF. This means we compare only first 3 bytes against command
                 scale = 1.0,
                 offset = 0.0,
-                bit = (-1),
+                bit = -1,
                 bitwidth = (-1)
                     };
                 elements.Add(p);
@@ -749,7 +749,7 @@ namespace jalvetra
                 value = "2", // this works like mode 2, PID 21. This means we compare only first 2 bytes against command
                 scale = 1.0,
                 offset = 0.0,
-                bit = (-1),
+                bit = -1,
                 bitwidth = (-1)
                     };
                 elements.Add(p);
@@ -764,7 +764,7 @@ namespace jalvetra
                 value = "2", // this works like mode 2, PID 21. This means we compare only first 2 bytes against command
                 scale = 1.0,
                 offset = 0.0,
-                bit = (-1),
+                bit = -1,
                 bitwidth = (-1)
                     };
                 elements.Add(p);
@@ -778,10 +778,10 @@ namespace jalvetra
                     langs = { {"",  new string[3]}},
                     replyoffset = 0,
                     text_len = 0,
-                    command_length = (-1),
+                    command_length = -1,
                     scale = 1.0,
                     offset = 0.0,
-                    bit = (-1),
+                    bit = -1,
                     bitwidth = (-1)
                     };
                 elements.Add(p);
@@ -795,11 +795,11 @@ namespace jalvetra
                           {"ru", new string[] {"ЗАПРОС КОНДИЦИОНИРОВАНИЯ ВОЗДУХА", null , null}}},
                 replyoffset = 0,
                 text_len = 0,
-                command_length = (-1),
+                command_length = -1,
                 value = "1",
                 scale = 1.0,
                 offset = 0.0,
-                bit = (4),
+                bit = 4,
                 bitwidth = (-1)
                 };
             elements.Add(p);
@@ -814,7 +814,7 @@ namespace jalvetra
                     value = "2", // this works like mode 2, PID 21. This means we compare only first 2 bytes against command
                     scale = 1.0,
                     offset = 0.0,
-                    bit = (-1),
+                    bit = -1,
                     bitwidth = (-1)
                     };
                 elements.Add(p);
@@ -828,10 +828,10 @@ namespace jalvetra
                     langs = { {"", new string[3]}},
                         replyoffset = 0,
                         text_len = 0,
-                        command_length = (-1),
+                        command_length = -1,
                     scale = 1.0,
                     offset = 0.0,
-                    bit = (-1),
+                    bit = -1,
                     bitwidth = (-1)
                     };
                 elements.Add(p);
@@ -845,11 +845,11 @@ namespace jalvetra
                               {"ru", new string[] {"РАБОТА КОНД. ЗАПРЕЩЕНА КОМП. ВПРЫСКА", null , null}}},
                     replyoffset = 0,
                     text_len = 0,
-                    command_length = (-1),
+                    command_length = -1,
                     value = "1",
                     scale = 1.0,
                     offset = 0.0,
-                    bit = (2),
+                    bit = 2,
                     bitwidth = (-1)
                     };
                 elements.Add(p);
@@ -864,11 +864,11 @@ namespace jalvetra
                               {"ru", new string[] {"РАБОТАЮЩИЙ ДВИГАТЕЛЬ", null , null}}},
                     replyoffset = 0,
                     text_len = 0,
-                    command_length = (-1),
+                    command_length = -1,
                     value = "1",
                     scale = 1.0,
                         offset = 0.0,
-                    bit = (-1),
+                    bit = -1,
                     bitwidth = (2)
                     };
                 elements.Add(p);
@@ -883,7 +883,7 @@ namespace jalvetra
                     value = "2", // this works like mode 2, PID 21. This means we compare only first 2 bytes against command
                     scale = 1.0,
                     offset = 0.0,
-                    bit = (-1),
+                    bit = -1,
                     bitwidth = (-1)
                     };
                 elements.Add(p);
@@ -897,10 +897,10 @@ namespace jalvetra
                     langs = { {"", new string[3]}},
                         replyoffset = 0,
                         text_len = 0,
-                        command_length = (-1),
+                        command_length = -1,
                     scale = 1.0,
                     offset = 0.0,
-                    bit = (-1),
+                    bit = -1,
                     bitwidth = (-1)
                     };
                 elements.Add(p);
@@ -914,11 +914,11 @@ namespace jalvetra
                           {"ru", new string[] {"ЗАПРОС НА ВКЛ ОБОГРЕВА ЗАДНЕГО СТЕКЛА", null , null}}},
                 replyoffset = 0,
                 text_len = 0,
-                command_length = (-1),
+                command_length = -1,
                 value = "1",
                 scale = 1.0,
                 offset = 0.0,
-                bit = (3),
+                bit = 3,
                 bitwidth = (-1)
                 };
             elements.Add(p);
@@ -932,11 +932,11 @@ namespace jalvetra
                               {"ru",  new string[] {"ВЕНТИЛЯТОР САЛОНА"        , null , null}}},
                 replyoffset = 0,
                 text_len = 0,
-                command_length = (-1),
+                command_length = -1,
                 value = "1",
                 scale = 1.0,
                 offset = 0.0,
-                bit = (7),
+                bit = 7,
                 bitwidth = (-1)
                     };
                 elements.Add(p);
@@ -952,7 +952,7 @@ namespace jalvetra
                 value = "2", // this works like mode 2, PID 21. This means we compare only first 2 bytes against command
                 scale = 1.0,
                 offset = 0.0,
-                bit = (-1),
+                bit = -1,
                 bitwidth = (-1)
                     };
                 elements.Add(p);
@@ -966,10 +966,10 @@ namespace jalvetra
                     langs = { {"", new string[3]}},
                         replyoffset = 0,
                         text_len = 0,
-                        command_length = (-1),
+                        command_length = -1,
                     scale = 1.0,
                     offset = 0.0,
-                    bit = (-1),
+                    bit = -1,
                     bitwidth = (-1)
                     };
                 elements.Add(p);
@@ -984,11 +984,11 @@ namespace jalvetra
                           {"ru", new string[] {"ТИП НАГРЕВАТЕЛЬНЫХ РЕЗИСТОРОВ", null , null}}},
                 replyoffset = 0,
                 text_len = 0,
-                command_length = (-1),
+                command_length = -1,
                 value = "1",
                 scale = 1.0,
                 offset = 0.0,
-                bit = (-1),
+                bit = -1,
                 bitwidth = (-1)
                 };
             elements.Add(p);
@@ -1003,7 +1003,7 @@ namespace jalvetra
                 value = "2", // this works like mode 2, PID 21. This means we compare only first 2 bytes against command
                 scale = 1.0,
                 offset = 0.0,
-                bit = (-1),
+                bit = -1,
                 bitwidth = (-1)
                     };
                 elements.Add(p);
@@ -1017,10 +1017,10 @@ namespace jalvetra
                     langs = { {"", new string[3]}},
                         replyoffset = 0,
                         text_len = 0,
-                        command_length = (-1),
+                        command_length = -1,
                     scale = 1.0,
                     offset = 0.0,
-                    bit = (-1),
+                    bit = -1,
                     bitwidth = (-1)
                     };
                 elements.Add(p);
@@ -1034,11 +1034,11 @@ namespace jalvetra
                           {"ru", new string[] {"ДАТЧИК ТОКСИЧНОСТИ ВОЗДУХА", null , null}}},
                 replyoffset = 0,
                 text_len = 0,
-                command_length = (-1),
+                command_length = -1,
                 value = "1",
                 scale = 1.0,
                 offset = 0.0,
-                bit = (-1),
+                bit = -1,
                 bitwidth = (-1)
                 };
             elements.Add(p);
@@ -1054,7 +1054,7 @@ namespace jalvetra
                     value = "2", // this works like mode 2, PID 21. This means we compare only first 2 bytes against command
                     scale = 1.0,
                     offset = 0.0,
-                    bit = (-1),
+                    bit = -1,
                     bitwidth = (-1)
                     };
                 elements.Add(p);
@@ -1068,10 +1068,10 @@ namespace jalvetra
                     langs = { {"", new string[3]}},
                         replyoffset = 0,
                         text_len = 0,
-                        command_length = (-1),
+                        command_length = -1,
                     scale = 1.0,
                     offset = 0.0,
-                    bit = (-1),
+                    bit = -1,
                     bitwidth = (-1)
                     };
                 elements.Add(p);
@@ -1085,11 +1085,11 @@ namespace jalvetra
                           {"ru", new string[] {"ВЕРСИЯ ДИАГНОСТИКИ",   null , null}}},
                 replyoffset = 0,
                 text_len = 0,
-                command_length = (-1),
+                command_length = -1,
                 value = "1",
                 scale = 1.0,
                 offset = 0.0,
-                bit = (-1),
+                bit = -1,
                 bitwidth = (-1)
                 };
             elements.Add(p);
@@ -1102,11 +1102,11 @@ namespace jalvetra
                               {"ru", new string[] {"ВЕРСИЯ ДИАГНОСТИКИ",   null , null}}},
                     replyoffset = 0,
                     text_len = 0,
-                    command_length = (-1),
+                    command_length = -1,
                     value = "1",
                     scale = 1.0,
                     offset = 0.0,
-                    bit = (-1),
+                    bit = -1,
                     bitwidth = (-1)
                     };
                 elements.Add(p);

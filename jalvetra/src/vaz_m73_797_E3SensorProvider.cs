@@ -79,9 +79,9 @@ namespace jalvetra
 				command_length = -1,
 				value = "1",
 				scale = 1,
-				offset = (0),
-				bit = (0),
-				bitwidth = (-1),
+				offset = 0,
+				bit = 0,
+				bitwidth = -1,
 			});
 			//##########################################################
 			list.Add(new ECUXMLParameterElement
@@ -96,9 +96,9 @@ namespace jalvetra
 				command_length = -1,
 				value = "1",
 				scale = 1,
-				offset = (0),
-				bit = (-1),
-				bitwidth = (-1),
+				offset = 0,
+				bit = -1,
+				bitwidth = -1,
 			});
 			//##########################################################
 			list.Add(new ECUXMLParameterElement
@@ -113,9 +113,9 @@ namespace jalvetra
 				command_length = -1,
 				value = "0",
 				scale = 0,
-				offset = (0),
-				bit = (0),
-				bitwidth = (-1),
+				offset = 0,
+				bit = 0,
+				bitwidth = -1,
 			});
 
 			//##########################################################
@@ -131,9 +131,9 @@ namespace jalvetra
 				command_length = -1,
 				value = "1",
 				scale = 1,
-				offset = (0),
-				bit = (1),
-				bitwidth = (-1),
+				offset = 0,
+				bit = 1,
+				bitwidth = -1,
 			});
 
 			//##########################################################
@@ -149,9 +149,9 @@ namespace jalvetra
 				command_length = -1,
 				value = "1",
 				scale = 1,
-				offset = (0),
-				bit = (2),
-				bitwidth = (-1),
+				offset = 0,
+				bit = 2,
+				bitwidth = -1,
 			});
 			//##########################################################
 			list.Add(new ECUXMLParameterElement
@@ -166,9 +166,9 @@ namespace jalvetra
 				command_length = -1,
 				value = "1",
 				scale = 1,
-				offset = (0),
-				bit = (3),
-				bitwidth = (-1),
+				offset = 0,
+				bit = 3,
+				bitwidth = -1,
 			});
 			//##########################################################
 			list.Add(new ECUXMLParameterElement
@@ -184,9 +184,9 @@ namespace jalvetra
 				units = "rpm",
 				value = " 10 ",
 				scale = 10,
-				offset = (0),
-				bit = (-1),
-				bitwidth = (-1),
+				offset = 0,
+				bit = -1,
+				bitwidth = -1,
 			});
 			//##########################################################
 			list.Add(new ECUXMLParameterElement
@@ -202,9 +202,9 @@ namespace jalvetra
 				units = "volts",
 				value = " 0.00521 ",
 				scale = 0.00521,
-				offset = (-0.2),
-				bit = (-1),
-				bitwidth = (-1),
+				offset = -0.2,
+				bit = -1,
+				bitwidth = -1,
 			});
 			//##########################################################
 			list.Add(new ECUXMLParameterElement
@@ -220,9 +220,9 @@ namespace jalvetra
 				units = "seconds",
 				value = " 0.004 ",
 				scale = 0.004,
-				offset = (0),
-				bit = (-1),
-				bitwidth = (-1),
+				offset = 0,
+				bit = -1,
+				bitwidth = -1,
 			});
 
 			//##########################################################
@@ -240,9 +240,9 @@ namespace jalvetra
 				value = " 0.01 ",
 				signed = true,
 				scale = 0.01,
-				offset = (0),
-				bit = (-1),
-				bitwidth = (-1),
+				offset = 0,
+				bit = -1,
+				bitwidth = -1,
 			});
 
 			//##########################################################
@@ -259,9 +259,9 @@ namespace jalvetra
 				units = "seconds",
 				value = " 0.00390625 ",
 				scale = 0.00390625,
-				offset = (0),
-				bit = (-1),
-				bitwidth = (-1),
+				offset = 0,
+				bit = -1,
+				bitwidth = -1,
 			});
 			//##########################################################
 			list.Add(new ECUXMLParameterElement
@@ -278,8 +278,8 @@ namespace jalvetra
 				word = " 0.00019073486328125 ",
 				scale = 0.00019073486328125,
 				offset = (- 6.25),
-				bit = (-1),
-				bitwidth = (-1),
+				bit = -1,
+				bitwidth = -1,
 			});
 			//##########################################################
 			list.Add(new ECUXMLParameterElement
@@ -295,9 +295,9 @@ namespace jalvetra
 				units = "volts",
 				word = "0.004885",
 				scale = 0.004885,
-				offset = (0),
-				bit = (-1),
-				bitwidth = (-1),
+				offset = 0,
+				bit = -1,
+				bitwidth = -1,
 			});
 			//##########################################################
 			list.Add(new ECUXMLParameterElement
@@ -313,9 +313,9 @@ namespace jalvetra
 				units = "Om",
 				word = "2",
 				scale = 2,
-				offset = (0),
-				bit = (-1),
-				bitwidth = (-1),
+				offset = 0,
+				bit = -1,
+				bitwidth = -1,
 			});
 			// Worked scalings: RPMXX raw 80 gives 80 × 10 = 800 rpm. Oxygen_b1s2 raw 100 gives 100
 			// × 0.00521 − 0.2 = 0.321 V. RoughRoad word 32768 gives 32768 × 0.00019073486328125 −
