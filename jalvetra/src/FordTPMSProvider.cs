@@ -31,8 +31,7 @@ namespace jalvetra
 
 			int i = 0;
 			while (i < sensors.Length) {
-				var sensor = sensors [i];
-				registry.Add(sensor);
+				registry.Add(sensors[i]);
 				i++;				
 			}
 		}

@@ -43,9 +43,7 @@ namespace jalvetra
 						// If the file path contains any of rootpath's' additional paths, then skip processing this file as these files will
 						// taken care as part of processing of rest of the rootpath.
 						var list = _paths.GetRange(1, _paths.Count - 1);
-						var list1 = list.Where(p => file.StartsWith(p));
-						var any = list1.Any();
-						if (any)
+						if (list.Where(p => file.StartsWith(p)).Any())
 							continue;
 					}
 					pathMappings[mapping] = file;
@@ -61,9 +59,7 @@ namespace jalvetra
 			//lets reset the pathMapping list
 			SetupPathMappings();
 
-			var b = pathMappings.ContainsKey(filename);
-
-			return b;
+			return pathMappings.ContainsKey(filename);
 		}
 
 		public string[] List(string dir, string suffix = null)

@@ -131,7 +131,7 @@ namespace jalvetra
 
 			if(waitingForEngineStateError && state == 3)
 			{
-				var odometerValue = (double) JALVETRAFactory.Registry.Sensor("ECUOdometer").Value;
+				var odometerValue = JALVETRAFactory.Registry.Sensor("ECUOdometer").Value;
 				waitingForEngineStateError = false;
 
 				SuggestToEnterMissingTrip(odometerValue);

@@ -63,9 +63,7 @@ namespace lorvolia
             {
                 // Unchecked rows are built without the recycled view, so a highlight from an
                 // earlier checked row is not carried over.
-                TextView view2 = base.GetDropDownView(position, null, parent) as TextView;
-
-                return view2;
+                return base.GetDropDownView(position, null, parent) as TextView;
             }
 
             int defaultDropdownColor = 17301602;

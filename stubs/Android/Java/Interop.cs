@@ -121,8 +121,7 @@ namespace Java.Interop
 
             public unsafe JniObjectReference InvokeObjectMethod(string encodedMember, JniArgumentValue* parameters)
             {
-                object result = Jni.JavaVM.Invoke(members.JavaType, null, encodedMember, parameters);
-                return new JniObjectReference(Jni.JavaVM.NewRef(result));
+                return new JniObjectReference(Jni.JavaVM.NewRef(Jni.JavaVM.Invoke(members.JavaType, null, encodedMember, parameters)));
             }
         }
 
