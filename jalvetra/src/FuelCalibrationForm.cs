@@ -29,9 +29,9 @@ namespace jalvetra
             Sensor s = JALVETRAFactory.Registry.Sensor("FuelConsumed_tank");
 
 
-            controlsToHideList.Add((Control)AddLabel("Primary"));
+            controlsToHideList.Add(AddLabel("Primary"));
             this.l_Primary = AddLabel("");
-            controlsToHideList.Add((Control)l_Primary);
+            controlsToHideList.Add(l_Primary);
             TextBox ftank_tb = AddTextBox("fuelTankCapacity", 1);
             ftank_tb.Text = Helpers.ToString0DNF(JALVETRAFactory.uConverter.Convert("liters", JALVETRAFactory.config.FuelTankCapacity));
             TextBox fuelc_tb = AddTextBox("fuelConsumedFromTank", 1);
@@ -42,22 +42,22 @@ namespace jalvetra
 
             this.AddSplitter();
 
-            Sensor spr = JALVETRAFactory.Registry.Sensor("FuelConsumed_tank_secondary");
-            controlsToHideList.Add((Control)AddLabel("Secondary"));
+            Sensor consumedSecondary = JALVETRAFactory.Registry.Sensor("FuelConsumed_tank_secondary");
+            controlsToHideList.Add(AddLabel("Secondary"));
             this.l_Secondary = AddLabel("");
 
-            controlsToHideList.Add((Control)l_Secondary);
+            controlsToHideList.Add(l_Secondary);
             TextBox ftank_tb_sec = AddTextBox("fuelTankCapacity_Secondary", 1);
             ftank_tb_sec.Text = Helpers.ToString0DNF(JALVETRAFactory.uConverter.Convert("liters", JALVETRAFactory.config.FuelTankCapacity_Secondary));
             controlsToHideList.Add(Get("fuelTankCapacity_Secondary"));
-            controlsToHideList.Add((Control)ftank_tb_sec);
+            controlsToHideList.Add(ftank_tb_sec);
             TextBox fuelc_tb_sec = AddTextBox("fuelConsumedFromTank_Secondary", 1);
-            if (spr != null && spr.Valid)
+            if (consumedSecondary != null && consumedSecondary.Valid)
             {
-                fuelc_tb_sec.Text = Helpers.ToString1DNF(JALVETRAFactory.uConverter.Convert("liters", spr.Value));
+                fuelc_tb_sec.Text = Helpers.ToString1DNF(JALVETRAFactory.uConverter.Convert("liters", consumedSecondary.Value));
             }
             controlsToHideList.Add(Get("fuelConsumedFromTank_Secondary"));
-            controlsToHideList.Add((Control)fuelc_tb_sec);
+            controlsToHideList.Add(fuelc_tb_sec);
 
             if (!JALVETRAFactory.config.CurrentVehicle.DoubleFueled)
             {

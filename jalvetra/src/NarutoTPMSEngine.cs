@@ -93,7 +93,7 @@ namespace jalvetra
             // needs two bytes.
             while(i < buffer_pos - 1)
             {
-                if (buffer[i] == 0x55 && buffer[i + 1] == unchecked((byte)0xAA))
+                if (buffer[i] == 0x55 && buffer[i + 1] == 0xAA)
                 {
                     break;
                 }
@@ -147,10 +147,10 @@ namespace jalvetra
                 lastASHash = Registry.ActiveSensors.GetHashCode();
                 this.tireSensors = Registry.ActiveSensors.Where(s => s.sensor is NarutoTireSensor).Select(s => s.sensor as NarutoTireSensor).OrderBy(s => s.WheelID).ToArray();
             }
-            NarutoTireSensor ss = this.tireSensors.FirstOrDefault(s => s.WheelID == wid);
-            if (ss != null)
+            NarutoTireSensor tireSensor = this.tireSensors.FirstOrDefault(s => s.WheelID == wid);
+            if (tireSensor != null)
             {
-                ss.SetRawValue(data, start, l);
+                tireSensor.SetRawValue(data, start, l);
             }
             else
             {

@@ -166,9 +166,9 @@ namespace jalvetra
 
 		public static bool SameYear(long ts1, long ts2)
 		{
-			int m1 = DateTimeMs.ToDateTime(ts1).Year;
-			int m2 = DateTimeMs.ToDateTime(ts2).Year;
-			return m1 == m2;
+			int y1 = DateTimeMs.ToDateTime(ts1).Year;
+			int y2 = DateTimeMs.ToDateTime(ts2).Year;
+			return y1 == y2;
 		}
 
 		public static string[] TimeRanges = new[] { DAY, WEEK, MONTH, YEAR, ALLTIME };

@@ -287,12 +287,12 @@ namespace jalvetra
 
         private string CalculateSpeedCorrection()
         {            
-            double bigCircumference     = GetCurrentWheelCircumference();
+            double currentCircumference     = GetCurrentWheelCircumference();
             double originalCircumference= GetFactoryWeelCircumference();
             // This is the ratio of the active wheel's circumference to the factory wheel's. It is
             // exactly 1 while factory tires are active. A larger custom wheel gives a value above
             // 1.
-            double correction   = bigCircumference / originalCircumference;
+            double correction   = currentCircumference / originalCircumference;
             return correction.ToString2DNF();
         }
 
@@ -308,17 +308,17 @@ namespace jalvetra
             // Aspect ratio is a percent of tread width. For 205/55 R16, the sidewall is 0.205 m ×
             // 0.55 = 0.11275 m.
             double tireHeight       = double.Parse(_customTireHeight.Text, UC.DNF) / 100;
-            double tireWidth4Height = double.Parse(_customTireWidth .Text, UC.DNF) / 1000 * tireHeight;
-            return CalculateWeelCircumference(rimDiameter, tireWidth4Height);
+            double sidewallHeight = double.Parse(_customTireWidth .Text, UC.DNF) / 1000 * tireHeight;
+            return CalculateWeelCircumference(rimDiameter, sidewallHeight);
         }
 
         private double GetFactoryWeelCircumference()
         {
             double rimDiameter      = GetRimDiameter    (_factoryRimSize.Text);
             double tireHeight       = double.Parse(_factoryTireHeight.Text, UC.DNF) / 100;
-            double tireWidth4Height = double.Parse(_factoryTireWidth .Text, UC.DNF) / 1000 * tireHeight;
+            double sidewallHeight = double.Parse(_factoryTireWidth .Text, UC.DNF) / 1000 * tireHeight;
 
-            return CalculateWeelCircumference(rimDiameter, tireWidth4Height);
+            return CalculateWeelCircumference(rimDiameter, sidewallHeight);
         }
 
         private double GetRimDiameter(string rimSize)
@@ -329,10 +329,10 @@ namespace jalvetra
             return UnitsConverter.Convert("inch", "meter", rimDiameterInInches);
         }
 
-        private double CalculateWeelCircumference(double rimDiametr, double tireWidth)
+        private double CalculateWeelCircumference(double rimDiametr, double sidewallHeight)
         {
             // Two sidewalls plus the rim. For 205/55 R16: π × (0.4064 + 0.2255) ≈ 1.985 m.
-            return Math.PI * (rimDiametr + 2*tireWidth);
+            return Math.PI * (rimDiametr + 2*sidewallHeight);
         }
 
         private string[] GetRimSizeList()
@@ -498,12 +498,12 @@ namespace jalvetra
         void AssignComboBoxItem(ComboBox p, string value)
         {
             //select the item starting with value; if there is none, add a new item with the value
-            string ps = p.Items.OfType<string>().FirstOrDefault(s=>s.StartsWith(value+" "));
+            string matchingItem = p.Items.OfType<string>().FirstOrDefault(s=>s.StartsWith(value+" "));
             // A stored value found in the list selects the descriptive item, and saving strips the
             // description again.
-            if(ps!=null)
+            if(matchingItem!=null)
             {
-                p.SelectedItem = ps;    
+                p.SelectedItem = matchingItem;    
             }else
             {
                 p.Items.Add(value);

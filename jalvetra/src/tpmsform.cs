@@ -99,16 +99,16 @@ namespace jalvetra
                 {
                     tpmsPort.Enabled = false;
 
-                    Sensor s1 = JALVETRAFactory.Registry.Sensors.FirstOrDefault(x => x.Name.StartsWith("TireSensor"));
+                    Sensor tireSensor = JALVETRAFactory.Registry.Sensors.FirstOrDefault(x => x.Name.StartsWith("TireSensor"));
                     
-                    if (s1 == null)
+                    if (tireSensor == null)
                     {
                         l_State.Visible = true;
                         l_State.Text = t("TPMSForm.err");
                         l_State.ForeColor = ColorErr;
                     }
                     else
-                    if (s1 != null && !s1.Valid)
+                    if (tireSensor != null && !tireSensor.Valid)
                     {
                         l_State.Visible = true;
                         l_State.Text = t("TPMSForm.warn");
@@ -199,7 +199,7 @@ namespace jalvetra
                 if (cport != null) cport_str = cport.Uri ?? ""; else cport_str = JALVETRAFactory.config["tpms-port"] ?? "";
 
 
-				var upr = AndroidBlueToothStream.ParseUrl(cport_str);
+				var urlParts = AndroidBlueToothStream.ParseUrl(cport_str);
 				// The saved value is a full URL that may carry a pin, so a port matches if its URI
 				// appears anywhere within it.
 				cport = tpmsPorts.FirstOrDefault(p => cport_str.Contains(p.Uri) );
@@ -207,13 +207,13 @@ namespace jalvetra
 				// setting stays selectable.
 				if(cport==null)
 				{
-					cport = new PortDesc(cport_str, upr[0], PortType.BlueTooth);
-					cport.Pin = upr[2];
+					cport = new PortDesc(cport_str, urlParts[0], PortType.BlueTooth);
+					cport.Pin = urlParts[2];
 					tpmsPorts.Add(cport);
 				}
 				else
 				{
-					cport.Pin = upr[2];
+					cport.Pin = urlParts[2];
 				}
 
 				// Items are matched to ports by name, and nameless ports are never shown; a copy of the

@@ -133,8 +133,8 @@ namespace jalvetra
             foreach (VehicleFormData.PatchMethod p in VehicleFormData.PatchMethods)
             {
                 string id = p.Path;
-                BooleanBox l = (Get(GetTBId(id)) as BooleanBox);
-                if (l.Value)
+                BooleanBox patchBox = (Get(GetTBId(id)) as BooleanBox);
+                if (patchBox.Value)
                 {
                     currentVehicle.Sensors.Add("ecuxml://ecu/" + p.Path);
                 }
@@ -170,8 +170,8 @@ namespace jalvetra
                 string name = p.Path;
                 bool isEnabled = false;
                 if(currentVehicle.Sensors.Any(s => s.Contains(p.Path)) ) isEnabled = true;
-                BooleanBox l = (Get(GetTBId(name)) as BooleanBox);
-                l.Value = isEnabled;
+                BooleanBox patchBox = (Get(GetTBId(name)) as BooleanBox);
+                patchBox.Value = isEnabled;
             }
 
             base.LoadModel();

@@ -54,88 +54,88 @@ namespace jalvetra
 
         protected virtual void SaveModel()
         {
-            foreach (string i in pmap.Keys)
+            foreach (string key in pmap.Keys)
             {
                 try
                 {
                     // Every control's key is removed first, so clearing a field deletes the
                     // parameter rather than keeping the old value.
-                    if (currentVehicle.Parameters.ContainsKey(i)) currentVehicle.Parameters.Remove(i);
+                    if (currentVehicle.Parameters.ContainsKey(key)) currentVehicle.Parameters.Remove(key);
 
                     // Controls
-                    if (pmap_types.ContainsKey(i))
+                    if (pmap_types.ContainsKey(key))
                     {
                         // An empty text box means no parameter. Booleans are exempt because an
                         // unchecked box also means no parameter, handled below.
-                        if (pmap_types[i] != "boolean" && pmap[i].Text == "")
+                        if (pmap_types[key] != "boolean" && pmap[key].Text == "")
                         {
                             // "no value" = no parameter
                             continue;
                         }
 
-                        if (pmap_types[i] == "string")
-                            currentVehicle.Parameters.Add(i, pmap[i].Text);
+                        if (pmap_types[key] == "string")
+                            currentVehicle.Parameters.Add(key, pmap[key].Text);
                         // Index 0 means default and stores nothing; index 1 stores "true" and
                         // index 2 stores "false".
-                        if (pmap_types[i] == "boolean+default" && ((ComboBox)pmap[i]).SelectedIndex > 0)
-                            currentVehicle.Parameters.Add(i, ((ComboBox)pmap[i]).SelectedIndex == 1 ? "true" : "false");
-                        if (pmap_types[i] == "boolean" && ((BooleanBox)pmap[i]).Value)
-                            currentVehicle.Parameters.Add(i, "true");
+                        if (pmap_types[key] == "boolean+default" && ((ComboBox)pmap[key]).SelectedIndex > 0)
+                            currentVehicle.Parameters.Add(key, ((ComboBox)pmap[key]).SelectedIndex == 1 ? "true" : "false");
+                        if (pmap_types[key] == "boolean" && ((BooleanBox)pmap[key]).Value)
+                            currentVehicle.Parameters.Add(key, "true");
                     }
                     else
                     {
-                        if (string.IsNullOrEmpty(pmap[i].Text))
+                        if (string.IsNullOrEmpty(pmap[key].Text))
                         {
                             // "no value" = no parameter
                             continue;
                         }
                         // Untyped keys are numbers, stored in the fixed number format; for example
                         // "1.50" is stored as "1.5".
-                        currentVehicle.Parameters.Add(i, double.Parse(pmap[i].Text, UnitsConverter.DefaultNumberFormat).ToString(UnitsConverter.DefaultNumberFormat));
+                        currentVehicle.Parameters.Add(key, double.Parse(pmap[key].Text, UnitsConverter.DefaultNumberFormat).ToString(UnitsConverter.DefaultNumberFormat));
                     }
                 }
                 catch (Exception ex)
                 {
                     Logger.error("VehicleForm", "format-error", ex);
-                    MessageBox.Show(JALVETRAFactory.t("format-error") + ": " + i + " = " + pmap[i].Text);
+                    MessageBox.Show(JALVETRAFactory.t("format-error") + ": " + key + " = " + pmap[key].Text);
                 }
             }
         }
 
         protected virtual void LoadModel()
         {
-            foreach (string i in pmap.Keys)
+            foreach (string key in pmap.Keys)
             {
                 try
                 {
-                    pmap[i].Text = "";
-                    if (pmap_types.ContainsKey(i) && pmap_types[i] == "boolean+default")
+                    pmap[key].Text = "";
+                    if (pmap_types.ContainsKey(key) && pmap_types[key] == "boolean+default")
                     {
-                        ((ComboBox)pmap[i]).SelectedIndex = 0;
+                        ((ComboBox)pmap[key]).SelectedIndex = 0;
                     }
 
-                    if (!currentVehicle.Parameters.ContainsKey(i) || currentVehicle.Parameters[i] == null)
+                    if (!currentVehicle.Parameters.ContainsKey(key) || currentVehicle.Parameters[key] == null)
                     {
                         // No value = no text
                         continue;
                     }
 
                     // Controls
-                    if (pmap_types.ContainsKey(i))
+                    if (pmap_types.ContainsKey(key))
                     {
-                        if (pmap_types[i] == "string") pmap[i].Text = currentVehicle.Parameters[i];
+                        if (pmap_types[key] == "string") pmap[key].Text = currentVehicle.Parameters[key];
                         // Any stored value other than "true" selects index 2, meaning false.
-                        if (pmap_types[i] == "boolean+default") ((ComboBox)pmap[i]).SelectedIndex = currentVehicle.Parameters[i] == "true" ? 1 : 2;
-                        if (pmap_types[i] == "boolean") ((BooleanBox)pmap[i]).Value = currentVehicle.Parameters[i] == "true";
+                        if (pmap_types[key] == "boolean+default") ((ComboBox)pmap[key]).SelectedIndex = currentVehicle.Parameters[key] == "true" ? 1 : 2;
+                        if (pmap_types[key] == "boolean") ((BooleanBox)pmap[key]).Value = currentVehicle.Parameters[key] == "true";
                     }
                     else
                     {
-                        pmap[i].Text = double.Parse(currentVehicle.Parameters[i], UnitsConverter.DefaultNumberFormat).ToString(UnitsConverter.DefaultNumberFormat);
+                        pmap[key].Text = double.Parse(currentVehicle.Parameters[key], UnitsConverter.DefaultNumberFormat).ToString(UnitsConverter.DefaultNumberFormat);
                     }
                 }
                 catch (Exception ex)
                 {
-                    Logger.error("VehicleForm", "LoadModel " + i, ex);
+                    Logger.error("VehicleForm", "LoadModel " + key, ex);
                 }
             }
         }

@@ -66,14 +66,14 @@ namespace lorvolia
 		public override void OnReceive(Context context, Intent intent)
 		{
 			var prefs = context.GetSharedPreferences(context.ApplicationInfo.PackageName + "_preferences", FileCreationMode.Private);
-			bool flag = false;
+			bool startOnCharge = false;
 
 			if (intent.Action == "android.intent.action.ACTION_POWER_CONNECTED")
 			{
 				if (prefs.Contains("power-start-on-charge") == true)
 				{
-					flag = prefs.GetBoolean("power-start-on-charge", false);
-					if (flag == true)
+					startOnCharge = prefs.GetBoolean("power-start-on-charge", false);
+					if (startOnCharge == true)
 					{
 						Intent startIntent = new Intent("lorvolia.HomeActivity.START");
 						context.SendBroadcast(startIntent);
