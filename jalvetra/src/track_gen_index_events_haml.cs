@@ -24,7 +24,7 @@ public class track_gen_index_events_haml: jalvetra.JALVETRATemplate
     navClass.Append ("bg-light");
     navClass.Append (" ");
     navClass.Append ("sticky-top");
-    textWriter.Write (RenderAttributeNameValuePair ("class", ((object) navClass).ToString (), '\''));
+    textWriter.Write (RenderAttributeNameValuePair ("class", navClass.ToString (), '\''));
     textWriter.Write (">");
     textWriter.Write ("");
     textWriter.Write ("\n");
@@ -32,7 +32,7 @@ public class track_gen_index_events_haml: jalvetra.JALVETRATemplate
     textWriter.Write ("<div");
     System.Text.StringBuilder containerClass = new System.Text.StringBuilder ();
     containerClass.Append ("container-fluid");
-    textWriter.Write (RenderAttributeNameValuePair ("class", ((object)containerClass).ToString (), '\''));
+    textWriter.Write (RenderAttributeNameValuePair ("class", containerClass.ToString (), '\''));
     textWriter.Write (">");
     textWriter.Write ("");
     textWriter.Write ("\n");
@@ -54,12 +54,12 @@ public class track_gen_index_events_haml: jalvetra.JALVETRATemplate
     textWriter.Write ("<a");
     System.Text.StringBuilder brandClass = new System.Text.StringBuilder ();
     brandClass.Append ("navbar-brand");
-    textWriter.Write (RenderAttributeNameValuePair ("class", ((object)brandClass).ToString (), '\''));
+    textWriter.Write (RenderAttributeNameValuePair ("class", brandClass.ToString (), '\''));
     System.Text.StringBuilder brandHref = new System.Text.StringBuilder ();
     // The brand links back to this page's own output file, so its name must match the file this
     // template is written to.
     brandHref.Append ("output-index_events.html");
-    textWriter.Write (RenderAttributeNameValuePair ("href", ((object)brandHref).ToString (), '"'));
+    textWriter.Write (RenderAttributeNameValuePair ("href", brandHref.ToString (), '"'));
     textWriter.Write (">");
     textWriter.Write ("");
     textWriter.Write ("\n");
@@ -67,17 +67,17 @@ public class track_gen_index_events_haml: jalvetra.JALVETRATemplate
     textWriter.Write ("<img");
     System.Text.StringBuilder logoWidth = new System.Text.StringBuilder ();
     logoWidth.Append ("100");
-    textWriter.Write (RenderAttributeNameValuePair ("width", ((object)logoWidth).ToString (), '"'));
+    textWriter.Write (RenderAttributeNameValuePair ("width", logoWidth.ToString (), '"'));
     System.Text.StringBuilder logoAlt = new System.Text.StringBuilder ();
     logoAlt.Append ("miraDex logo");
-    textWriter.Write (RenderAttributeNameValuePair ("alt", ((object)logoAlt).ToString (), '"'));
+    textWriter.Write (RenderAttributeNameValuePair ("alt", logoAlt.ToString (), '"'));
     System.Text.StringBuilder logoSrc = new System.Text.StringBuilder ();
     // ViewData["Root"] is prepended as a plain string with no separator added. It must end with
     // "/" or be empty: a root "../" gives "../images/miradex-logo.png". System.Convert.ToString
     // turns a missing (null) root into an empty string, so the path becomes relative to the page.
     logoSrc.Append (System.Convert.ToString (ViewData["Root"]));
     logoSrc.Append ("images/miradex-logo.png");
-    textWriter.Write (RenderAttributeNameValuePair ("src", ((object)logoSrc).ToString (), '"'));
+    textWriter.Write (RenderAttributeNameValuePair ("src", logoSrc.ToString (), '"'));
     textWriter.Write (AppendSelfClosingTagSuffix ());
     textWriter.WriteLine ("");
     textWriter.Write ("    </a>");
@@ -89,11 +89,11 @@ public class track_gen_index_events_haml: jalvetra.JALVETRATemplate
     collapseClass.Append ("navbar-collapse");
     collapseClass.Append (" ");
     collapseClass.Append ("collapse");
-    textWriter.Write (RenderAttributeNameValuePair ("class", ((object)collapseClass).ToString (), '\''));
+    textWriter.Write (RenderAttributeNameValuePair ("class", collapseClass.ToString (), '\''));
     System.Text.StringBuilder collapseId = new System.Text.StringBuilder ();
     // This id is the target referenced by the toggler button's data-bs-target and aria-controls.
     collapseId.Append ("navbar");
-    textWriter.Write (RenderAttributeNameValuePair ("id", ((object)collapseId).ToString (), '\''));
+    textWriter.Write (RenderAttributeNameValuePair ("id", collapseId.ToString (), '\''));
     textWriter.Write (">");
     textWriter.Write ("");
     textWriter.Write ("\n");
@@ -103,7 +103,7 @@ public class track_gen_index_events_haml: jalvetra.JALVETRATemplate
     menuClass.Append ("me-auto mb-2 mb-lg-0");
     menuClass.Append (" ");
     menuClass.Append ("navbar-nav");
-    textWriter.Write (RenderAttributeNameValuePair ("class", ((object)menuClass).ToString (), '\''));
+    textWriter.Write (RenderAttributeNameValuePair ("class", menuClass.ToString (), '\''));
     textWriter.Write (">");
     textWriter.Write ("");
     textWriter.Write ("\n");
@@ -111,10 +111,10 @@ public class track_gen_index_events_haml: jalvetra.JALVETRATemplate
     textWriter.Write ("<a");
     System.Text.StringBuilder fuelingsLinkClass = new System.Text.StringBuilder ();
     fuelingsLinkClass.Append ("nav-link");
-    textWriter.Write (RenderAttributeNameValuePair ("class", ((object)fuelingsLinkClass).ToString (), '\''));
+    textWriter.Write (RenderAttributeNameValuePair ("class", fuelingsLinkClass.ToString (), '\''));
     System.Text.StringBuilder fuelingsLinkHref = new System.Text.StringBuilder ();
     fuelingsLinkHref.Append ("output-fuelings.html");
-    textWriter.Write (RenderAttributeNameValuePair ("href", ((object)fuelingsLinkHref).ToString (), '"'));
+    textWriter.Write (RenderAttributeNameValuePair ("href", fuelingsLinkHref.ToString (), '"'));
     textWriter.Write (">");
     textWriter.Write ("");
     textWriter.Write ("\n");
@@ -127,10 +127,10 @@ public class track_gen_index_events_haml: jalvetra.JALVETRATemplate
     textWriter.Write ("<a");
     System.Text.StringBuilder eventsLinkClass = new System.Text.StringBuilder ();
     eventsLinkClass.Append ("nav-link");
-    textWriter.Write (RenderAttributeNameValuePair ("class", ((object)eventsLinkClass).ToString (), '\''));
+    textWriter.Write (RenderAttributeNameValuePair ("class", eventsLinkClass.ToString (), '\''));
     System.Text.StringBuilder eventsLinkHref = new System.Text.StringBuilder ();
     eventsLinkHref.Append ("output-events.html");
-    textWriter.Write (RenderAttributeNameValuePair ("href", ((object)eventsLinkHref).ToString (), '"'));
+    textWriter.Write (RenderAttributeNameValuePair ("href", eventsLinkHref.ToString (), '"'));
     textWriter.Write (">");
     textWriter.Write ("");
     textWriter.Write ("\n");
@@ -149,7 +149,7 @@ public class track_gen_index_events_haml: jalvetra.JALVETRATemplate
     // a missing key or another type throws before any period link is written. An empty dictionary
     // simply yields no period links. Only the keys are used here; the List<string> values are
     // ignored.
-    foreach (System.Collections.Generic.KeyValuePair<string,System.Collections.Generic.List<string>> period in (System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<string,System.Collections.Generic.List<string>>>) (System.Collections.Generic.IDictionary<string,System.Collections.Generic.List<string>>) ViewData["head"]) {
+    foreach (System.Collections.Generic.KeyValuePair<string,System.Collections.Generic.List<string>> period in (System.Collections.Generic.IDictionary<string,System.Collections.Generic.List<string>>) ViewData["head"]) {
       WriteNewLineIfRepeated (textWriter);
       // The link target is built from the key alone, so a key "month" points to
       // "output-month.html". The key is concatenated without escaping, so it must already be valid
@@ -159,10 +159,10 @@ public class track_gen_index_events_haml: jalvetra.JALVETRATemplate
       textWriter.Write ("<a");
       System.Text.StringBuilder periodLinkClass = new System.Text.StringBuilder ();
       periodLinkClass.Append ("nav-link");
-      textWriter.Write (RenderAttributeNameValuePair ("class", ((object)periodLinkClass).ToString (), '\''));
+      textWriter.Write (RenderAttributeNameValuePair ("class", periodLinkClass.ToString (), '\''));
       System.Text.StringBuilder periodLinkHref = new System.Text.StringBuilder ();
       periodLinkHref.Append (System.Convert.ToString (periodPage));
-      textWriter.Write (RenderAttributeNameValuePair ("href", ((object)periodLinkHref).ToString (), '"'));
+      textWriter.Write (RenderAttributeNameValuePair ("href", periodLinkHref.ToString (), '"'));
       textWriter.Write (">");
       textWriter.Write ("");
       textWriter.Write ("\n");
@@ -193,7 +193,7 @@ public class track_gen_index_events_haml: jalvetra.JALVETRATemplate
     rightMenuClass.Append ("navbar-nav");
     rightMenuClass.Append (" ");
     rightMenuClass.Append ("navbar-right");
-    textWriter.Write (RenderAttributeNameValuePair ("class", ((object)rightMenuClass).ToString (), '\''));
+    textWriter.Write (RenderAttributeNameValuePair ("class", rightMenuClass.ToString (), '\''));
     textWriter.Write (">");
     textWriter.Write ("");
     textWriter.Write ("\n");
@@ -201,7 +201,7 @@ public class track_gen_index_events_haml: jalvetra.JALVETRATemplate
     textWriter.Write ("<li");
     dateItemClass = new System.Text.StringBuilder ();
     dateItemClass.Append ("nav-item");
-    textWriter.Write (RenderAttributeNameValuePair ("class", ((object)dateItemClass).ToString (), '\''));
+    textWriter.Write (RenderAttributeNameValuePair ("class", dateItemClass.ToString (), '\''));
     textWriter.Write (">");
     textWriter.Write ("");
     textWriter.Write ("\n");
@@ -209,12 +209,12 @@ public class track_gen_index_events_haml: jalvetra.JALVETRATemplate
     textWriter.Write ("<a");
     dateLinkClass = new System.Text.StringBuilder ();
     dateLinkClass.Append ("nav-link");
-    textWriter.Write (RenderAttributeNameValuePair ("class", ((object)dateLinkClass).ToString (), '\''));
+    textWriter.Write (RenderAttributeNameValuePair ("class", dateLinkClass.ToString (), '\''));
     dateLinkHref = new System.Text.StringBuilder ();
     dateLinkHref.Append ("#");
     // This href uses single quotes while the page links use double quotes. Either is valid HTML
     // because RenderAttributeNameValuePair receives the quote character explicitly.
-    textWriter.Write (RenderAttributeNameValuePair ("href", ((object)dateLinkHref).ToString (), '\''));
+    textWriter.Write (RenderAttributeNameValuePair ("href", dateLinkHref.ToString (), '\''));
     textWriter.Write (">");
     textWriter.Write ("");
     textWriter.Write ("\n");
@@ -272,7 +272,7 @@ public class track_gen_index_events_haml: jalvetra.JALVETRATemplate
     textWriter.Write ("<div");
     mainClass = new System.Text.StringBuilder ();
     mainClass.Append ("container");
-    textWriter.Write (RenderAttributeNameValuePair ("class", ((object)mainClass).ToString (), '\''));
+    textWriter.Write (RenderAttributeNameValuePair ("class", mainClass.ToString (), '\''));
     textWriter.Write (">");
     textWriter.Write ("");
     textWriter.Write ("\n");
@@ -280,7 +280,7 @@ public class track_gen_index_events_haml: jalvetra.JALVETRATemplate
     textWriter.Write ("<div");
     eventGroupClass = new System.Text.StringBuilder ();
     eventGroupClass.Append ("btn-group");
-    textWriter.Write (RenderAttributeNameValuePair ("class", ((object)eventGroupClass).ToString (), '\''));
+    textWriter.Write (RenderAttributeNameValuePair ("class", eventGroupClass.ToString (), '\''));
     textWriter.Write (">");
     textWriter.Write ("");
     textWriter.Write ("\n");
@@ -292,10 +292,10 @@ public class track_gen_index_events_haml: jalvetra.JALVETRATemplate
     fuelingsButtonClass.Append ("btn-sm");
     fuelingsButtonClass.Append (" ");
     fuelingsButtonClass.Append ("btn-primary");
-    textWriter.Write (RenderAttributeNameValuePair ("class", ((object)fuelingsButtonClass).ToString (), '\''));
+    textWriter.Write (RenderAttributeNameValuePair ("class", fuelingsButtonClass.ToString (), '\''));
     fuelingsButtonHref = new System.Text.StringBuilder ();
     fuelingsButtonHref.Append ("output-fuelings.html");
-    textWriter.Write (RenderAttributeNameValuePair ("href", ((object)fuelingsButtonHref).ToString (), '"'));
+    textWriter.Write (RenderAttributeNameValuePair ("href", fuelingsButtonHref.ToString (), '"'));
     textWriter.Write (">");
     textWriter.Write ("");
     textWriter.Write ("\n");
@@ -312,10 +312,10 @@ public class track_gen_index_events_haml: jalvetra.JALVETRATemplate
     eventsButtonClass.Append ("btn-sm");
     eventsButtonClass.Append (" ");
     eventsButtonClass.Append ("btn-primary");
-    textWriter.Write (RenderAttributeNameValuePair ("class", ((object)eventsButtonClass).ToString (), '\''));
+    textWriter.Write (RenderAttributeNameValuePair ("class", eventsButtonClass.ToString (), '\''));
     eventsButtonHref = new System.Text.StringBuilder ();
     eventsButtonHref.Append ("output-events.html");
-    textWriter.Write (RenderAttributeNameValuePair ("href", ((object)eventsButtonHref).ToString (), '"'));
+    textWriter.Write (RenderAttributeNameValuePair ("href", eventsButtonHref.ToString (), '"'));
     textWriter.Write (">");
     textWriter.Write ("");
     textWriter.Write ("\n");
@@ -340,7 +340,7 @@ public class track_gen_index_events_haml: jalvetra.JALVETRATemplate
     textWriter.Write ("<div");
     periodGroupClass = new System.Text.StringBuilder ();
     periodGroupClass.Append ("btn-group");
-    textWriter.Write (RenderAttributeNameValuePair ("class", ((object)periodGroupClass).ToString (), '\''));
+    textWriter.Write (RenderAttributeNameValuePair ("class", periodGroupClass.ToString (), '\''));
     textWriter.Write (">");
     textWriter.Write ("");
     textWriter.Write ("\n");
@@ -348,7 +348,7 @@ public class track_gen_index_events_haml: jalvetra.JALVETRATemplate
     // This loop repeats the navbar period loop with the same keys, label rule and link targets,
     // rendered as buttons. Both loops must be kept in step when the label or file-name rule
     // changes.
-    foreach (System.Collections.Generic.KeyValuePair<string,System.Collections.Generic.List<string>> periodEntry in (System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<string,System.Collections.Generic.List<string>>>) (System.Collections.Generic.IDictionary<string,System.Collections.Generic.List<string>>) ViewData["head"]) {
+    foreach (System.Collections.Generic.KeyValuePair<string,System.Collections.Generic.List<string>> periodEntry in (System.Collections.Generic.IDictionary<string,System.Collections.Generic.List<string>>) ViewData["head"]) {
       WriteNewLineIfRepeated (textWriter);
       string periodButtonPage = "output-" + periodEntry.Key + ".html";
       textWriter.Write ("      ");
@@ -359,10 +359,10 @@ public class track_gen_index_events_haml: jalvetra.JALVETRATemplate
       periodButtonClass.Append ("btn-sm");
       periodButtonClass.Append (" ");
       periodButtonClass.Append ("btn-primary");
-      textWriter.Write (RenderAttributeNameValuePair ("class", ((object)periodButtonClass).ToString (), '\''));
+      textWriter.Write (RenderAttributeNameValuePair ("class", periodButtonClass.ToString (), '\''));
       System.Text.StringBuilder periodButtonHref = new System.Text.StringBuilder ();
       periodButtonHref.Append (System.Convert.ToString (periodButtonPage));
-      textWriter.Write (RenderAttributeNameValuePair ("href", ((object)periodButtonHref).ToString (), '"'));
+      textWriter.Write (RenderAttributeNameValuePair ("href", periodButtonHref.ToString (), '"'));
       textWriter.Write (">");
       textWriter.Write ("");
       textWriter.Write ("\n");
@@ -399,7 +399,7 @@ public class track_gen_index_events_haml: jalvetra.JALVETRATemplate
     textWriter.Write ("<div");
     actionGroupClass = new System.Text.StringBuilder ();
     actionGroupClass.Append ("btn-group");
-    textWriter.Write (RenderAttributeNameValuePair ("class", ((object)actionGroupClass).ToString (), '\''));
+    textWriter.Write (RenderAttributeNameValuePair ("class", actionGroupClass.ToString (), '\''));
     textWriter.Write (">");
     textWriter.Write ("");
     textWriter.Write ("\n");
@@ -411,16 +411,16 @@ public class track_gen_index_events_haml: jalvetra.JALVETRATemplate
     newFuelingClass.Append ("btn-sm");
     newFuelingClass.Append (" ");
     newFuelingClass.Append ("btn-dark");
-    textWriter.Write (RenderAttributeNameValuePair ("class", ((object)newFuelingClass).ToString (), '\''));
+    textWriter.Write (RenderAttributeNameValuePair ("class", newFuelingClass.ToString (), '\''));
     // The data-toggle values "new-fueling", "new-event" and "generateStats" are the hooks that
     // page script uses to recognise these buttons. Their href "#" keeps the browser from
     // navigating away.
     newFuelingToggle = new System.Text.StringBuilder ();
     newFuelingToggle.Append ("new-fueling");
-    textWriter.Write (RenderAttributeNameValuePair ("data-toggle", ((object)newFuelingToggle).ToString (), '"'));
+    textWriter.Write (RenderAttributeNameValuePair ("data-toggle", newFuelingToggle.ToString (), '"'));
     newFuelingHref = new System.Text.StringBuilder ();
     newFuelingHref.Append ("#");
-    textWriter.Write (RenderAttributeNameValuePair ("href", ((object)newFuelingHref).ToString (), '"'));
+    textWriter.Write (RenderAttributeNameValuePair ("href", newFuelingHref.ToString (), '"'));
     textWriter.Write (">");
     textWriter.Write ("");
     textWriter.Write ("\n");
@@ -437,13 +437,13 @@ public class track_gen_index_events_haml: jalvetra.JALVETRATemplate
     newEventClass.Append ("btn-sm");
     newEventClass.Append (" ");
     newEventClass.Append ("btn-dark");
-    textWriter.Write (RenderAttributeNameValuePair ("class", ((object)newEventClass).ToString (), '\''));
+    textWriter.Write (RenderAttributeNameValuePair ("class", newEventClass.ToString (), '\''));
     newEventToggle = new System.Text.StringBuilder ();
     newEventToggle.Append ("new-event");
-    textWriter.Write (RenderAttributeNameValuePair ("data-toggle", ((object)newEventToggle).ToString (), '"'));
+    textWriter.Write (RenderAttributeNameValuePair ("data-toggle", newEventToggle.ToString (), '"'));
     newEventHref = new System.Text.StringBuilder ();
     newEventHref.Append ("#");
-    textWriter.Write (RenderAttributeNameValuePair ("href", ((object)newEventHref).ToString (), '"'));
+    textWriter.Write (RenderAttributeNameValuePair ("href", newEventHref.ToString (), '"'));
     textWriter.Write (">");
     textWriter.Write ("");
     textWriter.Write ("\n");
@@ -468,7 +468,7 @@ public class track_gen_index_events_haml: jalvetra.JALVETRATemplate
     textWriter.Write ("<div");
     statsGroupClass = new System.Text.StringBuilder ();
     statsGroupClass.Append ("btn-group");
-    textWriter.Write (RenderAttributeNameValuePair ("class", ((object)statsGroupClass).ToString (), '\''));
+    textWriter.Write (RenderAttributeNameValuePair ("class", statsGroupClass.ToString (), '\''));
     textWriter.Write (">");
     textWriter.Write ("");
     textWriter.Write ("\n");
@@ -480,13 +480,13 @@ public class track_gen_index_events_haml: jalvetra.JALVETRATemplate
     statsButtonClass.Append ("btn-sm");
     statsButtonClass.Append (" ");
     statsButtonClass.Append ("btn-warning");
-    textWriter.Write (RenderAttributeNameValuePair ("class", ((object)statsButtonClass).ToString (), '\''));
+    textWriter.Write (RenderAttributeNameValuePair ("class", statsButtonClass.ToString (), '\''));
     statsButtonToggle = new System.Text.StringBuilder ();
     statsButtonToggle.Append ("generateStats");
-    textWriter.Write (RenderAttributeNameValuePair ("data-toggle", ((object)statsButtonToggle).ToString (), '"'));
+    textWriter.Write (RenderAttributeNameValuePair ("data-toggle", statsButtonToggle.ToString (), '"'));
     statsButtonHref = new System.Text.StringBuilder ();
     statsButtonHref.Append ("#");
-    textWriter.Write (RenderAttributeNameValuePair ("href", ((object)statsButtonHref).ToString (), '"'));
+    textWriter.Write (RenderAttributeNameValuePair ("href", statsButtonHref.ToString (), '"'));
     textWriter.Write (">");
     textWriter.Write ("");
     textWriter.Write ("\n");
@@ -535,7 +535,7 @@ public class track_gen_index_events_haml: jalvetra.JALVETRATemplate
     // progress.
     progressValueClass = new System.Text.StringBuilder ();
     progressValueClass.Append ("value");
-    textWriter.Write (RenderAttributeNameValuePair ("class", ((object)progressValueClass).ToString (), '\''));
+    textWriter.Write (RenderAttributeNameValuePair ("class", progressValueClass.ToString (), '\''));
     textWriter.Write (">");
     textWriter.Write ("</span>");
     textWriter.WriteLine ("");
