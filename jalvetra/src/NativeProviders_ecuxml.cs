@@ -504,15 +504,15 @@ new ECUXMLParameterElement()
 );
 allParameters.Add(item);
 
-// This entry takes its reply from Core21E2, not Core2103. A raw 1024 times 0.000976577 gives about
-// 1.0 V.
+// Read from Core2103 like the other ADC channels, with a scale of its own. A raw 1024 times
+// 0.000976577 gives about 1.0 V.
 item = (
 new ECUXMLParameterElement()
 {
     id = "ADC_Detonation",
     command = 0,
     mode = 0,
-    basenameraw = "Core21E2",
+    basenameraw = "Core2103",
     langs = new Dictionary<string, string[]>
         {
             { "" , new string[] { null , null, null }}

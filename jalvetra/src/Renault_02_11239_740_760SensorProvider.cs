@@ -617,15 +617,15 @@ rawcommand = "1902AF",
             };
             list.Add(item);
 
-            // Reads byte 4 of the same 1906FF reply that the mileage entry above uses as its high
-            // byte, so the two share that byte.
+            // Reads byte 8 of the same 1906FF reply, record 81's byte: record 80's number is byte 3,
+            // its mileage bytes 4 to 6, and record 81's number byte 7.
             item = new ECUXMLParameterElement()
             {
                 id = "No_of_cycles_since_fault_disappeared",
                 command = 0,
                 mode = 0,
                 basenamedata = "Core_02_1906FF",
-                eval = "get(4)",
+                eval = "get(8)",
                 langs = new Dictionary<string, String[]> {
                     { "", new String[] { "No. of cycles since fault disappeared", null, null } },
                     { "ru", new String[] { "Число циклов со времени устр. неиспр.", null, null } },

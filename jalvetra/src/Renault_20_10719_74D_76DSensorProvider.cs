@@ -439,7 +439,8 @@ namespace jalvetra
         };
       list.Add(el);
              
-        // The bitwidth is set but bit is -1.
+        // Two-bit field at bit 6 of byte 0, the two bits the wiper motor, parked position and
+        // ETAT_PRIVE_2 leave free.
         el = new ECUXMLParameterElement {
             id = "FRONT_WIPER_PROTECTION",
             command = 0,
@@ -453,7 +454,7 @@ namespace jalvetra
             value = "1",
             scale = 1,
             offset = 0,
-            bit = -1,
+            bit = 6,
             bitwidth = 2,
         };
       list.Add(el);

@@ -497,7 +497,7 @@ namespace jalvetra {
                 command = 0,
                 mode = 0,
                 basenamedata = "Core2131",
-                eval = "get_word(18)/10",
+                eval = "get_word(16)/10",
                 langs = new Dictionary<string, string[]>
                 {
                     { "en", new[] { "Front Speed", "Front Speed", null } },

@@ -197,7 +197,7 @@ public class opel_Y20DTHSensorProvider : BaseECUXMLSensorProvider
 		temp = new ECUXMLParameterElement {id = "CycleConsumption", command = 0, mode = 0,  basenameraw = "CoreAA011C", langs = new Dictionary<string, string[]>{{ "ru", new string[] { "Впрыск", "Количество впрыска", null }}}, replyoffset = 2, text_len = 0, command_length = -1, units = "mgpc", value = " 0.5 ", scale = 0.5, offset = 0, bit = -1, bitwidth = -1 };
 		list.Add(temp);
 		// [AA011C] Injection valve
-		temp = new ECUXMLParameterElement {id = "InjectionValve", command = 0, mode = 0,  basenameraw = "CoreAA011C", langs = new Dictionary<string, string[]>{{ "ru", new string[] { "Клапан врыска", "Клапан врыска", null }}}, replyoffset = 2, text_len = 0, command_length = -1, units = "degree", value = " 0.5 ", scale = 0.5, offset = 0, bit = -1, bitwidth = -1 };
+		temp = new ECUXMLParameterElement {id = "InjectionValve", command = 0, mode = 0,  basenameraw = "CoreAA011C", langs = new Dictionary<string, string[]>{{ "ru", new string[] { "Клапан врыска", "Клапан врыска", null }}}, replyoffset = 3, text_len = 0, command_length = -1, units = "degree", value = " 0.5 ", scale = 0.5, offset = 0, bit = -1, bitwidth = -1 };
 		list.Add(temp);
 
 		// [AA011D] Core

@@ -441,7 +441,7 @@ namespace jalvetra
                 command = 0,
                 mode = 0,
                 basenamedata = "Core210D",
-                eval = "get(35)*10",
+                eval = "get(36)*10",
                 langs = new Dictionary<string, string[]> { ["ru"] = new string[3] { "Уставка обор ХХ", "Желаемые обороты двигателя на холостом ходу", null } },
                 replyoffset = 0,
                 text_len = 0,
