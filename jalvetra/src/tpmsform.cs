@@ -81,7 +81,7 @@ namespace jalvetra
                     try
                     {
                         JALVETRAFactory.ConnectionFactory.StartDiscovery();
-                        UpdateBTPorts();
+                        Activity.RunOnUiThread(UpdateBTPorts);
                     }
                     catch (Exception)
                     {
